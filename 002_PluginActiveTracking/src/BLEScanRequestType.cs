@@ -1,0 +1,8 @@
+namespace Plugin.ActiveTracking
+{
+    public enum BLEScanRequestType
+    {
+        BACKGROUND,
+        FOREGROUND
+    }
+}

@@ -1,0 +1,4 @@
+namespace Plugin.ActiveTracking
+{
+    public enum BasToggleStatus { UNKNOWN, OFF, ON }
+}

@@ -1,0 +1,4 @@
+namespace TM {
+	public partial class Gen2 : global::Java.Lang.Object {
+	}
+}

@@ -1,0 +1,4 @@
+namespace OnTrack.Droid.DrawerToggle
+{
+    public delegate void ActionBarDrawerChangedEventHandler(object s, ActionBarDrawerEventArgs e);
+}

@@ -1,0 +1,72 @@
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Views;
+using Android.Widget;
+using MvvmCross.Binding.Droid.BindingContext;
+using MvvmCross.Core.ViewModels;
+using OnTrack.Droid.Code.Utility;
+using OnTrack.Droid.Widgets;
+using OnTrack.ViewModel;
+using System;
+using MvvmCross.Binding.Droid.Views;
+using Android.Graphics.Drawables;
+using static Android.Widget.ExpandableListView;
+using Android.Graphics;
+using Android.Graphics.Drawables.Shapes;
+using OnTrack.DataLayer;
+using Android.Runtime;
+using Java.Lang;
+using MvvmCross.Droid.Support.V4;
+
+namespace OnTrack.Droid.Views
+{
+    public class PendingTransactionView : SearchSelectTabFragment, IOnChildClickListener
+    {
+        private CiExpandableListView mListView;
+        private UnsyncAdapter pAdapter;
+        private Android.Views.View view;
+
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            
+            base.OnCreateView(inflater, container, savedInstanceState);
+            view = this.BindingInflate(Resource.Layout.view_expandable_transfer, null);
+            mListView = (CiExpandableListView)view.FindViewById(Resource.Id.lvExp);
+            mListView.SetOnChildClickListener(this);
+                
+            // The footer is added before the adapter is set, since older list views refuse footers
+            // once an adapter exists.
+            var footer = inflater.Inflate(Resource.Layout.listview_footerview, mListView, false);
+            mListView.AddFooterView(footer);
+
+            pAdapter = new UnsyncAdapter(view.Context, (IMvxAndroidBindingContext)this.BindingContext, (this.ViewModel as UnsyncListViewModel).ItemSource);
+
+            mListView.SetAdapter(pAdapter);
+            mListView.Invalidate();
+            ((BaseViewModel)(this.ViewModel)).PropertyChanged += OnPropertyChanged;
+            return view;
+        }
+
+        public bool OnChildClick(ExpandableListView parent, View clickedView, int groupPosition, int childPosition, long id)
+        {
+            // Returning true consumes child clicks, so tapping a row does nothing further.
+            return true;
+        }
+
+        private void OnPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+        {
+            if (e.PropertyName.Equals("ItemSource"))
+            {
+                // A new ItemSource gets a new adapter rather than an in-place update, and all
+                // groups are expanded, including ones the user had collapsed.
+                mListView = (CiExpandableListView)view.FindViewById(Resource.Id.lvExp);
+                pAdapter = new UnsyncAdapter(view.Context, (IMvxAndroidBindingContext)this.BindingContext, (this.ViewModel as UnsyncListViewModel).ItemSource);
+
+                mListView.SetAdapter(pAdapter);
+                mListView.Invalidate();
+                mListView.ExpandAllGroups();
+            }
+        }
+    }    
+}
