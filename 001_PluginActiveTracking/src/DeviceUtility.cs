@@ -1,18 +1,8 @@
 using System;
 using System.Net;
-using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.Locations;
 using Android.OS;
-using Android.Runtime;
-using Android.Util;
-using Android.Views;
-using Android.Widget;
-using Java.Security.Cert;
-using KeyStore = Java.Security.KeyStore;
-using Java.Lang;
-using Path = System.IO.Path;
 using System.Security.Cryptography.X509Certificates;
 using Android.Net.Wifi;
 using SQLite.Net.Interop;

@@ -1,17 +1,13 @@
 using System;
 using System.Linq;
-using System.Threading.Tasks;
 using Android.Content;
 using Android.Locations;
 using Android.OS;
 using Android.Runtime;
 using Android.Gms.Location;
-using Android.Gms.Common.Data;
 using Android.Gms.Common.Apis;
-using Java.Lang;
 using System.Collections.Generic;
 using Android.App;
-using Android.Gms.Common;
 using Android.Gms.Tasks;
 
 namespace Plugin.ActiveTracking

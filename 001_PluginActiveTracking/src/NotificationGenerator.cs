@@ -1,8 +1,5 @@
 using Android.App;
-using Android.Content;
 using Android.OS;
-using Android.Media;
-using Android.Net;
 
 namespace Plugin.ActiveTracking
 {

@@ -3,9 +3,6 @@ using Android.App;
 using Android.App.Job;
 using Android.Content;
 using Android.OS;
-using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using System.Linq;
 
 namespace Plugin.ActiveTracking

@@ -3,7 +3,6 @@ using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Threading.Tasks;
 
-using Plugin.ActiveTracking.Shared;
 using Newtonsoft.Json;
 using System.Net;
 using Plugin.CirrusAuthenticator;

@@ -7,6 +7,9 @@ namespace Plugin.ActiveTracking
         /// </summary>
         public const string AppIdForElteza = "ELTEZA_APP_ID_PLACEHOLDER";
         public const string AppIdForBrimeto = "BRIMETO_APP_ID_PLACEHOLDER";
+        // The app ids of the two flavours, as IOTCommunicator and BaseBLEScanConfiguration write them.
+        public const string AppIdOnTrack = "3b5d1b86";
+        public const string AppIdAllTrak = "7b50d059";
         public const string NotImplementedInLibraryMessage = "This functionality is not implemented in the this version of " +
             "this assembly.  You should reference correct platform-specific implementation.";
         public const int MillisecondsPerSecond = 1000;

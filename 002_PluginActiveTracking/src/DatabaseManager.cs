@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using PCLStorage;
 using SQLite.Net;
 using SQLite.Net.Interop;
-using Plugin.ActiveTracking.Shared;
 
 namespace Plugin.ActiveTracking
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
-using EltezaPayload;
-using Plugin.ActiveTracking.Shared;
+using static Plugin.ActiveTracking.EltezaPayload;
 using Newtonsoft.Json;
 
 namespace Plugin.ActiveTracking

@@ -1,5 +1,5 @@
 using System.Diagnostics;
-using Microsoft.Practices.Unity;
+using Unity;
 
 namespace Plugin.ActiveTracking
 {
@@ -15,7 +15,7 @@ namespace Plugin.ActiveTracking
         /// Created lazily by Container on first use; the null check there has no lock, so
         /// concurrent first access may build two containers.
         /// </summary>
-        private static UnityContainer containerObject = null;
+        private static IUnityContainer containerObject = null;
 
         /// <summary>
         /// Each service is registered by instance under its own name key, so resolving needs both
@@ -57,7 +57,7 @@ namespace Plugin.ActiveTracking
         /// The container singleton property to be used 
         /// for registering and resolving types and instances.
         /// </summary>
-        static UnityContainer Container
+        static IUnityContainer Container
         {
             get
             {

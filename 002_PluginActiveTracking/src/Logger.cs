@@ -84,8 +84,8 @@ namespace Plugin.ActiveTracking
             // day before month, e.g. 2 March at 14h gives yyyy0203-14. No file is written when no
             // file logger is registered.
             IoCContainer.RegisteredFileLogger?.WriteToFile($"BaSDebugLog-{DateTime.Now.ToString("yyyyddMM-HH")}",
-                          headerString:"LogLevel,Tag,Timestamp,Message",
-                          appendString:$"{LogLevelString(level)},\"{tag}\",\"{DateTimeUtility.GetCurrentStandardUTCTimeStampString()}\",\"{message}\""
+                          fileHeader:"LogLevel,Tag,Timestamp,Message",
+                          stringtoWrite:$"{LogLevelString(level)},\"{tag}\",\"{DateTimeUtility.GetCurrentStandardUTCTimeStampString()}\",\"{message}\""
                         );
         }
 

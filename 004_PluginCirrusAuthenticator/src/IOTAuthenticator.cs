@@ -86,13 +86,11 @@ namespace Plugin.CirrusAuthenticator
                     return AuthenticationResponse.FromErrorMessage(ErrorMessages.CirrusTokenIsNullOrEmpty);
                 }
 
-                // Every "N" in the URL is replaced, not just a flag parameter, so the URL must
-                // contain no other capital N; with isFreshTokenReq false the URL is unchanged.
+                // Only the flag parameter is rewritten (the gateway id may hold a capital N), and
+                // the URL as given is what gets stored, so the flag does not stick for later refreshes.
                 var IsFreshTokenReq = isFreshTokenReq ? "Y" : "N";
-                // The rewritten URL is what gets stored in the account, so a later refresh with
-                // true finds no "N" left and cannot request a fresh token.
-                loginURL = loginURL.Replace("N", IsFreshTokenReq);
-                var requestMessage = new HttpRequestMessage(HttpMethod.Get, loginURL);
+                var requestURL = loginURL.Replace("isFreshTokenReq=N", "isFreshTokenReq=" + IsFreshTokenReq);
+                var requestMessage = new HttpRequestMessage(HttpMethod.Get, requestURL);
                 requestMessage.Headers.Add(Constants.Authorization, Constants.Bearer + authToken);
 
                 // A new handler and client per call; the 30-second timeout surfaces as an

@@ -4,12 +4,10 @@ using OnTrack.ViewModel;
 using OnTrack.ViewModel.DataModels;
 using MvvmCross.Core.ViewModels;
 using Plugin.DeviceInfo;
-using ActiveTracking.Plugin;
 using System.Threading.Tasks;
 using Plugin.Settings.Abstractions;
 using Plugin.Settings;
 
-using ActiveTracking.Plugin.Abstractions;
 using Acr.UserDialogs;
 using Acr.MvvmCross.Plugins.Network;
 using OnTrack.ServiceLayer;

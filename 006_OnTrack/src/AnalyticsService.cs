@@ -55,6 +55,14 @@ namespace OnTrack
         }
 
         /// <summary>
+        /// Tracks an event that has no label or value.
+        /// </summary>
+        public static void Track_App_Event(string Category, string Action)
+        {
+            Track_App_Event(Category, Action, null, 0);
+        }
+
+        /// <summary>
         /// Track app exceptions
         /// </summary>
         /// <param name="ExceptionMessageToTrack">Exception message to track.</param>

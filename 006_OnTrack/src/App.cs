@@ -175,12 +175,12 @@ namespace OnTrack
 				if (OTUtilities.IsInitialSetupDone())
 				{
 					locale.SetLocale(userInfo?.Locale);
-					ShowViewModel<MainContainerViewModel>(new { section = ViewSection.Home });
+					ShowViewModel<MainContainerViewModel>(new { viewIndex = ViewSection.Home });
 				}
 				else
 				{
 					locale.SetLocale(currentCulture);
-					ShowViewModel<MainContainerViewModel>(new { section = ViewSection.InitialSetup });
+					ShowViewModel<MainContainerViewModel>(new { viewIndex = ViewSection.InitialSetup });
 				}
 			}
 			else

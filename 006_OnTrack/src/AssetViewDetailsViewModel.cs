@@ -1963,7 +1963,7 @@ namespace OnTrack
                     }
                     // Searches by asset id or by scan/alternate code, with 250 as the result limit
                     // passed here.
-                    var result = await AssetDetailedListRequest.FetchAssetDetailsList(AssetCodeString, true, true, 0, 250,serachcodes:searchCodes);
+                    var result = await AssetDetailedListRequest.FetchAssetDetailsList(AssetCodeString, true, true, 0, 250,criteriaColumns:searchCodes);
                     if (result.Item1)
                     {
                         List<DBAssets> DBAssets = result.Item3;

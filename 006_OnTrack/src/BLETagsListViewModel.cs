@@ -2,14 +2,12 @@ using System;
 using System.Threading.Tasks;
 using Microsoft.CSharp.RuntimeBinder;
 using MvvmCross.Core.ViewModels;
-using MvvmCross.Core.Navigation;
 using System.Collections.Generic;
 using MvvmCross.Plugins.Messenger;
 using IOTConnected;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Plugin.DeviceInfo;
-using ActiveTracking.Plugin;
 using OnTrack.ViewModel;
 using OnTrack.DataLayer;
 using OnTrack.ServiceLayer;
@@ -17,6 +15,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Acr.UserDialogs;
 using OnTrack.ServiceAccessLayer;
+using OnTrack.Utility;
 
 namespace OnTrack {
 	/// <summary>
@@ -82,7 +81,7 @@ namespace OnTrack {
 		public override void AssociatedViewDidAppear()
 		{
 			base.AssociatedViewDidAppear();
-			if (OTConstants.ShowBLEFeatures != OTConstants.BLEFeatureType.NONE)
+			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF)
 			{
                 StartScanning();
 			}
@@ -91,7 +90,7 @@ namespace OnTrack {
 		public override void AssociatedViewWillDisappear()
 		{
 			base.AssociatedViewWillDisappear();
-			if (OTConstants.ShowBLEFeatures != OTConstants.BLEFeatureType.NONE) {
+			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF) {
                 StopScanning();
             }
 		}

@@ -12,6 +12,7 @@ using OnTrack.DataLayer;
 using OnTrack.ServiceLayer;
 using OnTrack.ViewModel.DataModels;
 using OnTrack.ViewModel;
+using OnTrack.Utility;
 
 namespace OnTrack
 {

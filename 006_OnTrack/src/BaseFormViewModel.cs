@@ -1,5 +1,4 @@
 using MvvmCross.Plugins.Messenger;
-using System.Runtime.InteropServices.WindowsRuntime;
 using Acr.MvvmCross.Plugins.Network;
 using Acr.UserDialogs;
 using System.Collections.ObjectModel;

@@ -57,6 +57,12 @@ namespace OnTrack
         }
 
 
+        /// <summary>
+        /// Navigation markers for showing and dismissing this dialog.
+        /// </summary>
+        public const string ShowDialoug = "ShowDialoug";
+        public const string DissmissDialoug = "DissmissDialoug";
+
         public CustomeAlertViewModel (IUserDialogs _userDialogs, INetworkService _networkService) : base (_userDialogs, _networkService)
 		{
 
@@ -90,7 +96,7 @@ namespace OnTrack
         /// </summary>
         private void OnDeleteClick()
         {
-            Mvx.Resolve<IMvxMessenger>().Publish<ClearListMessage>(new ClearListMessage(sender: this, hasClearListClicked: true));
+            Mvx.Resolve<IMvxMessenger>().Publish<ClearListMessage>(new ClearListMessage(sender: this, clearListFlag: true));
         }
 
         public IMvxCommand CancelCommand
@@ -103,7 +109,7 @@ namespace OnTrack
 
         private void OnCancelClick()
         {
-            Mvx.Resolve<IMvxMessenger>().Publish<ClearListMessage>(new ClearListMessage(sender: this, hasClearListClicked:false));
+            Mvx.Resolve<IMvxMessenger>().Publish<ClearListMessage>(new ClearListMessage(sender: this, clearListFlag:false));
         }
     }
 }

@@ -58,12 +58,12 @@ namespace OnTrack
 
 		public IMvxCommand ItemSelected { get { return new MvxCommand<AssetDataItem>(ExecuteItemSelectedCommand); } }
 		/// <summary>
-		/// The detail screen is opened by asset and item id with deepLinkScan set and needInit
-		/// requested.
+		/// The detail screen is opened by asset and item id, online only and as part of the
+		/// identify workflow.
 		/// </summary>
 		public void ExecuteItemSelectedCommand(AssetDataItem asset)
 		{
-			ShowAssetDetailViewModel ("", asset.AssetObject.AssetId, asset.AssetObject.AssetItemId, deepLinkScan: true, needInit: true);
+			ShowAssetDetailViewModel ("", asset.AssetObject.AssetId, asset.AssetObject.AssetItemId, IsOnlineOnly: true, IsIdentifyWorkflow: true);
 		}
 
 	}

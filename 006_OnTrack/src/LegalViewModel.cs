@@ -6,7 +6,6 @@ using MvvmCross.Plugins.Messenger;
 using OnTrack.Utility;
 using OnTrack.Utility.Messages;
 using OnTrack.ViewModel.DataModels;
-using OnTrack.ViewModel.Utility;
 
 namespace OnTrack
 {

@@ -2,11 +2,9 @@ using System;
 using OnTrack.ViewModel.DataModels;
 using MvvmCross.Core.ViewModels;
 using Plugin.DeviceInfo;
-using ActiveTracking.Plugin;
 using Plugin.Settings.Abstractions;
 using Plugin.Settings;
 
-using ActiveTracking.Plugin.Abstractions;
 using Acr.UserDialogs;
 using Acr.MvvmCross.Plugins.Network;
 using OnTrack.ServiceLayer;

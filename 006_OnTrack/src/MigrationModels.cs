@@ -24,6 +24,7 @@ namespace OnTrack
         APP_FLOW_FIELD_REQUEST,
         APP_FLOW_MIGRATION_BANNER,
         APP_FLOW_MIGRATION_SUCCESS,
+        APP_FLOW_EDIT_ASSET,
     }
 
     /// <summary>

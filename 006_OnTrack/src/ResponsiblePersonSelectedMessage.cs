@@ -1,5 +1,6 @@
 using MvvmCross.Plugins.Messenger;
 using OnTrack.DataLayer;
+using OnTrack.Utility;
 
 namespace OnTrack
 {

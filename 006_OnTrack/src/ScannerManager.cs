@@ -6,6 +6,13 @@ namespace OnTrack {
 
         private static ScannerType _type;
 
+        /// <summary>
+        /// The device's own reader.
+        /// </summary>
+        public static class SupportedReader {
+            public const ScannerType Builtin = ScannerType.Internal;
+        }
+
         public static ScannerType Type {
             get { return _type; }
             set { _type = value; }

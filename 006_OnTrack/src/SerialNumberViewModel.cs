@@ -7,7 +7,6 @@ using OnTrack.DataLayer;
 using MvvmCross.Core.ViewModels;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using OnTrack.Syncronization;
 using OnTrack.ViewModel;
 using OnTrack.Utility.Messages;
 using Acr.MvvmCross.Plugins.Network;
@@ -16,6 +15,7 @@ using Acr.UserDialogs;
 using OnTrack.ServiceLayer;
 using System.ComponentModel;
 using OnTrack.ServiceAccessLayer;
+using OnTrack.Utility;
 
 namespace OnTrack
 {
@@ -248,7 +248,7 @@ namespace OnTrack
             // selection.
             var assetHolderAsJSON = JsonConvert.SerializeObject(_asset);
             //Continue, only if, the Hardware supports "BLE"
-            if (OTConstants.ShowBLEFeatures == OTConstants.BLEFeatures.ENABLED && !string.IsNullOrEmpty(item.ScanCode)) 
+            if (OTConstants.ShowBLEFeatures == OTConstants.BLEOptions.BLE_ON && !string.IsNullOrEmpty(item.ScanCode)) 
             {
                 ShowViewModel<ReplaceTagViewModel>(new
                 {

@@ -75,33 +75,33 @@ namespace OnTrack
 
 					if (!string.IsNullOrEmpty(assetService.ServiceDescription))
 					{
-						serviceDetailsHeaderItem.Add(new TableViewItem { Text = assetService.ServiceDescription, TableCellType = TableViewCellType.LabelTableViewCell.ToString() });
+						serviceDetailsHeaderItem.Add(new TableViewItem { Text = assetService.ServiceDescription, TableCellType = TableCellTypes.LabelTableViewCell.ToString() });
 					}
 
 					if (!string.IsNullOrEmpty(assetService.NextServiceDate))
 					{
-						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.next_service_date, Text = assetService.FormattedNextServiceDate, TableCellType = TableViewCellType.LabelLabelTableViewCell.ToString() });
+						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.next_service_date, Text = assetService.FormattedNextServiceDate, TableCellType = TableCellTypes.LabelLabelTableViewCell.ToString() });
 					}
 
 					if (!string.IsNullOrEmpty(assetService.ActualServiceDate))
 					{
-						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.last_service_date, Text = assetService.FormattedActualServiceDate, TableCellType = TableViewCellType.LabelLabelTableViewCell.ToString() });
+						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.last_service_date, Text = assetService.FormattedActualServiceDate, TableCellType = TableCellTypes.LabelLabelTableViewCell.ToString() });
 					}
 
 					// Cost is shown only when both amount and currency exist, as currency code,
 					// space, amount.
 					if (!string.IsNullOrEmpty(assetService.CostAmount) && !string.IsNullOrEmpty(assetService.PurchaseCurrencyCode))
 					{
-						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.cost, Text = assetService.PurchaseCurrencyCode + " " + assetService.CostAmount, TableCellType = TableViewCellType.LabelLabelTableViewCell.ToString() });
+						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.cost, Text = assetService.PurchaseCurrencyCode + " " + assetService.CostAmount, TableCellType = TableCellTypes.LabelLabelTableViewCell.ToString() });
 					}
 
 					if (!string.IsNullOrEmpty(assetService.ServiceProviderName))
 					{
-						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.provider, Text = assetService.ServiceProviderName, TableCellType = TableViewCellType.LabelLabelTableViewCell.ToString() });
+						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.provider, Text = assetService.ServiceProviderName, TableCellType = TableCellTypes.LabelLabelTableViewCell.ToString() });
 					}
 					if(!string.IsNullOrEmpty(assetService.ServiceTime) && !string.IsNullOrEmpty(assetService.ServiceInterval))
 					{
-						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.interval, Text = assetService.ServiceTimeInterval, TableCellType = TableViewCellType.LabelLabelTableViewCell.ToString() });
+						serviceDetailsHeaderItem.Add(new TableViewItem { Title = AppResources.interval, Text = assetService.ServiceTimeInterval, TableCellType = TableCellTypes.LabelLabelTableViewCell.ToString() });
 					}
 
 					FormItemSource.Add(serviceDetailsHeaderItem);
@@ -109,7 +109,7 @@ namespace OnTrack
 					if (!string.IsNullOrEmpty(assetService.Notes))
 					{
 						var serviceNotes = new TableHeaderItem { Title = AppResources.notes };
-						serviceNotes.Add(new TableViewItem { Title = AppResources.notes, Text = assetService.Notes, TextInBold = false, TableCellType = TableViewCellType.LabelTableViewCell.ToString() });
+						serviceNotes.Add(new TableViewItem { Title = AppResources.notes, Text = assetService.Notes, TextInBold = false, TableCellType = TableCellTypes.LabelTableViewCell.ToString() });
 						FormItemSource.Add(serviceNotes);
 					}
 
@@ -149,7 +149,7 @@ namespace OnTrack
 						Title = assetService.attachments[i].fileName,
 						ImageName = assetService.attachments[i].fileTypeName,
 						AddImageName = "attachment_download",
-						TableCellType = TableViewCellType.ImageTitleImageTableViewCell.ToString(),
+						TableCellType = TableCellTypes.ImageTitleImageTableViewCell.ToString(),
 						RespectiveCommand = ShowServiceAttachmentsCommand,
 						RightAccessoryImageClickCommand = ShowServiceAttachmentsCommand,
 						CellIndex = i,

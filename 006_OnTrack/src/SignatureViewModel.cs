@@ -11,6 +11,7 @@ using Newtonsoft.Json;
 using OnTrack.DataLayer;
 using Acr.UserDialogs;
 using Acr.MvvmCross.Plugins.Network;
+using OnTrack.Utility;
 
 namespace OnTrack
 {
@@ -97,7 +98,7 @@ namespace OnTrack
 					transferSummarySectionHeader.Add (new TableViewItem () { 
 						Title = key,
 						Text = value,
-						TableCellType = TableViewCellType.LabelLabelTableViewCell.ToString()});
+						TableCellType = TableCellTypes.LabelLabelTableViewCell.ToString()});
 				}
 				FormItemSource.Add(transferSummarySectionHeader);
 			}
@@ -108,7 +109,7 @@ namespace OnTrack
 			SigneeTableViewItem = new TableViewItem () { 
 				Title = AppResources.signee,
 				Text = Signee == null ? string.Empty: Signee.FullName,
-				TableCellType = TableViewCellType.SearchTFTableViewCell.ToString(),
+				TableCellType = TableCellTypes.SearchTFTableViewCell.ToString(),
 				IsMandatory = true,
 				RespectiveCommand = SigneeSelectionCommand,
 				PlaceHolderText = AppResources.select_signee,
@@ -120,7 +121,7 @@ namespace OnTrack
 			SignatureTableViewItem = new TableViewItem () { 
 				Title = AppResources.signature,
 				Text = SignaturePointsJson,
-				TableCellType = TableViewCellType.SignatureTableViewCell.ToString(),
+				TableCellType = TableCellTypes.SignatureTableViewCell.ToString(),
 				CellIndex = 0,IsEnabled = true
 			};
 			signatureSectionHeader.Add (SignatureTableViewItem);

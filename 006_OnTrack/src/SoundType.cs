@@ -8,6 +8,7 @@ namespace OnTrack
 		High,
 		Low,
 		Success,
-		Fail
+		Fail,
+		Warning
 	}
 }

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System;
 using System.Linq;
-using OnTrack.Common;
+using OnTrack.Utility;
 
 namespace OnTrack
 {

@@ -1,4 +1,5 @@
 using OnTrack;
+using OnTrack.Utility;
 
 namespace OnTrack
 {

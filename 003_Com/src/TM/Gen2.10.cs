@@ -7,7 +7,6 @@ namespace TM
 	/// <remarks>
 	/// <para>Gen 2 specific classes.</para>
 	/// </remarks>
-	[global::Android.Runtime.Register ("com/thingmagic/Gen2", DoNotGenerateAcw=true)]
 	public partial class Gen2 : global::Java.Lang.Object {
 		/// <summary>Nxp Gen 2 tag specific classes.</summary>
 		/// <remarks>
@@ -34,10 +33,8 @@ namespace TM
 		/// <para>All tag operations return a boolean indicating success/failure, and can throw exceptions for particular errors.</para>
 		/// <para> See the <c> com.thingmagic.demos.Gen2Ops</c> for an example of how to use these classes with a module</para>
 		/// </remarks>
-		[global::Android.Runtime.Register ("com/thingmagic/Gen2$NxpGen2TagOp", DoNotGenerateAcw=true)]
 		public partial class NxpGen2TagOp : global::TM.Gen2.Gen2CustomTagOp {
 
-			[global::Android.Runtime.Register ("com/thingmagic/Gen2$NxpGen2TagOp$ResetReadProtect", DoNotGenerateAcw=true)]
 			public abstract partial class ResetReadProtect : global::TM.Gen2.NxpGen2TagOp {
 				/// <summary>
 				/// The JNI member lookup table for this abstract type; members are resolved by name

@@ -6,7 +6,7 @@ namespace TM
 {
 	public partial class Gen2 {
 		[global::Android.Runtime.RegisterAttribute ("com/thingmagic/Gen2$BlockErase", DoNotGenerateAcw = true)]
-		public partial class BlockErase : TM.Gen2.TagOp {
+		public partial class BlockErase : TM.TagOp {
 			/// <summary>
 			/// Reads and writes go straight to the Java object's field on every access; nothing is
 			/// cached on the managed side, so a change made from Java is seen at once.
@@ -110,7 +110,7 @@ namespace TM
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("com/thingmagic/Gen2$BlockPermaLock", DoNotGenerateAcw = true)]
-		public partial class BlockPermaLock : TM.Gen2.TagOp {
+		public partial class BlockPermaLock : TM.TagOp {
 			[global::Android.Runtime.Register ("Bank")]
 			public TM.Gen2.Bank Bank {
 				get {
@@ -228,7 +228,7 @@ namespace TM
 		}
 
 		[global::Android.Runtime.RegisterAttribute ("com/thingmagic/Gen2$BlockWrite", DoNotGenerateAcw = true)]
-		public partial class BlockWrite : TM.Gen2.TagOp {
+		public partial class BlockWrite : TM.TagOp {
 			[global::Android.Runtime.Register ("Bank")]
 			public TM.Gen2.Bank Bank {
 				get {

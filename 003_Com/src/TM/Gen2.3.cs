@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
 using Java.Interop;
 
@@ -16,6 +15,11 @@ namespace TM
             /// string passed to it must match the Java declaration exactly.
             /// </summary>
             internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/thingmagic/Gen2$Gen2CustomTagOp", typeof (Gen2.Gen2CustomTagOp));
+
+            /// <summary>
+            /// Wraps an existing Java object; the subclasses' own wrapping constructors chain here.
+            /// </summary>
+            protected Gen2CustomTagOp (global::System.IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
             // Metadata.xml XPath method reference: path="/class[@name='Gen2']/class[@name='Gen2$Gen2CustomTagOp']/constructor[@name='Gen2.Gen2CustomTagOp' and count(parameter)=0]"
             [global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]

@@ -10,8 +10,16 @@ namespace TM
 		{
 			public partial class SL900A : Gen2.IDS
 			{
+				[global::Android.Runtime.Register ("com/thingmagic/Gen2$IDS$SL900A$GetMeasurementLogLimit", DoNotGenerateAcw=true)]
 				public partial class GetMeasurementLogLimit : Java.Lang.Object
 				{
+					static Delegate cb_getExtremeLower;
+					static Delegate cb_getExtremeUpper;
+					static Delegate cb_getLower;
+					static Delegate cb_getUpper;
+
+					protected GetMeasurementLogLimit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
 					static Delegate GetGetExtremeLowerHandler ()
 					{
 						// The delegate is created once and kept in a static field. The native

@@ -1,4 +1,3 @@
-using Android.Runtime;
 
 namespace TM
 {

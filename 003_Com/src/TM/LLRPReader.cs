@@ -1,11 +1,5 @@
 using System;
-using System.Text;
-using Android.App;
-using Android.Content;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 using Java.Interop;
 namespace TM
 {

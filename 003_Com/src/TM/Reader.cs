@@ -1,15 +1,9 @@
 using System;
-using System.Collections.Generic;
-using System.Runtime.CompilerServices;
-using System.Text;
 using Android.Runtime;
 using Java.Interop;
 
-using Java.Lang;
-using Java.Util;
 
 
-using Java.Io;
 
 namespace TM
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Android.Util;
 using Android.Runtime;
-using Java.Lang;
-using System.Collections;
 using JniArgumentValue = Java.Interop.JniArgumentValue;
 
 namespace TM

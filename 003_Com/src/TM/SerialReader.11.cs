@@ -1,9 +1,5 @@
 using System;
-using System.Collections.Generic;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
 using Java.Interop;
 
 namespace TM

@@ -1,8 +1,5 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Text;
-using System.Timers;
 using Android.Runtime;
 using Java.Interop;
 

@@ -1,7 +1,6 @@
 using System;
 using Java.Interop;
 using Android.Runtime;
-using Java.Lang;
 
 
 namespace TM
@@ -106,7 +105,7 @@ namespace TM
       /// <summary>
       /// Dispatched as an abstract call so the Java enum constant's own getValue body is used.
       /// </summary>
-      public int Value {
+      public unsafe int Value {
         [Register ("getValue", "()I", "GetGetValueHandler")] get {
           const string __id = "getValue.()I";
 

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace TM {
 	public partial class Gen2 {

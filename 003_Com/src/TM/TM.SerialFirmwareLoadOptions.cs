@@ -27,7 +27,7 @@ namespace TM {
 		}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public SerialFirmwareLoadOptions ()
+		public unsafe SerialFirmwareLoadOptions ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle may already exist when the object is being built as the managed peer of an

@@ -1,13 +1,5 @@
 using System;
-using Android;
-using Android.App;
-using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
-using Java.IO;
-using Java.Lang;
 using Java.Interop;
 namespace TM
 {

@@ -4,7 +4,7 @@ using Java.Interop;
 
 #pragma warning disable 1591
 
-namespace WELDAZO {
+namespace TM {
 
 	/// <java-name>
 	/// com/thingmagic/AndroidBluetoothReflection
@@ -188,7 +188,7 @@ namespace WELDAZO {
 	/// com/thingmagic/AndroidUSBTransport
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/thingmagic/AndroidUSBTransport", DoNotGenerateAcw=true)]
-	public class AndroidUSBTransport : global::Java.Lang.Object, global::WELDAZO.ISerialTransport {
+	public class AndroidUSBTransport : global::Java.Lang.Object, global::TM.ISerialTransport {
 
 		/// <summary>
 		/// Exposes the Java field mWriteBufferLock; each get returns a wrapper for whatever object
@@ -255,7 +255,7 @@ namespace WELDAZO {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.thingmagic']/class[@name='AndroidUSBTransport']/method[@name='createSerialReader' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[global::Android.Runtime.Register ("createSerialReader", "(Ljava/lang/String;)Lcom/thingmagic/SerialReader;", "GetCreateSerialReader_Ljava_lang_String_Handler")]
-		public virtual unsafe global::WELDAZO.SerialReader CreateSerialReader (string p0)
+		public virtual unsafe global::TM.SerialReader CreateSerialReader (string p0)
 		{
 			const string __id = "createSerialReader.(Ljava/lang/String;)Lcom/thingmagic/SerialReader;";
 			IntPtr native_p0 = global::Android.Runtime.JNIEnv.NewString (p0);
@@ -265,7 +265,7 @@ namespace WELDAZO {
 				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
 				// The returned reader is wrapped with TransferLocalRef, so the wrapper owns and
 				// later releases the reference.
-				return global::Java.Lang.Object.GetObject<global::WELDAZO.SerialReader> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::TM.SerialReader> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 			}
@@ -391,7 +391,7 @@ namespace WELDAZO {
 		{
 			// DoNotTransfer because the caller's reference belongs to the JNI frame; GetObject
 			// only looks up or wraps the existing managed peer.
-			var __this = global::Java.Lang.Object.GetObject<global::WELDAZO.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::TM.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.BaudRate;
 		}
 #pragma warning restore 0169
@@ -407,7 +407,7 @@ namespace WELDAZO {
 
 		static void n_SetBaudRate_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::WELDAZO.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::TM.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.BaudRate = p0;
 		}
 #pragma warning restore 0169
@@ -423,7 +423,7 @@ namespace WELDAZO {
 
 		static IntPtr n_CreateSerialReader_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::WELDAZO.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::TM.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// The Java string is copied into a managed string; its reference stays owned by the
 			// calling frame.
 			var p0 = global::Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
@@ -444,7 +444,7 @@ namespace WELDAZO {
 
 		static void n_Flush (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::WELDAZO.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::TM.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Flush ();
 		}
 #pragma warning restore 0169
@@ -460,7 +460,7 @@ namespace WELDAZO {
 
 		static void n_Open (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::WELDAZO.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::TM.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Open ();
 		}
 #pragma warning restore 0169
@@ -481,7 +481,7 @@ namespace WELDAZO {
 		/// </summary>
 		static IntPtr n_ReadContinuous_IarrayBII (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, int p2, int p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::WELDAZO.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::TM.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// DoNotTransfer because the JNI frame owns native_p1; releasing it here would
 			// invalidate it for the copy-back below.
 			var p1 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
@@ -505,7 +505,7 @@ namespace WELDAZO {
 
 		static IntPtr n_ReceiveBytes_IarrayBII (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, int p2, int p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::WELDAZO.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::TM.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Same copy-in, call, copy-back order as n_ReadContinuous_IarrayBII; swapping the
 			// copy-back before the call would overwrite the Java array with stale data.
 			var p1 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
@@ -527,7 +527,7 @@ namespace WELDAZO {
 
 		static void n_SendBytes_IarrayBII (IntPtr jnienv, IntPtr native__this, int p0, IntPtr native_p1, int p2, int p3)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::WELDAZO.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::TM.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// Copy-back after the override keeps the Java array in step with any edits the managed
 			// SendBytes made.
 			var p1 = (byte[]) global::Android.Runtime.JNIEnv.GetArray (native_p1, JniHandleOwnership.DoNotTransfer, typeof (byte));
@@ -548,7 +548,7 @@ namespace WELDAZO {
 
 		static void n_Shutdown (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::WELDAZO.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			var __this = global::Java.Lang.Object.GetObject<global::TM.AndroidUSBTransport> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.Shutdown ();
 		}
 #pragma warning restore 0169

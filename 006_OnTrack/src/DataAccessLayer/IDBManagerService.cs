@@ -1,6 +1,7 @@
 using System;
 using OnTrack.DataLayer;
 using System.Collections.Generic;
+using OnTrack.Utility;
 
 namespace OnTrack.DataAccessLayer
 {

@@ -1,4 +1,3 @@
-using OnTrack.Core;
 using SQLite.Net.Attributes;
 
 

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 
-using OnTrack.DataLayer.DBRepository;
 
 namespace OnTrack.DataLayer
 {

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using SQLite.Net.Attributes;
 
-using OnTrack.DataLayer.DBRepository;
 
 namespace OnTrack.DataLayer
 {

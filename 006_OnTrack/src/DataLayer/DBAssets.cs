@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using SQLite.Net.Attributes;
 using Newtonsoft.Json;
 using MvvmCross.Platform;
-using OnTrack.Services;
-using OnTrack.Commons;
 using OnTrack.Utility;
 using OnTrack.ViewModel.Localize;
 using SQLiteNetExtensions.Attributes;
 using OnTrack.DataAccessLayer;
-using OnTrack.Api;
 
 namespace OnTrack.DataLayer
 {

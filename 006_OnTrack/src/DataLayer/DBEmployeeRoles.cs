@@ -3,7 +3,6 @@ using Newtonsoft.Json;
 using MvvmCross.Platform;
 using Newtonsoft.Json.Linq;
 using SQLiteNetExtensions.Attributes;
-using OnTrack.Api;
 namespace OnTrack.DataLayer
 {
     /// <summary>

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 using OnTrack.DataAccessLayer;
 using OnTrack.ViewModel.Localize;
 using System.Collections.Generic;
-using OnTrack.Api;
 using OnTrack;
 using Newtonsoft.Json.Linq;
 using SQLite.Net.Attributes;

@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using MvvmCross.Binding;
-using MvvmCross.Binding.Bindings.Target;
-using MvvmCross.Binding.Bindings.Target.Construction;
 using MvvmCross.Plugins.Messenger;
 using MvvmCross.Core.ViewModels;
 using OnTrack.DataAccessLayer;
@@ -434,6 +431,39 @@ namespace OnTrack.DataLayer
         /// fixed order; with no options chosen it returns an empty string. Note
         /// SkipEmptyLocationGroups defaults to true.
         /// </summary>
+        /// <summary>
+        /// Where clause of the edit-quantity list: all locations, or the given ids, the app's
+        /// current location only, and/or the locations the server reported stock for. The flags
+        /// isLocationName, isLocTypeId, isIncludeNull, isIncludeEmpty and isNoLocation add nothing.
+        /// </summary>
+        public static string LocationsWhereClauseString(bool isFetchAll, bool isLocationId, List<string> locIds, bool isLocationName,
+                                                        bool isLocTypeId, bool isIncludeNull, bool isIncludeEmpty, bool isNoLocation,
+                                                        bool isOnlyUserLocation, bool isCurrentLocation, List<string> isCurrentLocationIds)
+        {
+            if (isFetchAll)
+            {
+                return string.Empty;
+            }
+
+            List<string> list = new List<string>();
+            if (isLocationId && locIds != null)
+            {
+                list.Add(ConfirmDeliveryLocationsClause(locIds));
+            }
+
+            if (isOnlyUserLocation)
+            {
+                list.Add(" LocationID == '" + EscapeSqlValue(OTUtilities.AppLocation.LocationID) + "' ");
+            }
+
+            if (isCurrentLocation && isCurrentLocationIds != null)
+            {
+                list.Add(ConfirmDeliveryLocationsClause(isCurrentLocationIds));
+            }
+
+            return string.Join(" AND ", list.ToArray());
+        }
+
         public static string LocationsWhereClauseString(bool OnlyRootLocations = false, 
                                                         bool SkipEmptyLocationGroups = true, 
                                                         bool SkipEmptyJobSites = false, 

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using MvvmCross.Binding;
 
 namespace OnTrack.DataLayer
 {

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using MvvmCross.Platform;
 using Newtonsoft.Json;
-using OnTrack.Core;
 using OnTrack.DataAccessLayer;
 using SQLite.Net.Attributes;
+using OnTrack.Utility;
 
 namespace OnTrack.DataLayer
 {

@@ -1,5 +1,4 @@
 using System;
-using ActiveTracking.Plugin.Abstractions;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
 using Newtonsoft.Json;
@@ -8,9 +7,7 @@ using OnTrack.DataLayer;
 using OnTrack.Utility;
 using OnTrack.Utility.Messages;
 using System.Linq;
-using static OnTrack.Utility.DBHelper;
-using static OnTrack.Utility.AssetHelper;
-using static OTConstants;
+using static OnTrack.Utility.OTConstants;
 
 namespace OnTrack.Model
 {

@@ -5,7 +5,6 @@ using MvvmCross.Platform;
 using Newtonsoft.Json;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
-using static OnTrack.Utility.LogHelper;
 
 namespace OnTrack.Model
 {

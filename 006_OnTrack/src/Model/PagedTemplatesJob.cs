@@ -6,7 +6,6 @@ using Newtonsoft.Json;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
 using PCLCrypto;
-using static OnTrack.Utility.LogHelper;
 
 namespace OnTrack.Model
 {

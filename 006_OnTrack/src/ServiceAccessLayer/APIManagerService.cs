@@ -16,9 +16,7 @@ using OnTrack.ServiceLayer;
 using OnTrack.DataAccessLayer;
 using OnTrack.Utility.Messages;
 using OnTrack.DataLayer;
-using OnTrack.DataLayer.DBRepository;
 using System.Net.Http.Headers;
-using OnTrack.WorkflowLayer.Flows;
 
 namespace OnTrack.ServiceAccessLayer
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Net.Http;
-using OnTrack.Utilities;
 using Newtonsoft.Json;
 using OnTrack.DataLayer;
 

@@ -10,6 +10,7 @@ using Plugin.Settings.Abstractions;
 using Plugin.DeviceInfo.Abstractions;
 using System.Net.Http;
 using OnTrack.DataLayer;
+using OnTrack.Utility;
 
 namespace OnTrack.ServiceLayer
 {

@@ -2,7 +2,6 @@
 /// Request to create asset type/class with the given name
 /// </summary>
 using System.Net.Http;
-using OnTrack.Utilities;
 using Newtonsoft.Json;
 
 namespace OnTrack.ServiceLayer

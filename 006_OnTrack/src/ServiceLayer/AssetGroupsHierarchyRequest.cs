@@ -1,5 +1,4 @@
 using System.Net.Http;
-using OnTrack.Utilities;
 using Newtonsoft.Json;
 
 namespace OnTrack.ServiceLayer

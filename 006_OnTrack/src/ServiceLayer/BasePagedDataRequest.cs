@@ -2,6 +2,7 @@ using System;
 using System.Net.Http;
 using OnTrack.ServiceAccessLayer;
 using OnTrack.DataLayer;
+using OnTrack.Utility;
 
 namespace OnTrack.ServiceLayer
 {

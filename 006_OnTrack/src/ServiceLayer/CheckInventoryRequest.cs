@@ -4,7 +4,6 @@
 
 using System.Net;
 using System.Net.Http;
-using OnTrack.Utilities;
 using Newtonsoft.Json;
 
 namespace OnTrack.ServiceLayer

@@ -8,7 +8,6 @@ using System.Net.Http.Headers;
 using MvvmCross.Plugins.File;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using ActiveTracking.Plugin.Abstractions;
 using System.Collections.Generic;
 using Plugin.CirrusAuthenticator;
 using OnTrack.Utility;

@@ -4,7 +4,6 @@ using Newtonsoft.Json;
 
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
-using OnTrack.Utilities;
 
 namespace OnTrack.ServiceLayer
 {

@@ -1,7 +1,7 @@
 namespace OnTrack.Utility
 {
     using Newtonsoft.Json;
-    using Plugin.ActiveTracking.GatewayStatusPayloadGenerator;
+    using static Plugin.ActiveTracking.GatewayStatusPayloadGenerator;
     using Plugin.Settings;
    
 

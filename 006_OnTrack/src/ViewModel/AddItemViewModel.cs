@@ -1,7 +1,5 @@
 using System;
 using Newtonsoft.Json;
-using OnTrack.Api;
-using OnTrack.Api.Service;
 using OnTrack.DataLayer;
 using PropertyChanged;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using MvvmCross.Plugins.Messenger;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
 using OnTrack.Utility.Messages;
-using Language = ActiveTracking.Language;
 using System.Globalization;
 
 namespace OnTrack.ViewModel
@@ -77,7 +76,7 @@ namespace OnTrack.ViewModel
             ShowViewModel<EllipsisMenuPopUpViewModel>(new
             {
                 dialogAction = "ShowDialoug",
-                menuCriteria = GetEllipsisMenuCriteria (),
+                ellipsisMenuCriteria = GetEllipsisMenuCriteria (),
                 isInventoryItem = CurrentSelectedItem.AssetCategoryId == "1"
             });
         }

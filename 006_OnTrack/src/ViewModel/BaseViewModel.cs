@@ -14,12 +14,10 @@ using OnTrack.Utility;
 using OnTrack.Utility.Messages;
 using OnTrack.ViewModel.Localize;
 using OnTrack.ViewModels;
-using OnTrack.Views;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
 using MvvmCross.Plugins.PictureChooser;
-using OnTrack.Forms;
 
 
 namespace OnTrack.ViewModel

@@ -223,7 +223,7 @@ namespace OnTrack.ViewModel
         public void ExecuteDiscardCommand()
         {
             _tokenClearList = Mvx.Resolve<IMvxMessenger>().Subscribe<ClearListMessage>(OnClearListResponse);            
-            ShowViewModel<CustomeAlertViewModel>(new { phrase = nameof(CustomeAlertViewModel.ShowDialoug), BodyText = _location.FormattedDisplayNameSingleLine });                        
+            ShowViewModel<CustomeAlertViewModel>(new { phrase = nameof(CustomeAlertViewModel.ShowDialoug), locationName = _location.FormattedDisplayNameSingleLine });                        
         }
 
         void OnClearListResponse(ClearListMessage obj)

@@ -11,14 +11,13 @@ using MvvmCross.Platform;
 using OnTrack.Model.BackgroundJobsLayer;
 using Acr.UserDialogs;
 using OnTrack.DataAccessLayer;
-using DataAccessLayer;
-using DataLayer;
 using Acr.MvvmCross.Plugins.Network;
 using OnTrack.DataLayer;
 using OnTrack.ServiceAccessLayer;
 using OnTrack.ServiceLayer;
 using OnTrack.ViewModel.Localize;
 using System.Globalization;
+using OnTrack.Utility;
 
 namespace OnTrack.ViewModel
 {
@@ -124,7 +123,7 @@ namespace OnTrack.ViewModel
 		public override int RefreshListDelayMilliseconds()
 		{
 			// RFID scans arrive in bursts, so list refreshes wait longer to group them.
-			if (this.ScannerManager.Type == ScannerType.RFID)
+			if (ScannerManager.Type == ScannerType.RFID)
 			{
 				return 700;
 			}
@@ -395,7 +394,7 @@ namespace OnTrack.ViewModel
 			base.OnTagScanned(obj);
 			if(!string.IsNullOrWhiteSpace(obj.Tag))
 			{
-				if (this.ScannerManager.Type == ScannerType.RFID)
+				if (ScannerManager.Type == ScannerType.RFID)
 				{
 					// A tag already waiting in the queue is not queued again; RFID readers report
 					// the same tag many times per second.
@@ -405,7 +404,7 @@ namespace OnTrack.ViewModel
 						OTUtilities.RunAsync(this.ProcessTagQueue()); // do not wait.
 					}
 				}
-				else if(ScannerManager.Type == ScannerType.AT)
+				else if(ScannerManager.Type == ScannerType.DRADERIO)
 				{
                     // On AT readers each code is handled after a one-second wait instead of going
                     // through the queue.
@@ -468,7 +467,7 @@ namespace OnTrack.ViewModel
                                 }
                                 break;
                             case "Unidentified":
-                                if (ShowToastMessage && this.ScannerManager.Type != ScannerType.RFID)
+                                if (ShowToastMessage && ScannerManager.Type != ScannerType.RFID)
                                 {
                                     InvokeOnMainThread(() =>
                                     {
@@ -486,7 +485,7 @@ namespace OnTrack.ViewModel
                         // again, so a rescan never inserts a second placeholder row.
                         if (ScannedAssetData.InventoryCheckStatus == "Unidentified" && ScannedAssetData.InventoryCheckLocationId == this.InventoryLocation.LocationID)
                         {
-                            if (ShowToastMessage && this.ScannerManager.Type != ScannerType.RFID)
+                            if (ShowToastMessage && ScannerManager.Type != ScannerType.RFID)
                             {
                                 InvokeOnMainThread(() =>
                                 {
@@ -649,7 +648,7 @@ namespace OnTrack.ViewModel
                 this.RefreshAllTabs();
             }
 
-            if (ShowToastMessage && this.ScannerManager.Type != ScannerType.RFID)
+            if (ShowToastMessage && ScannerManager.Type != ScannerType.RFID)
             {
                 InvokeOnMainThread(() =>
                 {

@@ -15,6 +15,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using IOTConnected;
 using System.Globalization;
+using OnTrack.Utility;
 
 namespace OnTrack.ViewModel
 {

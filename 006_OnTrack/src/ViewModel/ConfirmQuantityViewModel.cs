@@ -170,11 +170,11 @@ namespace OnTrack.ViewModel
 			// items with several errors, or the default set.
 			if(item.TransferItemType=="Locations")
 			{
-				ShowViewModel<EllipsisMenuPopUpViewModel>(new {ShowHideDialoug="ShowDialoug",DialougeType = EllipsisMenuCriteria.LOCATION_ITEM});
+				ShowViewModel<EllipsisMenuPopUpViewModel>(new {ShowHideDialoug="ShowDialoug",ellipsisMenuCriteria = EllipsisMenuCriteria.LOCATION_ITEM});
 			}else if(item.assetCategoryId=="1"){
-				ShowViewModel<EllipsisMenuPopUpViewModel>(new {ShowHideDialoug="ShowDialoug",DialougeType = EllipsisMenuCriteria.UNIQUE_ASSET});
+				ShowViewModel<EllipsisMenuPopUpViewModel>(new {ShowHideDialoug="ShowDialoug",ellipsisMenuCriteria = EllipsisMenuCriteria.UNIQUE_ASSET});
 			}else if(isFailedCart && item.IsMultipleErrors){
-				ShowViewModel<EllipsisMenuPopUpViewModel>(new {ShowHideDialoug="ShowDialoug",DialougeType = EllipsisMenuCriteria.VIEW_ERRORS});
+				ShowViewModel<EllipsisMenuPopUpViewModel>(new {ShowHideDialoug="ShowDialoug",ellipsisMenuCriteria = EllipsisMenuCriteria.VIEW_ERRORS});
 			}
 			else{
 				ShowViewModel<EllipsisMenuPopUpViewModel>(new {ShowHideDialoug="ShowDialoug"});

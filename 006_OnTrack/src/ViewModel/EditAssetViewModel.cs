@@ -23,7 +23,6 @@ using MvvmCross.Platform;
 using OnTrack.Model.BackgroundJobsLayer;
 using Plugin.LocalNotifications;
 using System.Linq;
-using MvvmCross.Platform.Core;
 
 namespace OnTrack.ViewModel
 {

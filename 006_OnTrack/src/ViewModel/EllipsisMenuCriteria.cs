@@ -1,14 +1,7 @@
-using IOTA.CirrusAuth.Plugin;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.File;
 using MvvmCross.Plugins.Messenger;
-using OnTrack.Api;
-using OnTrack.BarcodeScanner;
-using OnTrack.Core.Repository;
-using OnTrack.FileTransfer;
-using OnTrack.IoTConnect;
-using OnTrack.SQLiteCore;
 using OnTrack.Utility;
 using OnTrack.Utility.Messages;
 using OnTrack.ViewModel.DataModels;
@@ -34,6 +27,7 @@ namespace OnTrack.ViewModel
 		FIELD_REQUEST,
 		FIELD_REQUEST_ITEM,
 		VIEW_ITEM,
-		GENERIC_MENU
+		GENERIC_MENU,
+		COMMODITY
 	}
 }

@@ -14,6 +14,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System;
 using MvvmCross.Platform;
+using OnTrack.Utility;
 
 namespace OnTrack.ViewModel
 {

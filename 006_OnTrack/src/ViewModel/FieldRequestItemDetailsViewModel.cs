@@ -5,7 +5,6 @@ using Acr.UserDialogs;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Plugins.File;
 using MvvmCross.Plugins.Messenger;
-using OnTrack.Core;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
 using OnTrack.ServiceAccessLayer;

@@ -2,7 +2,6 @@ using Acr.MvvmCross.Plugins.Network;
 using Acr.UserDialogs;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Plugins.Messenger;
-using MvvmCross.Plugins.Network.OTNetwork;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
 using OnTrack.ServiceLayer;

@@ -17,6 +17,7 @@ using OnTrack.Code.Utility.Messages;
 using Plugin.LatestVersion;
 using OnTrack.Code.ViewModels.General;
 using OnTrack.Code.Model.ServiceLayer;
+using OnTrack.ViewModel.Common;
 
 namespace OnTrack.ViewModel
 {
@@ -825,7 +826,7 @@ namespace OnTrack.ViewModel
                 // with the second argument false.
                 string start = GetFormatedDateTime(datetime, false);
 
-                ShowViewModel<MigrationBannerViewModel>(new { datesAreSet = start, bannerType = AppResources.check_out_new_feature });
+                ShowViewModel<MigrationBannerViewModel>(new { migrationMessage1 = start, migrationMessage2 = AppResources.check_out_new_feature });
             }
         }
         /// <summary>
@@ -999,7 +1000,7 @@ namespace OnTrack.ViewModel
             //Get logged in user
             var user = CurrentLoggedInUser();
 
-            string timeDisplayed = user.EmailPopUpIndicator;
+            bool timeDisplayed = user.EmailPopUpIndicator;
             int frequency = user.PopUpFrequency;
             if (user.SkipPopUp)
             {

@@ -1,13 +1,8 @@
 using System.Net.Http;
 using Acr.UserDialogs;
 using IOTConnected;
-using IOTConnected.Common;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
-using OnTrack.BarcodeScanner;
-using OnTrack.IoTConnect;
-using OnTrack.SQLiteCore;
-using OnTrack.StorageHelper;
 using OnTrack.Utility;
 using OnTrack.Utility.Messages;
 using OnTrack.ViewModel.DataModels;

@@ -1,13 +1,6 @@
 using System;
-using EVVATO.SDK.Model;
-using Cirrus.Auth;
-using Cirrus.Client;
-using Cirrus.Helper;
-using Cirrus.Primitives;
 using MvvmCross.Platform;
-using Cirrus.Portable.Parser;
 using System.Collections.Generic;
-using Cirrus.View.Sqlite;
 using System.Collections.ObjectModel;
 using OnTrack.DataLayer;
 using OnTrack.DataAccessLayer;

@@ -20,6 +20,7 @@ using MvvmCross.Plugins.Keychain;
 using Acr.UserDialogs;
 using System.Collections.Generic;
 using Acr.MvvmCross.Plugins.Network;
+using OnTrack.ViewModel.Common;
 #endregion
 
 namespace OnTrack.ViewModel
@@ -931,11 +932,11 @@ namespace OnTrack.ViewModel
 			// initial setup.
 			if (OTUtilities.LoggedInUserSettings != null && OTUtilities.LoggedInUserSettings.Locale != null)
 			{
-				ShowViewModel<MainContainerViewModel>(new { SectionId = ViewSection.Home});
+				ShowViewModel<MainContainerViewModel>(new { viewIndex = ViewSection.Home});
 			}
 			else
 			{
-				ShowViewModel<MainContainerViewModel>(new { SectionId = ViewSection.InitialSetup });
+				ShowViewModel<MainContainerViewModel>(new { viewIndex = ViewSection.InitialSetup });
 			}
 
 		}

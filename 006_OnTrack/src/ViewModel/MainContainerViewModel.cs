@@ -1,6 +1,5 @@
 using System;
 using MvvmCross.Platform;
-using MvvmCross.Platform.Platform;
 using System.Threading.Tasks;
 using OnTrack.Utility;
 using MvvmCross.Plugins.Messenger;
@@ -15,7 +14,6 @@ using OnTrack.ViewModel.Localize;
 using OnTrack.ServiceAccessLayer;
 using OnTrack.ServiceLayer;
 using Newtonsoft.Json;
-using ActiveTracking.Plugin.Abstractions;
 using Plugin.LocalNotifications;
 using Acr.MvvmCross.Plugins.Network;
 using System.Runtime.CompilerServices;
@@ -418,7 +416,7 @@ namespace OnTrack.ViewModel
 			ServiceMessanger.Unsubscribe<NetworkStatusChangedMessage>(TokenNetworkChanged);
 			ShowViewModel<LogoutViewModel>(new { DissmissDialoug = "DissmissDialoug", FinishMainActivity = "FinishMainActivity" });
 			// The logout message's error code is passed on to the login screen.
-			ShowViewModel<LoginViewModel>(new { Error = logoutMsg.ErrorCode });
+			ShowViewModel<LoginViewModel>(new { loginMessage = logoutMsg.ErrorCode });
 			Mvx.Resolve<IDBManagerService>().CleanUpDBMigration();
 
 			CrossLocalNotifications.Current.Cancel(103);
@@ -528,14 +526,14 @@ namespace OnTrack.ViewModel
 			int lastEpoch = (int)(prefs.GetLong("CacheClearTimeStamp"));
 			// 43200 seconds is 12 hours. A missing timestamp reads as 0, so the first call clears
 			// the cache.
-			if (Helpers.DateTimeHelper.UTCTimeStampSeconds() - lastEpoch > 43200)   //12 hours (hardcoded to once in 12 hours for now)
+			if (DateTimeHelper.UTCTimeStampSeconds() - lastEpoch > 43200)   //12 hours (hardcoded to once in 12 hours for now)
 			{
 				IDBManagerService dbManagerService = Mvx.Resolve<IDBManagerService>();
 				dbManagerService.DeleteAll<DBAssets>();
 				dbManagerService.DeleteAll<DBInventoryCheck>();
 				dbManagerService.DeletePagedAPIInfo(OTUtilities.UserName, "activeAssetsAtLocation", null);
 				dbManagerService.DeletePagedAPIInfo(OTUtilities.UserName, "assetsForResponsibleEmployee", OTUtilities.LoggedInUser.EmployeeID);
-				prefs.SetLong("CacheClearTimeStamp", Helpers.DateTimeHelper.UTCTimeStampSeconds());
+				prefs.SetLong("CacheClearTimeStamp", DateTimeHelper.UTCTimeStampSeconds());
 			}
 		}
 
@@ -545,7 +543,7 @@ namespace OnTrack.ViewModel
 
 			int lastEpoch = (int)(prefs.GetLong("LocationAccessPopupTimestamp"));
 			// 604800 seconds is 7 days. A missing timestamp reads as 0, which gives true.
-			if (Helpers.DateTimeHelper.UTCTimeStampSeconds() - lastEpoch > 604800)
+			if (DateTimeHelper.UTCTimeStampSeconds() - lastEpoch > 604800)
 			{
 				return true;
 			}
@@ -692,7 +690,7 @@ namespace OnTrack.ViewModel
 		public void BgScanningDenied()
 		{
 			AnalyticsManager.Track_App_Event("BG_SCANNING", "BG_SCANNING_DENIED");
-			UserPreference.SetLong("BgScanningDeniedTimeStamp", Helpers.DateTimeHelper.UTCTimeStampSeconds());
+			UserPreference.SetLong("BgScanningDeniedTimeStamp", DateTimeHelper.UTCTimeStampSeconds());
 		}
 
 		public void StartActiveTrackingBackgroundService()

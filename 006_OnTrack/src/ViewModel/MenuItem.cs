@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Input;
-using MvvmCross.Platform.Plugins;
 
 namespace OnTrack.ViewModel
 {

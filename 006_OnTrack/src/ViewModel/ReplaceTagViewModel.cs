@@ -11,7 +11,6 @@ using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
 using OnTrack.Utility.Messages;
 using System.Text;
-using OnTrack.Utility.NFC;
 using OnTrack.Code.ViewModels.AddAsset;
 using Acr.UserDialogs;
 using Acr.MvvmCross.Plugins.Network;

@@ -6,6 +6,7 @@ using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
 using System.Collections.Generic;
 using System.Linq;
+using OnTrack.Utility;
 
 namespace OnTrack.ViewModel
 {

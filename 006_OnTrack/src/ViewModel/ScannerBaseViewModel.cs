@@ -12,7 +12,6 @@ using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
 using Plugin.Settings;
-using IOTConnected.Common.Utilities;
 
 namespace OnTrack.ViewModel
 {
@@ -64,7 +63,7 @@ namespace OnTrack.ViewModel
 			// The BLE manager is set only when permission is granted and BLE features are
 			// accessible, so it stays null otherwise and the BLE code must check the same
 			// conditions before using it.
-			if (Mvx.Resolve<IDeviceManager>().IsBLEPermissionGranted() && OTConstants.ShowBLEFeatures != OTConstants.ScreenType.NoAccess)
+			if (Mvx.Resolve<IDeviceManager>().IsBLEPermissionGranted() && OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF)
 			{
 				bleManager = BLEManager.Instance;
 			}
@@ -343,7 +342,7 @@ namespace OnTrack.ViewModel
 				bleScanConfiguration = ConfigurationManager.GetCurrentConfiguration().ForegroundBLEScanConfiguration;
 			}
 
-			if (OTConstants.ShowBLEFeatures != OTConstants.ScreenType.NoAccess && Mvx.Resolve<IDeviceManager>().IsBLEPermissionGranted())
+			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF && Mvx.Resolve<IDeviceManager>().IsBLEPermissionGranted())
 			{
 				// The start message is published before the Bluetooth and location checks, so
 				// listeners get it even when the scan then does not run.
@@ -386,7 +385,7 @@ namespace OnTrack.ViewModel
 
 		public void DoStopBLEScane()
 		{
-			if (OTConstants.ShowBLEFeatures != OTConstants.ScreenType.NoAccess)
+			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF)
 			{
 				// This stops whatever cycle id is current; if no scan was started it uses the
 				// initial value.
@@ -397,7 +396,7 @@ namespace OnTrack.ViewModel
 
 		public bool IsBLEEnabled()
 		{
-			return OTConstants.ShowBLEFeatures != OTConstants.ScreenType.NoAccess && bleManager != null && bleManager.IsBluetoothEnabled();
+			return OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF && bleManager != null && bleManager.IsBluetoothEnabled();
 		}
 
 		public virtual void OnBLETagScanned(BLEItemMessage obj)
@@ -448,7 +447,7 @@ namespace OnTrack.ViewModel
 
 		}
 
-		public void BLEScanCycleCompleted(long scanCycleId, List<BLETag> tagsList, HandlerCompletionStatus completionStatus = HandlerCompletionStatus.NoError)
+		public void BLEScanCycleCompleted(long scanCycleId, List<BLETag> tagsList, HandlerCompletionStatus completionStatus = HandlerCompletionStatus.NORMAL)
 		{
 			if (scanCycleId == CycleIdForForegroundBLEScan)
 			{

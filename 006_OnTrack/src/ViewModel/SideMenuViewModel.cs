@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
-using ActiveTracking.Plugin;
 using OnTrack.ViewModel.DataModels;
 using Plugin.LocalNotifications;
 using OnTrack.DataAccessLayer;
@@ -15,18 +14,15 @@ using MvvmCross.Plugins.Messenger;
 using OnTrack.Utility.Messages;
 using OnTrack.Utility;
 using OnTrack.DataLayer;
-using MvvmCross.Platform.Platform;
-using Xamarin.CirrusAuthenticator;
 using Plugin.DeviceInfo;
 using Newtonsoft.Json;
 using MvvmCross.Plugins.File;
 using Plugin.LatestVersion;
-using Helpers;
-using OnTrack.Model.ServiceLayer;
 using OnTrack.Code.ViewModels.AddAsset;
 using OnTrack.Code.ViewModels.General;
 using OnTrack.ViewModels;
 using OnTrack.Code.Utility.Messages;
+using OnTrack.ViewModel.Common;
 
 namespace OnTrack.ViewModel
 {
@@ -435,7 +431,7 @@ namespace OnTrack.ViewModel
             // Every navigation first tells listeners to drop any pending location-selection
             // subscription. OnLocationChange returns right after unsubscribing, so this publish
             // never changes the menu titles.
-            iMvxMessenger.Publish(new LocationChangedMessage(this, isFromInitialSetup: false, unsubscribeFromLocationSelection: true));
+            iMvxMessenger.Publish(new LocationChangedMessage(this, locationId: null, initialSetup: false, removeLocationSelection: true));
             switch (section)
             {
 
@@ -774,7 +770,7 @@ namespace OnTrack.ViewModel
                 IsBusy = false;
                     // Carries the new location ID with unsubscribe false, so OnLocationChange
                     // updates the location row instead of returning early.
-                    iMvxMessenger.Publish(new LocationChangedMessage(this, isFromInitialSetup: false, locationID: selectedLocaiton.LocationID, unsubscribeFromLocationSelection: false));
+                    iMvxMessenger.Publish(new LocationChangedMessage(this, initialSetup: false, locationId: selectedLocaiton.LocationID, removeLocationSelection: false));
             }
         }
         public void SubscribeToLocationSelectionMessage()

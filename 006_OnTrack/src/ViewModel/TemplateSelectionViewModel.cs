@@ -5,23 +5,20 @@ using MvvmCross.Core.ViewModels;
 using Acr.UserDialogs;
 using MvvmCross.Plugins.Messenger;
 using System.Collections.ObjectModel;
-using OnTrack.Contracts;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
-using ActiveTracking.Plugin.Abstractions;
 using Plugin.DeviceInfo.Abstractions;
 using Acr.MvvmCross.Plugins.Network;
 using SQLite.Net.Interop;
 using Plugin.Settings.Abstractions;
 using Microsoft.CSharp.RuntimeBinder;
-using OnTrack.Services;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using OnTrack.ServiceLayer;
 using MvvmCross.Platform;
 using OnTrack.ServiceAccessLayer;
-using OnTrack.Utilities;
 using JoinDetails = OnTrack.DataAccessLayer.DBManagerService.JoinDetails;
+using OnTrack.Utility;
 
 namespace OnTrack.ViewModel
 {

@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
-using OnTrack.Controls;
-using OnTrack.Controls.Models;
-using OnTrack.Controls.Struts;
-using OnTrack.Core;
 using OnTrack.DataLayer;
-using OnTrack.TransferExecution;
 using OnTrack.Utility;
 using OnTrack.Utility.Messages;
 using OnTrack.ViewModel.DataModels;
 using Acr.UserDialogs;
 using OnTrack.ViewModel.Localize;
 using System.Threading.Tasks;
-using OnTrack.Pages;
-using OnTrack.Pages.AssetTransferModule;
 using Acr.MvvmCross.Plugins.Network;
 using OnTrack.DataAccessLayer;
 using Newtonsoft.Json;
@@ -1100,10 +1093,5 @@ namespace OnTrack.ViewModel
             }
         }
         #endregion
-    }
-    public interface ITransferPendingNotificationService
-    {
-        void OnPeningTransferJobStarted(string transactionId);
-        void OnPendingTransferJobCompleted(string transactionId, string status, string newCardId, string errorType);
     }
 }

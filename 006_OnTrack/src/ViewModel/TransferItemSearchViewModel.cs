@@ -14,6 +14,7 @@ using System.ComponentModel;
 using System.Linq;
 using Acr.MvvmCross.Plugins.Network;
 using Newtonsoft.Json;
+using OnTrack.Utility;
 
 namespace OnTrack.ViewModel
 {
@@ -209,7 +210,7 @@ namespace OnTrack.ViewModel
             // A new subscription is made on each ellipsis click and removed only when a response
             // arrives, so the token always refers to the latest open menu.
             _tokenScanFinished = mvxMessanger.Subscribe<TransferItemEllipsisMenuActionMessage>(OnTransferItemEllipsisMenuActionResponse);
-            ShowViewModel<EllipsisMenuPopUpViewModel>(new { param = "ShowDialoug", param1 = GetEllipsisMenuCriteria() });
+            ShowViewModel<EllipsisMenuPopUpViewModel>(new { param = "ShowDialoug", ellipsisMenuCriteria = GetEllipsisMenuCriteria() });
         }
 
         private void OnTransferItemEllipsisMenuActionResponse(TransferItemEllipsisMenuActionMessage obj)

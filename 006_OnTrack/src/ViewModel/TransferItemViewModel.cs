@@ -12,6 +12,7 @@ using MvvmCross.Platform;
 using OnTrack.ServiceLayer;
 using Acr.UserDialogs;
 using Acr.MvvmCross.Plugins.Network;
+using OnTrack.Utility;
 
 namespace OnTrack.ViewModel
 {
@@ -335,7 +336,7 @@ namespace OnTrack.ViewModel
             {
                 ShowViewModel<EllipsisMenuPopUpViewModel>(new
                 {
-                    ShowDialoug = EllipsisMenuCriteria.LOCATION_ITEM
+                    ellipsisMenuCriteria = EllipsisMenuCriteria.LOCATION_ITEM
                 });
             }
             else
@@ -344,14 +345,14 @@ namespace OnTrack.ViewModel
                 {
                     ShowViewModel<EllipsisMenuPopUpViewModel>(new
                     {
-                        ShowDialoug = EllipsisMenuCriteria.UNIQUE_ASSET
+                        ellipsisMenuCriteria = EllipsisMenuCriteria.UNIQUE_ASSET
                     });
                 }
                 else
                 {
                     ShowViewModel<EllipsisMenuPopUpViewModel>(new
                     {
-                        ShowDialoug = EllipsisMenuCriteria.COMMODITY
+                        ellipsisMenuCriteria = EllipsisMenuCriteria.COMMODITY
                     });
 
                 }

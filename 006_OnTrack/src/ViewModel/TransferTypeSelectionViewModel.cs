@@ -110,7 +110,7 @@ namespace OnTrack.ViewModel
         /// </summary>
         public void OnItemSelected(TransferCategory selectedTransferType)
         {
-            if (selectedTransferType.TransferType == OTConstants.TransferType.TransferOut)
+            if (selectedTransferType.TransferType == OTConstants.OTTransferType.OTTransfer)
             {
                 ShowViewModel<TransferCartViewModel>();
             }

@@ -1,7 +1,6 @@
 using System.Net.Http;
 using IOTConnected;
 using MvvmCross.Plugins.File;
-using OnTrack.Api;
 using OnTrack.ViewModel.Localize;
 using SQLite.Net.Attributes;
 using SQLiteNetExtensions.Attributes;
@@ -9,12 +8,11 @@ using SQLiteNetExtensions.Attributes;
 namespace OnTrack.ViewModel
 {
 	/// <summary>
-	/// PendindTransaction is 0 and is the default; the misspelt name is the member name as it
-	/// stands.
+	/// PendingTransaction is 0 and is the default.
 	/// </summary>
 	public enum UnsyncViewBasedOn
 	{
-		PendindTransaction,
+		PendingTransaction,
 		FailedTransaction
 	};
 }

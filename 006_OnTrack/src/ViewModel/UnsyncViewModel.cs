@@ -66,7 +66,7 @@ namespace OnTrack.ViewModel
 
 			TabsViewModels = new List<SearchListViewModel>();
 
-			PendingTransactionViewModel = new UnsyncListViewModel(mDBManagerService, UnsyncViewBasedOn.PendindTransaction, mUserDialogs, mNetworkService);
+			PendingTransactionViewModel = new UnsyncListViewModel(mDBManagerService, UnsyncViewBasedOn.PendingTransaction, mUserDialogs, mNetworkService);
 			FailedTransactionViewModel = new UnsyncListViewModel(mDBManagerService, UnsyncViewBasedOn.FailedTransaction, mUserDialogs, mNetworkService);
 
 			TabsViewModels.Add(PendingTransactionViewModel);
@@ -202,7 +202,7 @@ namespace OnTrack.ViewModel
 		{
 			//Show menu page
 			_tokenEllipsisMenu = Mvx.Resolve<IMvxMessenger>().Subscribe<ClearListMessage>(OnClearListResponse);
-			ShowViewModel<EllipsisMenuPopUpViewModel>(new { fromScreen = EllipsisMenuCriteria.GLOBAL_MENU, showDialog="ShowDialoug"});
+			ShowViewModel<EllipsisMenuPopUpViewModel>(new { ellipsisMenuCriteria = EllipsisMenuCriteria.GLOBAL_MENU, showDialog="ShowDialoug"});
 
 		}
 

@@ -1,10 +1,6 @@
 using Acr.UserDialogs;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
-using OnTrack.BarcodeScanner;
-using OnTrack.IoTConnect;
-using OnTrack.SQLiteCore;
-using OnTrack.StorageHelper;
 using OnTrack.Utility;
 using OnTrack.Utility.Messages;
 using OnTrack.ViewModel.DataModels;

@@ -8,13 +8,11 @@ using System.Collections.ObjectModel;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Plugins.Messenger;
 
-using OnTrack.DataAccessLayer.DBManagerService;
+using static OnTrack.DataAccessLayer.DBManagerService;
 using OnTrack.DataLayer;
 using OnTrack.ServiceLayer;
 using OnTrack.Utility;
 using OnTrack.Utility.Messages;
-using object_OnTrackMobile;
-using OnTrack.Commands;
 using MvvmCross.Platform;
 using Acr.UserDialogs;
 using System.Net.Http;
@@ -54,7 +52,7 @@ namespace OnTrack.ViewModel
 
 
 			Menus.Add(new MenuItem(){ImageName="barcode", Command=OTUtilities.IsATReader() ? SelectScanModeCommand : StartScanningCommand, IsOnlineOnly=false});
-			if(OTConstants.ShowBLEFeatures!=OTConstants.BLEActivation.OFF)
+			if(OTConstants.ShowBLEFeatures!=OTConstants.BLEOptions.BLE_OFF)
 			{
 				Menus.Add (new MenuItem () { ImageName = "bluetooth_white", Command = ShowBLETagsListCommand, IsOnlineOnly=false });
 			}

@@ -150,6 +150,17 @@ namespace OnTrack.ViewModels
             IsBusy = false;
 
         }
+        /// <summary>
+        /// Starts the screen for one code with nothing listed (IsBusy keeps the where clause empty)
+        /// and follows the list from here on, so the empty message and the floating button update
+        /// once the quantities have been fetched.
+        /// </summary>
+        private void InitEmpty(string code)
+        {
+            PropertyChanged -= Handle_PropertyChanged;
+            PropertyChanged += Handle_PropertyChanged;
+        }
+
         private void Handle_PropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             if (e.PropertyName.Equals("IsNoResultFound"))

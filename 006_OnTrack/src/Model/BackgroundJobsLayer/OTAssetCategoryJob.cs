@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 using MvvmCross.Plugins.Messenger;
 using OnTrack.DataLayer;
 using OnTrack.Utility.Messages;
-using OnTrack.Core;
 using Newtonsoft.Json.Linq;
 
 namespace OnTrack.Model.BackgroundJobsLayer

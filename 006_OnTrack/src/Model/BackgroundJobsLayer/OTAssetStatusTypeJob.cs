@@ -9,7 +9,6 @@ using OnTrack.Utility;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
-using MvvmCross.Plugins.Network.Reachability;
 using Acr.UserDialogs;
 using MvvmCross.Plugins.Messenger;
 using OnTrack.Utility.Messages;

@@ -4,8 +4,6 @@ using System.Linq;
 using MvvmCross.Platform;
 using OnTrack.ServiceAccessLayer;
 using OnTrack.Utility;
-using OnTrack.RefitInternals;
-using Xamarin.ActiveTracking;
 using System.Runtime.CompilerServices;
 using System.Dynamic;
 using Acr.UserDialogs;

@@ -11,7 +11,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using MvvmCross.Plugins.Messenger;
 using OnTrack.Utility.Messages;
-using OnTrack.Core;
 using OnTrack.DataLayer;
 
 namespace OnTrack.Model.BackgroundJobsLayer

@@ -9,6 +9,7 @@ using Newtonsoft.Json;
 using OnTrack.DataLayer;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
+using OnTrack.Utility;
 
 
 namespace OnTrack.Model.BackgroundJobsLayer

@@ -16,12 +16,10 @@ using OnTrack.ServiceLayer;
 using OnTrack.DataLayer;
 using MvvmCross.Platform;
 
-using IOTC.Services;
 
 using MvvmCross.Plugins.Messenger;
+using OnTrack.Utility;
 
-using ActiveTracking.Plugin;
-using ActiveTracking.Plugin.Abstractions;
 
 namespace OnTrack.Model.BackgroundJobsLayer
 {
@@ -178,7 +176,7 @@ namespace OnTrack.Model.BackgroundJobsLayer
                     }
                 };
 
-                bool result = await mAPIManagerService.ProcessRequest(request);
+                await mAPIManagerService.ProcessRequest(request);
             }
             catch (Exception e)
             {
@@ -236,7 +234,7 @@ namespace OnTrack.Model.BackgroundJobsLayer
                     }
                 };
                 SendPendingStarted(TransferCart.TransferCartId);
-                bool result = await mAPIManagerService.ProcessRequest(request);
+                await mAPIManagerService.ProcessRequest(request);
             }
             catch (Exception e)
             {

@@ -1,8 +1,8 @@
 #region
 
 using MvvmCross.Platform;
-using ValneNix.DataLayer;
-using ValneNix.Utility;
+using OnTrack.DataLayer;
+using OnTrack.Utility;
 using SQLite.Net;
 using SQLite.Net.Interop;
 using SQLiteNetExtensions.Extensions;
@@ -14,7 +14,7 @@ using System.Globalization;
 
 #endregion
 
-namespace ValneNix.DataAccessLayer
+namespace OnTrack.DataAccessLayer
 {
     /// <summary>
     ///     Provides access to the local SQLite database.

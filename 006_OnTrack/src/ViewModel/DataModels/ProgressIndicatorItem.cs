@@ -1,7 +1,6 @@
 namespace OnTrack.ViewModel.DataModels
 {
     using System;
-    using OnTrack.DataManipulation;
 
     /// <summary>
     /// Table row showing a completion bar; the percentage is held within 0 to 100.

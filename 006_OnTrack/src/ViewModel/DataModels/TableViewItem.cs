@@ -3,7 +3,6 @@ namespace OnTrack.ViewModel.DataModels
     using System;
     using System.Collections.Generic;
     using OnTrack.DataLayer;
-    using OnTrack.DataManipulation;
     using OnTrack.Utility;
     using MvvmCross.Core.ViewModels;
 

@@ -1,6 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Runtime.Versioning;
 using Android.Runtime;
 using Java.Interop;
 

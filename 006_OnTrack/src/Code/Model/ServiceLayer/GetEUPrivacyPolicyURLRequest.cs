@@ -2,7 +2,6 @@ using System.Net.Http;
 using Newtonsoft.Json;
 using OnTrack.ServiceLayer;
 using MvvmCross.Platform;
-using ActiveTracking.Plugin.Abstractions;
 using OnTrack.ServiceAccessLayer;
 
 namespace OnTrack.Code.Model.ServiceLayer

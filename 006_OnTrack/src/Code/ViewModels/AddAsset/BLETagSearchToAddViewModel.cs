@@ -106,7 +106,7 @@ namespace OnTrack.Code.ViewModels.AddAsset
         {
             base.AssociatedViewDidAppear();
             // When BLE features are off, nothing starts and the screen stays unchanged.
-            if (OTConstants.ShowBLEFeatures)
+            if (OTConstants.ShowBLEFeatures == OTConstants.BLEOptions.BLE_ON)
             {
                 if (BLEManager.Instance.IsBluetoothEnabled())
                 {

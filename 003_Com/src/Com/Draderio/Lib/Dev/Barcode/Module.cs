@@ -202,7 +202,7 @@ namespace Com.Draderio.Lib.Dev.Barcode {
 		/// </summary>
 		internal static new readonly JniPeerMembers _members = new JniPeerMembers ("com/draderio/lib/dev/barcode/Module", typeof (ModuleInvoker));
 
-		public override bool IsAvailable {
+		public override unsafe bool IsAvailable {
 			[Register ("isAvailable", "()Z", "GetIsAvailableHandler")]
 			get {
 				// The id must match the Java name and JNI signature exactly, "()Z" meaning no
@@ -218,7 +218,7 @@ namespace Com.Draderio.Lib.Dev.Barcode {
 			}
 		}
 
-		public override bool IsConnected {
+		public override unsafe bool IsConnected {
 			[Register ("isConnected", "()Z", "GetIsConnectedHandler")]
 			get {
 				const string __id = "isConnected.()Z";
@@ -230,7 +230,7 @@ namespace Com.Draderio.Lib.Dev.Barcode {
 		}
 
 		[Register ("connect", "()Z", "GetConnectHandler")]
-		public override bool Connect ()
+		public override unsafe bool Connect ()
 		{
 			const string __id = "connect.()Z";
 			try {
@@ -240,7 +240,7 @@ namespace Com.Draderio.Lib.Dev.Barcode {
 		}
 
 		[Register ("disconnect", "()V", "GetDisconnectHandler")]
-		public override void Disconnect ()
+		public override unsafe void Disconnect ()
 		{
 			// "()V" marks a method without arguments or result; disconnect reports no success
 			// value, unlike connect.
@@ -252,7 +252,7 @@ namespace Com.Draderio.Lib.Dev.Barcode {
 		}
 
 		[Register ("powerOff", "()V", "GetPowerOffHandler")]
-		public override void PowerOff ()
+		public override unsafe void PowerOff ()
 		{
 			const string __id = "powerOff.()V";
 			try {
@@ -262,7 +262,7 @@ namespace Com.Draderio.Lib.Dev.Barcode {
 		}
 
 		[Register ("powerOn", "()V", "GetPowerOnHandler")]
-		public override void PowerOn ()
+		public override unsafe void PowerOn ()
 		{
 			const string __id = "powerOn.()V";
 			try {

@@ -1,9 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Java.Lang;
-using Com.Draderio.Lib.Dev.Event;
-using Com.Draderio.Lib.Dev.Barcode.Honeywell.Param;
 
 namespace Com.Draderio.Lib.Dev.Barcode
 {

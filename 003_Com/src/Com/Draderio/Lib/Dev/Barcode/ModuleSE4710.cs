@@ -1,5 +1,4 @@
 using System;
-using System.Text;
 using Java.Interop;
 using Android.Runtime;
 

@@ -3,6 +3,9 @@ using Android.Runtime;
 
 namespace Com.Draderio.Lib.Dev.Event
 {
+	// Second copy of IBarcodeEventListener: the interface is built once, from BarcodeEventListener.cs
+	// (the fuller copy, with its Invoker). This file still builds its other two interfaces.
+#if IBARCODEEVENTLISTENER_SECOND_COPY
 	/// <summary>
 	/// The third Register argument names the invoker type used to wrap Java objects implementing
 	/// this interface; renaming it breaks that lookup.
@@ -20,6 +23,7 @@ namespace Com.Draderio.Lib.Dev.Event
 		[Register ("onStateChanged", "(Lcom/draderio/lib/dev/barcode/type/EventType;)V", "GetOnStateChanged_Lcom_draderio_lib_dev_barcode_type_EventType_Handler:Com.Draderio.Lib.Dev.Event.IBarcodeEventListenerInvoker, CytaVan")]
 		void OnStateChanged (Com.Draderio.Lib.Dev.Barcode.Type.EventType p0);
 	}
+#endif
 
 	[Register ("com/draderio/lib/dev/event/Scan1dEventListener", "", "Com.Draderio.Lib.Dev.Event.IScan1dEventListenerInvoker")]
 	public interface IScan1dEventListener : global::Android.Runtime.IJavaObject, IDisposable

@@ -1,7 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
-using Java.Lang;
 
 namespace Com.Draderio.Lib.Dev.Event
 {

@@ -2,7 +2,6 @@ using System;
 using Android.Runtime;
 using Com.Draderio.Lib.Dev.Barcode.Motorola.Type;
 using Java.Interop;
-using Java.Lang;
 
 namespace Com.Draderio.Lib.Dev.Event
 {

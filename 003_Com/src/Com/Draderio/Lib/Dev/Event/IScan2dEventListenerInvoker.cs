@@ -2,7 +2,6 @@ using System;
 
 using Android.Runtime;
 
-using Com.Draderio.Lib.Dev.Barcode.Honeywell.Type;
 
 namespace Com.Draderio.Lib.Dev.Event
 {

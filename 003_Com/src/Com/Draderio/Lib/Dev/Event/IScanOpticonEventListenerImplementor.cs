@@ -1,8 +1,6 @@
 using System;
 
-using Android.Runtime;
 
-using Com.Draderio.Lib.Dev.Barcode.Opticon.Type;
 
 namespace Com.Draderio.Lib.Dev.Event
 {

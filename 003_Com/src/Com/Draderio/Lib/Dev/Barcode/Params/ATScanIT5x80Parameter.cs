@@ -5,7 +5,7 @@ using Java.Interop;
 namespace Com.Draderio.Lib.Dev.Barcode.Params
 {
 	[global::Android.Runtime.Register ("com/draderio/lib/dev/barcode/params/ATScanIT5x80Parameter", DoNotGenerateAcw=true)]
-	public partial class ATScanIT5x80Parameter : global::Com.Draderio.Lib.Dev.Barcode.Params.ATScanParameter, global::Com.Draderio.Lib.Dev.Event.IScan2dEventListener {
+	public partial class ATScanIT5x80Parameter : global::Com.Draderio.Lib.Dev.ATScanParameter, global::Com.Draderio.Lib.Dev.Event.IScan2dEventListener {
 
 		/// <summary>
 		/// The handle of the Java class, shared by all instances. It comes from _members and stays

@@ -1,15 +1,13 @@
 using System;
-using System.Text;
 
 using Android.Runtime;
 using Java.Interop;
-using Java.Lang;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Params
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.draderio.lib.dev.barcode.params']/class[@name='ATScanMDI3x00Parameter']"
 	[Register ("com/draderio/lib/dev/barcode/params/ATScanMDI3x00Parameter", DoNotGenerateAcw=true)]
-	public class ATScanMDI3x00Parameter : global::Com.Draderio.Lib.Dev.Barcode.Params.ATScanParameter, global::Com.Draderio.Lib.Dev.Event.IScanOpticonEventListener
+	public class ATScanMDI3x00Parameter : global::Com.Draderio.Lib.Dev.ATScanParameter, global::Com.Draderio.Lib.Dev.Event.IScanOpticonEventListener
 	{
 		internal static IntPtr class_ref {
 			get {

@@ -1,18 +1,12 @@
 using Android.Runtime;
 using System;
 using Java.Interop;
-using Com.Draderio.Lib.Dev;
-using Com.Draderio.Lib.Dev.Barcode.Type;
-using Com.Draderio.Lib.Dev.Barcode.Honeywell.Type;
-using Com.Draderio.Lib.Dev.Barcode.Honeywell.Param;
-using Android.OS;
-using Java.Lang;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Params
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.draderio.lib.dev.barcode.params']/class[@name='ATScanN3600Parameter']"
 	[global::Android.Runtime.Register ("com/draderio/lib/dev/barcode/params/ATScanN3600Parameter", DoNotGenerateAcw=true)]
-	public class ATScanN3600Parameter : global::Com.Draderio.Lib.Dev.Barcode.Params.ATScanParameter, global::Com.Draderio.Lib.Dev.Event.IScan2dEventListener {
+	public class ATScanN3600Parameter : global::Com.Draderio.Lib.Dev.ATScanParameter, global::Com.Draderio.Lib.Dev.Event.IScan2dEventListener {
 		
 		/// <summary>
 		/// The Java class handle is shared across all instances and comes from the peer member

@@ -1,9 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Com.Draderio.Lib.Dev.Barcode.Motorola.Param;
-using Com.Draderio.Lib.Dev.Barcode.Motorola.Type;
-using Com.Draderio.Lib.Dev.Event;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Params {
 	/// <summary>
@@ -12,7 +9,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Params {
 	/// that listener is expected and then receives OnDecodeEvent and OnScannerEvent.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/draderio/lib/dev/barcode/params/ATScanSE4710Parameter", DoNotGenerateAcw=true)]
-	public class ATScanSE4710Parameter : global::Com.Draderio.Lib.Dev.Barcode.Params.ATScanParameter, global::Com.Draderio.Lib.Dev.Event.IScanSSIEventListener {
+	public class ATScanSE4710Parameter : global::Com.Draderio.Lib.Dev.ATScanParameter, global::Com.Draderio.Lib.Dev.Event.IScanSSIEventListener {
 		/// <summary>
 		/// Hides the base class_ref, so code in this class gets the JNI class handle of this
 		/// subclass rather than that of ATScanParameter.

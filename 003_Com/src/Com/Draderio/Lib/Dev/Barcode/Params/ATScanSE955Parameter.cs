@@ -9,7 +9,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Params {
 	/// callbacks.
 	/// </summary>
 	[Android.Runtime.Register ("com/draderio/lib/dev/barcode/params/ATScanSE955Parameter", DoNotGenerateAcw=true)]
-	public class ATScanSE955Parameter : Com.Draderio.Lib.Dev.Barcode.Params.ATScanParameter, Com.Draderio.Lib.Dev.Event.IScanSSIEventListener {
+	public class ATScanSE955Parameter : Com.Draderio.Lib.Dev.ATScanParameter, Com.Draderio.Lib.Dev.Event.IScanSSIEventListener {
 
 		/// <summary>
 		/// These are the JNI member bindings for the Java class. They are looked up once per type

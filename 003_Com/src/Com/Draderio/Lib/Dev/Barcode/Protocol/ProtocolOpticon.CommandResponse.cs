@@ -5,7 +5,6 @@ using Android.Runtime;
 using Java.Interop;
 
 
-using Com.Draderio.Lib.Dev.Barcode.Opticon;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Protocol
 {

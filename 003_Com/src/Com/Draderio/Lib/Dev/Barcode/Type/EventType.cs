@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Java.Lang;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Type {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.draderio.lib.dev.barcode.type']/class[@name='EventType']"

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Param {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.param']/class[@name='HoneywellParamValueList']"

@@ -394,7 +394,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type
 		/// -128..127. A Java code above 127 shows up here as negative. For example, a Java byte
 		/// holding 0x80 reads as -128.
 		/// </summary>
-		public sbyte Code {
+		public unsafe sbyte Code {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='Barcode2dType']/method[@name='getCode' and count(parameter)=0]"
 			[Register ("getCode", "()B", "GetGetCodeHandler")]
 			get {
@@ -407,7 +407,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type
 		/// <summary>
 		/// Display text as returned by Java's getValue.
 		/// </summary>
-		public string Value {
+		public unsafe string Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='Barcode2dType']/method[@name='getValue' and count(parameter)=0]"
 			[Register ("getValue", "()Ljava/lang/String;", "GetGetValueHandler")]
 			get {

@@ -60,7 +60,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type
 		/// Java's getCode here returns an int ("()I"), so the value uses the full 32-bit range.
 		/// This differs from Barcode2dType, whose code is a byte.
 		/// </summary>
-		public int Code {
+		public unsafe int Code {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='BeepDuration']/method[@name='getCode' and count(parameter)=0]"
 			[Register ("getCode", "()I", "GetGetCodeHandler")]
 			get {
@@ -68,7 +68,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type
 			}
 		}
 
-		public string Value {
+		public unsafe string Value {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='BeepDuration']/method[@name='getValue' and count(parameter)=0]"
 			[Register ("getValue", "()Ljava/lang/String;", "GetGetValueHandler")]
 			get {

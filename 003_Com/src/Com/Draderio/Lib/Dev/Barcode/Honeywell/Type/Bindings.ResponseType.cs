@@ -1,10 +1,5 @@
 using System;
-using Android.App;
-using Android.Content;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
-using Android.OS;
 using Java.Interop;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type {

@@ -73,7 +73,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='ImageShipEveryType']/method[@name='getCode' and count(parameter)=0]"
-		public int Code {
+		public unsafe int Code {
 			[Register ("getCode", "()I", "GetGetCodeHandler")]
 			get {
 				// The JNI signature "()I" must match the Java getter exactly; a Java return type
@@ -83,7 +83,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='ImageShipEveryType']/method[@name='getValue' and count(parameter)=0]"
-		public string Value {
+		public unsafe string Value {
 			[Register ("getValue", "()Ljava/lang/String;", "GetGetValueHandler")]
 			get {
 				// The returned Java string is converted to a managed string and its local

@@ -65,7 +65,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='ImageStyleType']/method[@name='getCode' and count(parameter)=0]"
-		public int Code {
+		public unsafe int Code {
 			[Register ("getCode", "()I", "GetGetCodeHandler")]
 			get {
 				// The "()I" signature has to match the Java getter, or the lookup fails when it
@@ -75,7 +75,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='ImageStyleType']/method[@name='getValue' and count(parameter)=0]"
-		public string Value {
+		public unsafe string Value {
 			[Register ("getValue", "()Ljava/lang/String;", "GetGetValueHandler")]
 			get {
 				// The local reference to the Java string is released as it is converted.

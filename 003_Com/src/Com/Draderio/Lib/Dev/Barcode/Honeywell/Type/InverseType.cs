@@ -62,7 +62,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='InverseType']/method[@name='getCode' and count(parameter)=0]"
-		public sbyte Code {
+		public unsafe sbyte Code {
 			// Unlike the other types here, this code is a Java byte ("()B"), surfaced as sbyte, so
 			// it ranges from -128 to 127; widening it to int would break the signature lookup.
 			[Register ("getCode", "()B", "GetGetCodeHandler")]

@@ -89,7 +89,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='OcrType']/method[@name='getCode' and count(parameter)=0]"
-		public int Code {
+		public unsafe int Code {
 			[Register ("getCode", "()I", "GetGetCodeHandler")]
 			get {
 				// The "()I" signature has to match the Java getter exactly.
@@ -98,7 +98,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Honeywell.Type {
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.honeywell.type']/class[@name='OcrType']/method[@name='getValue' and count(parameter)=0]"
-		public string Value {
+		public unsafe string Value {
 			[Register ("getValue", "()Ljava/lang/String;", "GetGetValueHandler")]
 			get {
 				// The Java string's local reference is released during conversion.

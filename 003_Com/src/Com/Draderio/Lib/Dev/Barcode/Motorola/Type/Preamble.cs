@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
-using Java.Lang;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Motorola.Type
 {

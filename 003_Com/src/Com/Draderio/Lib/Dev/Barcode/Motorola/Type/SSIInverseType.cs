@@ -1,5 +1,4 @@
 using System;
-using Com.Draderio.Lib.Dev.Barcode.Motorola.Type;
 using Android.Runtime;
 using Java.Interop;
 

@@ -1,15 +1,8 @@
 using System;
 
-using Android.App;
-using Android.Content;
-using Android.Graphics;
-using Android.OS;
 using Android.Runtime;
-using Android.Views;
-using Android.Widget;
 
 using Java.Interop;
-using Java.Lang;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Motorola.Type
 {

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Draderio.Lib.Dev.Barcode.Opticon;
 using Java.Interop;
 
 namespace Com.Draderio.Lib.Dev.Barcode.Opticon.Type {

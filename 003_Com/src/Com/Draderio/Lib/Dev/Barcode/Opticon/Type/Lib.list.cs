@@ -89,7 +89,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Opticon.Type
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.opticon.type']/class[@name='UpcELeadingZeroCDTransmission']/method[@name='toBytes' and count(parameter)=0]"
 		[Register ("toBytes", "()[B", "")]
-		public byte[] ToBytes ()
+		public unsafe byte[] ToBytes ()
 		{
 			// InvokeAbstractObjectMethod dispatches virtually, so each enum constant's own toBytes
 			// runs. The resulting Java array is copied into a new managed byte[], and its local
@@ -145,7 +145,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Opticon.Type
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.opticon.type']/class[@name='UpcELeadingZeroCDTransmission']/method[@name='values' and count(parameter)=0]"
 		[Register ("values", "()[Lcom/draderio/lib/dev/barcode/opticon/type/UpcELeadingZeroCDTransmission;", "")]
-		public static global::Com.Draderio.Lib.Dev.Barcode.Opticon.Type.UpcELeadingZeroCDTransmission[] Values ()
+		public static unsafe global::Com.Draderio.Lib.Dev.Barcode.Opticon.Type.UpcELeadingZeroCDTransmission[] Values ()
 		{
 			// Java's values() returns a fresh array each call. Here it is converted into a managed
 			// array of wrappers, and ownership of the local reference passes along.

@@ -58,7 +58,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Opticon.Type {
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.opticon.type']/class[@name='UKSpaceInsertion']/method[@name='toBytes' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("toBytes", "()[B", "")]
-		public byte[] ToBytes ()
+		public unsafe byte[] ToBytes ()
 		{
 			// The id is "name.signature" and must match the Java method exactly, or the lookup
 			// fails at runtime.

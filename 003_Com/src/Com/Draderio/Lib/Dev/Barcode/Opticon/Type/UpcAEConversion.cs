@@ -57,7 +57,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Opticon.Type {
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.opticon.type']/class[@name='UpcAEConversion']/method[@name='toBytes' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("toBytes", "()[B", "")]
-		public byte[] ToBytes ()
+		public unsafe byte[] ToBytes ()
 		{
 			// The id pairs the Java name with its descriptor; both must match for the lookup to
 			// succeed.

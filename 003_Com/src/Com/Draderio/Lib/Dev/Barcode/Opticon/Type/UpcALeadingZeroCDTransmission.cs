@@ -75,7 +75,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Opticon.Type {
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.opticon.type']/class[@name='UpcALeadingZeroCDTransmission']/method[@name='toBytes' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("toBytes", "()[B", "")]
-		public byte[] ToBytes ()
+		public unsafe byte[] ToBytes ()
 		{
 			// Name and descriptor must both match the Java method.
 			const string __id = "toBytes.()[B";

@@ -55,7 +55,7 @@ namespace Com.Draderio.Lib.Dev.Barcode.Opticon.Type {
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.draderio.lib.dev.barcode.opticon.type']/class[@name='UpcE1Conversion']/method[@name='toBytes' and count(parameter)=0]"
 		[global::Android.Runtime.Register ("toBytes", "()[B", "")]
-		public byte[] ToBytes ()
+		public unsafe byte[] ToBytes ()
 		{
 			// The id must match the Java name and descriptor exactly.
 			const string __id = "toBytes.()[B";

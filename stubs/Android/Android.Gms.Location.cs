@@ -1,0 +1,450 @@
+// Stands in for Google Play services' Android.Gms.Location (fused location, location settings, geofencing).
+// Plain stand-in of the phone. There is no GPS here: the phone's position is the one last given with the fused
+// provider's own mock calls (SetMockMode(client, true), then SetMockLocation(client, location)). A request for
+// updates is answered with that position (if there is one), up to the request's number of updates; a new mock
+// position goes to the listeners still registered. The geofencing client keeps the geofences it is given.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.Gms.Common.Apis;
+using Android.Runtime;
+
+namespace Android.Gms.Location
+{
+    public interface ILocationListener : IJavaObject
+    {
+        void OnLocationChanged(Android.Locations.Location location);
+    }
+
+    public interface IFusedLocationProviderApi
+    {
+        Android.Locations.Location GetLastLocation(GoogleApiClient client);
+        LocationAvailability GetLocationAvailability(GoogleApiClient client);
+        Task<Statuses> RequestLocationUpdates(GoogleApiClient client, LocationRequest request, ILocationListener listener);
+        Task<Statuses> RemoveLocationUpdates(GoogleApiClient client, ILocationListener listener);
+        Task<Statuses> SetMockMode(GoogleApiClient client, bool isMockMode);
+        Task<Statuses> SetMockLocation(GoogleApiClient client, Android.Locations.Location mockLocation);
+    }
+
+    public interface ISettingsApi
+    {
+        Task<LocationSettingsResult> CheckLocationSettingsAsync(GoogleApiClient client, LocationSettingsRequest locationSettingsRequest);
+    }
+
+    public static class LocationServices
+    {
+        static readonly FusedLocationProvider fusedLocationProvider = new FusedLocationProvider();
+        static readonly SettingsClient settingsApi = new SettingsClient();
+        static readonly GeofencingClient geofencingClient = new GeofencingClient();
+
+        public static readonly Api API = new Api("LocationServices.API");
+
+        public static IFusedLocationProviderApi FusedLocationApi
+        {
+            get { return fusedLocationProvider; }
+        }
+
+        public static ISettingsApi SettingsApi
+        {
+            get { return settingsApi; }
+        }
+
+        public static GeofencingClient GetGeofencingClient(Context context)
+        {
+            return geofencingClient;
+        }
+
+        class FusedLocationProvider : IFusedLocationProviderApi
+        {
+            readonly object gate = new object();
+            readonly Dictionary<ILocationListener, int> listeners = new Dictionary<ILocationListener, int>();
+            bool mockMode;
+            Android.Locations.Location position;
+
+            public Android.Locations.Location GetLastLocation(GoogleApiClient client)
+            {
+                lock (gate)
+                {
+                    return position;
+                }
+            }
+
+            public LocationAvailability GetLocationAvailability(GoogleApiClient client)
+            {
+                lock (gate)
+                {
+                    return new LocationAvailability(position != null);
+                }
+            }
+
+            public Task<Statuses> RequestLocationUpdates(GoogleApiClient client, LocationRequest request, ILocationListener listener)
+            {
+                Android.Locations.Location current;
+                lock (gate)
+                {
+                    listeners[listener] = request.NumUpdates;
+                    current = position;
+                }
+                if (current != null)
+                {
+                    Task.Run(() => Deliver(listener, current));
+                }
+                return Task.FromResult(new Statuses(0));
+            }
+
+            public Task<Statuses> RemoveLocationUpdates(GoogleApiClient client, ILocationListener listener)
+            {
+                lock (gate)
+                {
+                    listeners.Remove(listener);
+                }
+                return Task.FromResult(new Statuses(0));
+            }
+
+            public Task<Statuses> SetMockMode(GoogleApiClient client, bool isMockMode)
+            {
+                lock (gate)
+                {
+                    mockMode = isMockMode;
+                }
+                return Task.FromResult(new Statuses(0));
+            }
+
+            /// <summary>
+            /// Fails (status 8) unless mock mode is on, as on the phone.
+            /// </summary>
+            public Task<Statuses> SetMockLocation(GoogleApiClient client, Android.Locations.Location mockLocation)
+            {
+                ILocationListener[] waiting;
+                lock (gate)
+                {
+                    if (!mockMode)
+                    {
+                        return Task.FromResult(new Statuses(8));
+                    }
+                    position = mockLocation;
+                    waiting = listeners.Keys.ToArray();
+                }
+                foreach (var listener in waiting)
+                {
+                    Deliver(listener, mockLocation);
+                }
+                return Task.FromResult(new Statuses(0));
+            }
+
+            void Deliver(ILocationListener listener, Android.Locations.Location location)
+            {
+                lock (gate)
+                {
+                    int remaining;
+                    if (!listeners.TryGetValue(listener, out remaining))
+                    {
+                        return;
+                    }
+                    if (remaining <= 1)
+                        listeners.Remove(listener);
+                    else
+                        listeners[listener] = remaining - 1;
+                }
+                listener.OnLocationChanged(location);
+            }
+        }
+
+        class SettingsClient : ISettingsApi
+        {
+            public Task<LocationSettingsResult> CheckLocationSettingsAsync(GoogleApiClient client, LocationSettingsRequest locationSettingsRequest)
+            {
+                var locationManager = (Android.Locations.LocationManager)Android.App.Application.Context?.GetSystemService(Context.LocationService);
+                var gps = locationManager?.IsProviderEnabled(Android.Locations.LocationManager.GpsProvider) ?? true;
+                var network = locationManager?.IsProviderEnabled(Android.Locations.LocationManager.NetworkProvider) ?? true;
+                var states = new LocationSettingsStates(gps, network, true);
+                return Task.FromResult(new LocationSettingsResult(new Statuses(states.IsLocationUsable ? 0 : 6), states));
+            }
+        }
+    }
+
+    public class LocationAvailability : Java.Lang.Object
+    {
+        public LocationAvailability(bool isLocationAvailable)
+        {
+            IsLocationAvailable = isLocationAvailable;
+        }
+
+        public bool IsLocationAvailable { get; private set; }
+    }
+
+    public class LocationRequest : Java.Lang.Object
+    {
+        public const int PriorityHighAccuracy = 100;
+        public const int PriorityBalancedPowerAccuracy = 102;
+        public const int PriorityLowPower = 104;
+        public const int PriorityNoPower = 105;
+
+        public long Interval { get; private set; } = 3600000;
+        public long FastestInterval { get; private set; } = 600000;
+        public int NumUpdates { get; private set; } = int.MaxValue;
+        public int Priority { get; private set; } = PriorityBalancedPowerAccuracy;
+
+        public LocationRequest SetInterval(long millis)
+        {
+            Interval = millis;
+            return this;
+        }
+
+        public LocationRequest SetFastestInterval(long millis)
+        {
+            FastestInterval = millis;
+            return this;
+        }
+
+        public LocationRequest SetNumUpdates(int numUpdates)
+        {
+            NumUpdates = numUpdates;
+            return this;
+        }
+
+        public LocationRequest SetPriority(int priority)
+        {
+            Priority = priority;
+            return this;
+        }
+    }
+
+    public class LocationSettingsRequest : Java.Lang.Object
+    {
+        LocationSettingsRequest(IList<LocationRequest> locationRequests)
+        {
+            LocationRequests = locationRequests;
+        }
+
+        public IList<LocationRequest> LocationRequests { get; private set; }
+
+        public class Builder : Java.Lang.Object
+        {
+            readonly List<LocationRequest> requests = new List<LocationRequest>();
+
+            public Builder AddLocationRequest(LocationRequest request)
+            {
+                requests.Add(request);
+                return this;
+            }
+
+            public LocationSettingsRequest Build()
+            {
+                return new LocationSettingsRequest(requests.ToList());
+            }
+        }
+    }
+
+    public class LocationSettingsStates : Java.Lang.Object
+    {
+        public LocationSettingsStates(bool gpsUsable, bool networkLocationUsable, bool bleUsable)
+        {
+            IsGpsUsable = gpsUsable;
+            IsNetworkLocationUsable = networkLocationUsable;
+            IsBleUsable = bleUsable;
+        }
+
+        public bool IsGpsUsable { get; private set; }
+        public bool IsNetworkLocationUsable { get; private set; }
+        public bool IsBleUsable { get; private set; }
+
+        public bool IsLocationUsable
+        {
+            get { return IsGpsUsable || IsNetworkLocationUsable; }
+        }
+    }
+
+    public class LocationSettingsResult : Java.Lang.Object
+    {
+        public LocationSettingsResult(Statuses status, LocationSettingsStates locationSettingsStates)
+        {
+            Status = status;
+            LocationSettingsStates = locationSettingsStates;
+        }
+
+        public Statuses Status { get; private set; }
+        public LocationSettingsStates LocationSettingsStates { get; private set; }
+    }
+
+    public interface IGeofence : IJavaObject
+    {
+        string RequestId { get; }
+    }
+
+    public static class Geofence
+    {
+        public const int GeofenceTransitionEnter = 1;
+        public const int GeofenceTransitionExit = 2;
+        public const int GeofenceTransitionDwell = 4;
+        public const long NeverExpire = -1;
+    }
+
+    public class GeofenceBuilder : Java.Lang.Object
+    {
+        readonly CircularGeofence geofence = new CircularGeofence();
+
+        public GeofenceBuilder SetRequestId(string requestId)
+        {
+            geofence.RequestId = requestId;
+            return this;
+        }
+
+        public GeofenceBuilder SetCircularRegion(double latitude, double longitude, float radius)
+        {
+            geofence.Latitude = latitude;
+            geofence.Longitude = longitude;
+            geofence.Radius = radius;
+            return this;
+        }
+
+        public GeofenceBuilder SetTransitionTypes(int transitionTypes)
+        {
+            geofence.TransitionTypes = transitionTypes;
+            return this;
+        }
+
+        public GeofenceBuilder SetLoiteringDelay(int loiteringDelayMs)
+        {
+            geofence.LoiteringDelayMs = loiteringDelayMs;
+            return this;
+        }
+
+        public GeofenceBuilder SetExpirationDuration(long durationMillis)
+        {
+            geofence.ExpirationDurationMillis = durationMillis;
+            return this;
+        }
+
+        public IGeofence Build()
+        {
+            return geofence;
+        }
+
+        class CircularGeofence : Java.Lang.Object, IGeofence
+        {
+            public string RequestId { get; set; }
+            public double Latitude { get; set; }
+            public double Longitude { get; set; }
+            public float Radius { get; set; }
+            public int TransitionTypes { get; set; }
+            public int LoiteringDelayMs { get; set; }
+            public long ExpirationDurationMillis { get; set; }
+        }
+    }
+
+    public class GeofencingRequest : Java.Lang.Object
+    {
+        public const int InitialTriggerEnter = 1;
+        public const int InitialTriggerExit = 2;
+        public const int InitialTriggerDwell = 4;
+
+        GeofencingRequest(IList<IGeofence> geofences, int initialTrigger)
+        {
+            Geofences = geofences;
+            InitialTrigger = initialTrigger;
+        }
+
+        public IList<IGeofence> Geofences { get; private set; }
+        public int InitialTrigger { get; private set; }
+
+        public class Builder : Java.Lang.Object
+        {
+            readonly List<IGeofence> geofences = new List<IGeofence>();
+            int initialTrigger = InitialTriggerEnter | InitialTriggerDwell;
+
+            public Builder SetInitialTrigger(int initialTrigger)
+            {
+                this.initialTrigger = initialTrigger;
+                return this;
+            }
+
+            public Builder AddGeofences(IList<IGeofence> geofences)
+            {
+                this.geofences.AddRange(geofences);
+                return this;
+            }
+
+            public GeofencingRequest Build()
+            {
+                return new GeofencingRequest(geofences.ToList(), initialTrigger);
+            }
+        }
+    }
+
+    /// <summary>
+    /// Keeps the geofences added, each with the pending intent that a transition would start.
+    /// </summary>
+    public class GeofencingClient : Java.Lang.Object
+    {
+        readonly List<KeyValuePair<IGeofence, Android.App.PendingIntent>> geofences = new List<KeyValuePair<IGeofence, Android.App.PendingIntent>>();
+
+        public IList<IGeofence> Geofences
+        {
+            get
+            {
+                lock (geofences)
+                {
+                    return geofences.Select(g => g.Key).ToList();
+                }
+            }
+        }
+
+        public Android.Gms.Tasks.Task AddGeofences(GeofencingRequest geofencingRequest, Android.App.PendingIntent pendingIntent)
+        {
+            lock (geofences)
+            {
+                foreach (var geofence in geofencingRequest.Geofences)
+                {
+                    geofences.RemoveAll(g => g.Key.RequestId == geofence.RequestId);
+                    geofences.Add(new KeyValuePair<IGeofence, Android.App.PendingIntent>(geofence, pendingIntent));
+                }
+            }
+            return new Android.Gms.Tasks.CompletedTask();
+        }
+
+        public Android.Gms.Tasks.Task RemoveGeofences(Android.App.PendingIntent pendingIntent)
+        {
+            lock (geofences)
+            {
+                geofences.RemoveAll(g => g.Value == pendingIntent);
+            }
+            return new Android.Gms.Tasks.CompletedTask();
+        }
+    }
+
+    /// <summary>
+    /// The geofence event an intent carries: the transition in the extra "com.google.android.location.intent.extra.transition",
+    /// an error code in "gms_error_code".
+    /// </summary>
+    public class GeofencingEvent : Java.Lang.Object
+    {
+        public const string TransitionExtra = "com.google.android.location.intent.extra.transition";
+        public const string ErrorCodeExtra = "gms_error_code";
+
+        GeofencingEvent(int transition, int errorCode)
+        {
+            GeofenceTransition = transition;
+            ErrorCode = errorCode;
+        }
+
+        public int GeofenceTransition { get; private set; }
+        public int ErrorCode { get; private set; }
+
+        public bool HasError
+        {
+            get { return ErrorCode != -1; }
+        }
+
+        public static GeofencingEvent FromIntent(Intent intent)
+        {
+            if (intent == null)
+            {
+                return null;
+            }
+            return new GeofencingEvent(intent.GetIntExtra(TransitionExtra, -1), intent.GetIntExtra(ErrorCodeExtra, -1));
+        }
+    }
+}

@@ -1,0 +1,79 @@
+// Stands in for Mono.Android's Android.Net (Uri, WiFi lock modes).
+// Plain stand-in of the phone: a Uri keeps its text.
+namespace Android.Net
+{
+    public enum WifiMode
+    {
+        Full = 1,
+        ScanOnly = 2,
+        FullHighPerf = 3
+    }
+
+    public class Uri : Java.Lang.Object
+    {
+        readonly string text;
+
+        protected Uri(string text)
+        {
+            this.text = text;
+        }
+
+        public static Uri Parse(string uriString)
+        {
+            return new Uri(uriString);
+        }
+
+        public override string ToString()
+        {
+            return text;
+        }
+
+        // Added for part 007 (h007): the parts a content provider and file URIs read.
+        System.Uri Parsed { get { System.Uri u; return System.Uri.TryCreate(text, System.UriKind.Absolute, out u) ? u : null; } }
+        public string Scheme { get { var u = Parsed; return u == null ? null : u.Scheme; } }
+        public string Authority { get { var u = Parsed; return u == null ? null : u.Authority; } }
+        public string Host { get { var u = Parsed; return u == null ? null : u.Host; } }
+        public string Path { get { var u = Parsed; return u == null ? text : System.Uri.UnescapeDataString(u.AbsolutePath); } }
+        public string LastPathSegment { get { var p = (Path ?? "").TrimEnd('/'); var i = p.LastIndexOf('/'); return i < 0 ? p : p.Substring(i + 1); } }
+        public System.Collections.Generic.IList<string> PathSegments { get { return (Path ?? "").Split(new[] { '/' }, System.StringSplitOptions.RemoveEmptyEntries); } }
+        public string GetQueryParameter(string key)
+        {
+            var u = Parsed;
+            if (u == null) return null;
+            foreach (var part in u.Query.TrimStart('?').Split('&'))
+            {
+                var kv = part.Split(new[] { '=' }, 2);
+                if (kv[0] == key) return kv.Length > 1 ? System.Uri.UnescapeDataString(kv[1]) : "";
+            }
+            return null;
+        }
+        public static Uri FromFile(Java.IO.File file) { return new Uri("file://" + file.AbsolutePath); }
+        public static Uri WithAppendedPath(Uri baseUri, string pathSegment) { return new Uri(baseUri.text.TrimEnd('/') + "/" + pathSegment); }
+    }
+
+    // Added for part 007 (h007): the connectivity broadcast and state the app's network receiver reads.
+    public class ConnectivityManager : Java.Lang.Object
+    {
+        public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
+        public NetworkInfo ActiveNetworkInfo { get; set; } = new NetworkInfo();
+    }
+
+    public class NetworkInfo : Java.Lang.Object
+    {
+        public bool IsConnected { get; set; } = true;
+        public bool IsConnectedOrConnecting => IsConnected;
+        public bool IsAvailable => IsConnected;
+        public ConnectivityType Type { get; set; } = ConnectivityType.Wifi;
+    }
+
+    public enum ConnectivityType { Mobile = 0, Wifi = 1, Ethernet = 9 }
+
+    static class ConnectivityServices
+    {
+        [System.Runtime.CompilerServices.ModuleInitializer]
+        internal static void Register()
+        {
+            Android.App.AndroidHost.AddServiceFactory(name => name == "connectivity" ? new ConnectivityManager() : null);
+        }
+    }
+}

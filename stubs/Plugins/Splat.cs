@@ -1,0 +1,11 @@
+// Stands in for Splat's drawing types (namespace Splat): a plain stand-in. The served Splat 21 package no longer
+// holds IBitmap (it moved to Splat.Drawing, not served); the app only passes a null IBitmap as an action sheet icon.
+namespace Splat
+{
+    public interface IBitmap : System.IDisposable
+    {
+        float Width { get; }
+
+        float Height { get; }
+    }
+}

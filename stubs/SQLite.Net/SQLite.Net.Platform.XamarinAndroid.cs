@@ -1,0 +1,17 @@
+// Stands in for SQLite.Net.Platform.XamarinAndroid (the Android platform classes of SQLite.Net-PCL).
+// Working replacement: the engine is Microsoft.Data.Sqlite's, so the platform object only names the platform.
+using SQLite.Net.Interop;
+
+namespace SQLite.Net.Platform.XamarinAndroid
+{
+    public class SQLitePlatformAndroid : ISQLitePlatform
+    {
+    }
+
+    /// <summary>
+    /// The Android N (API 24+) variant; same engine here.
+    /// </summary>
+    public class SQLitePlatformAndroidN : SQLitePlatformAndroid
+    {
+    }
+}
