@@ -5,7 +5,6 @@ using Android.Graphics.Drawables;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using MvvmCross.Droid.Support.V7.RecyclerView;
 using MvvmCross.Binding.Droid.BindingContext;
 using OnTrack.Droid.Widgets;
 using OnTrack.Utility;

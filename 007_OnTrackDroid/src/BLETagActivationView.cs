@@ -5,7 +5,6 @@ using Android.Widget;
 using System.Threading.Tasks;
 using Plugin.BLE.Abstractions.Contracts;
 using MvvmCross.Binding.Droid.BindingContext;
-using OnTrack.Droid.Registration;
 using System.ComponentModel;
 using MvvmCross.Core.ViewModels;
 using Android.Graphics.Drawables;

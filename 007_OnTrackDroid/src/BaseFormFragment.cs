@@ -3,7 +3,6 @@ using Android.App;
 using Android.OS;
 using Android.Provider;
 using Android.Runtime;
-using Android.Speech;
 using Android.Views;
 using Android.Widget;
 using MvvmCross.Binding.Droid.BindingContext;

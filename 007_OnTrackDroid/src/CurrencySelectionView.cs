@@ -2,7 +2,6 @@ using Android.OS;
 using Android.Views;
 using Android.Widget;
 using OnTrack.ViewModel;
-using MvvmCross.Droid.Support.V7.RecyclerView;
 using Android.Support.V7.Widget;
 using MvvmCross.Binding.Droid.BindingContext;
 

@@ -6,7 +6,6 @@ using Android.Views;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Platform;
 using OnTrack.Droid.Widgets;
-using OnTrack.UI.ViewModel;
 using OnTrack.ViewModel;
 
 namespace OnTrack.Droid

@@ -2,7 +2,6 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using MvvmCross.Binding.BindingContext;
-using OnTrack.Fragments;
 using OnTrack.ViewModel;
 
 namespace OnTrack.Droid

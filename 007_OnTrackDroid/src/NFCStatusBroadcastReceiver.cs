@@ -8,7 +8,6 @@ using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
 using OnTrack.Utility;
 using MvvmCross.Plugins.Keychain;
-using OnTrack.Keychain;
 namespace OnTrack.Droid
 {
     /// <summary>

@@ -10,11 +10,9 @@ using MvvmCross.Plugins.Messenger;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Droid.Support.V4;
 using OnTrack.Droid.Views;
-using OnTrack.Aim;
 using OnTrack.ViewModel;
 using Debug = System.Diagnostics.Debug;
 using OnTrack.DataLayer;
-using OnTrack.Scanner;
 
 namespace OnTrack.Droid
 {

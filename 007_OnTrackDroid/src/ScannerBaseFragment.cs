@@ -11,7 +11,6 @@ using MvvmCross.Platform;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Droid.Support.V4;
 using MvvmCross.Droid.Support.V7.AppCompat;
-using MvvmCross.Platform.WeakSubscription;
 using OnTrack.ViewModel;
 using MvvmCross.Plugins.Messenger;
 using System.Threading.Tasks;

@@ -7,19 +7,14 @@ using Android.Util;
 using Android.Views;
 using Android.Views.InputMethods;
 using Android.Widget;
-using MvvmCross.Binding.Extensions;
 using MvvmCross.Binding.Droid.BindingContext;
 using MvvmCross.Core.ViewModels;
-using MvvmCross.Droid.Shared.Attributes;
 using MvvmCross.Droid.Support.V4;
-using MvvmCross.Droid.Support.V7.AppCompat.EditorActions;
-using MvvmCross.Droid.Support.V7.RecyclerView;
 using OnTrack.Code.Utility;
 using OnTrack.Droid.Code.Utility;
 using OnTrack.Droid.SidemenuToggle;
 using OnTrack.ViewModel;
 using OnTrack.ViewModel.Localize;
-using Org.Json;
 
 namespace OnTrack.Droid
 {

@@ -35,9 +35,7 @@ using OnTrack.ViewModel;
 using OnTrack.ViewModel.Localize;
 using OnTrack.Utility;
 using ModernHttpClient;
-using Security;
 using Uri = Android.Net.Uri;
-using OnTrack.Shared.Code.Data;
 
 namespace OnTrack.Droid
 {

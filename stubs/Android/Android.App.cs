@@ -452,6 +452,8 @@ namespace Android.App
 		public Android.Widget.RemoteViews ContentView { get; set; }
 		public Android.Widget.RemoteViews BigContentView { get; set; }
 		public NotificationFlags Flags { get; set; }
+		public int Priority { get; set; }
+		public bool ShowWhen { get; set; } = true;
 		public class Builder : Java.Lang.Object
 		{
 			readonly Notification _n = new Notification();
@@ -464,6 +466,8 @@ namespace Android.App
 			public Builder SetOngoing(bool ongoing) { if (ongoing) _n.Flags |= NotificationFlags.OngoingEvent; return this; }
 			public Builder SetAutoCancel(bool autoCancel) { if (autoCancel) _n.Flags |= NotificationFlags.AutoCancel; return this; }
 			public Builder SetChannelId(string channelId) { _n.ChannelId = channelId; return this; }
+			public Builder SetPriority(int priority) { _n.Priority = priority; return this; }
+			public Builder SetShowWhen(bool show) { _n.ShowWhen = show; return this; }
 			public Notification Build() => _n;
 		}
 	}

@@ -94,6 +94,7 @@ namespace Android.Content
 		public ComponentName(string pkg, string cls) { PackageName = pkg; ClassName = cls; }
 		public ComponentName(Context pkg, Type cls) { PackageName = pkg?.PackageName; ClassName = cls.FullName; Type = cls; }
 		public ComponentName(Context pkg, string cls) { PackageName = pkg?.PackageName; ClassName = cls; }
+		public ComponentName(Context pkg, Java.Lang.Class cls) : this(pkg, cls.Type) { }
 		public string PackageName { get; }
 		public string ClassName { get; }
 		/// <summary>The .NET class named, when the component was made from a type.</summary>
@@ -176,6 +177,31 @@ namespace Android.Content
 		public int Priority { get; set; }
 		public bool HasAction(string action) => actions.Contains(action);
 		public IEnumerable<string> Actions => actions;
+	}
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class BroadcastReceiverAttribute : Attribute
+	{
+		public bool Enabled { get; set; } = true;
+		public bool Exported { get; set; }
+		public string Name { get; set; }
+		public string Label { get; set; }
+		public string Permission { get; set; }
+		public string Process { get; set; }
+	}
+
+	[AttributeUsage(AttributeTargets.Class)]
+	public sealed class ContentProviderAttribute : Attribute
+	{
+		public ContentProviderAttribute(string[] authorities) { Authorities = authorities; }
+		public string[] Authorities { get; }
+		public bool Exported { get; set; }
+		public bool Enabled { get; set; } = true;
+		public bool GrantUriPermissions { get; set; }
+		public string Name { get; set; }
+		public string Permission { get; set; }
+		public string ReadPermission { get; set; }
+		public string WritePermission { get; set; }
 	}
 
 	public abstract class BroadcastReceiver : Java.Lang.Object

@@ -33,6 +33,45 @@ namespace Android.Gms.Common.Apis
         {
             get { return StatusCode == 0; }
         }
+
+        // Added for part 007 (h007): asking the person to change the settings (the host opens the settings screen).
+        public void StartResolutionForResult(Android.App.Activity activity, int requestCode)
+        {
+            activity.StartActivityForResult(new Android.Content.Intent("android.settings.LOCATION_SOURCE_SETTINGS"), requestCode);
+        }
+    }
+
+    // Added for part 007 (h007): result callbacks of Play services calls.
+    public static class CommonStatusCodes
+    {
+        public const int Success = 0;
+        public const int ResolutionRequired = 6;
+        public const int Error = 13;
+    }
+
+    public interface IResult : IJavaObject
+    {
+    }
+
+    public interface IResultCallback : IJavaObject
+    {
+        void OnResult(Java.Lang.Object result);
+    }
+
+    /// <summary>A call's result, handed to the callback as soon as one is set (the stand-in answers at once).</summary>
+    public class PendingResult : Java.Lang.Object
+    {
+        readonly Java.Lang.Object result;
+
+        public PendingResult(Java.Lang.Object result)
+        {
+            this.result = result;
+        }
+
+        public void SetResultCallback(IResultCallback callback)
+        {
+            if (callback != null) callback.OnResult(result);
+        }
     }
 
     public class GoogleApiClient : Java.Lang.Object

@@ -31,6 +31,9 @@ namespace Android.Gms.Location
     public interface ISettingsApi
     {
         Task<LocationSettingsResult> CheckLocationSettingsAsync(GoogleApiClient client, LocationSettingsRequest locationSettingsRequest);
+
+        // Added for part 007 (h007): the callback form the sticky notification's settings check uses.
+        PendingResult CheckLocationSettings(GoogleApiClient client, LocationSettingsRequest locationSettingsRequest);
     }
 
     public static class LocationServices
@@ -161,6 +164,11 @@ namespace Android.Gms.Location
                 var network = locationManager?.IsProviderEnabled(Android.Locations.LocationManager.NetworkProvider) ?? true;
                 var states = new LocationSettingsStates(gps, network, true);
                 return Task.FromResult(new LocationSettingsResult(new Statuses(states.IsLocationUsable ? 0 : 6), states));
+            }
+
+            public PendingResult CheckLocationSettings(GoogleApiClient client, LocationSettingsRequest locationSettingsRequest)
+            {
+                return new PendingResult(CheckLocationSettingsAsync(client, locationSettingsRequest).Result);
             }
         }
     }

@@ -7,7 +7,6 @@ using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
-using MvvmCross.Plugins.Messenger.Subscriptions;
 using MvvmCross.Plugins.Keychain;
 
 namespace OnTrack.Droid.Utility

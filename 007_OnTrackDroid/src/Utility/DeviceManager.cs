@@ -8,7 +8,6 @@ using Java.Lang;
 using Java.Net;
 using Java.Text;
 using Java.Util;
-using Java.Util.Regex;
 using OnTrack.Utility;
 using System;
 using System.Globalization;

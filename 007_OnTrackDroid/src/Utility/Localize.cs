@@ -6,12 +6,10 @@ using System.Globalization;
 using Android.Text.Format;
 using Android.Provider;
 using OnTrack.Utility;
-using ApiClient;
 using Android.Text;
 using Java.Text;
 using Java.Util;
 using OnTrack.Droid.Utility;
-using Android.Preferences;
 
 namespace OnTrack.Droid.Utility
 {

@@ -5,7 +5,6 @@ using Android.App;
 using Android.Graphics;
 using MvvmCross.Binding;
 using MvvmCross.Platform.Converters;
-using MvvmCross.Platform.UI;
 namespace OnTrack.Droid.Utility
 {
     /// <summary>

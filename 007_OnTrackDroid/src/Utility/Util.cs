@@ -9,7 +9,6 @@ using Android.Views;
 using Android.Widget;
 using Java.IO;
 using Java.Lang;
-using Java.Net;
 using OnTrack.DataLayer;
 using Android.Util;
 using Android.Support.V4.Content;

@@ -1,6 +1,5 @@
 using Android.OS;
 using Android.Views;
-using ActiveTracking.Plugin.Mvvmcross.Localize.Binding;
 using Android.Content;
 using MvvmCross.Binding.Droid.BindingContext;
 using OnTrack.ViewModel;

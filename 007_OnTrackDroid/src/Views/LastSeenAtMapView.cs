@@ -1,7 +1,6 @@
 using Android.OS;
 using Android.Views;
 using Android.Gms.Maps;
-using ActiveTracking.Plugin.Mvvmcross.Localize.Binding;
 using MvvmCross.Binding.Droid.BindingContext;
 using OnTrack.ViewModel;
 using OnTrack.Droid.Widgets;

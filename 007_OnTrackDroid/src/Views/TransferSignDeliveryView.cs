@@ -12,7 +12,6 @@ using OnTrack.ViewModel;
 
 using MvvmCross.Droid.Support.V4;
 
-using SignaturePad;
 namespace OnTrack.Droid.Views
 {
 	public class TransferSignDeliveryView : BaseFragment

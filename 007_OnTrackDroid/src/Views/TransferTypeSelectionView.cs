@@ -5,7 +5,6 @@ using System.ComponentModel;
 using MvvmCross.Binding.Droid.BindingContext;
 using Android.Widget;
 using Android.Runtime;
-using MvvmCross.Binding.Droid.ResourceHelpers;
 using Android.Content;
 using Android.Util;
 using System;

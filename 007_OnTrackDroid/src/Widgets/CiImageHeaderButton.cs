@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Util;
 using Android.Widget;
-using OnTrack.iOS.xImage_Effects;
 using Android.Support.V4.Content;
 using Android.Views;
 

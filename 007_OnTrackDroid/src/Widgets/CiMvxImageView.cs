@@ -1,7 +1,6 @@
 using System;
 using Android.Content;
 using Android.Util;
-using MvvmCross.Binding.Attributes;
 using MvvmCross.Binding.Droid.Views;
 
 namespace OnTrack.Droid.Widgets

@@ -4,7 +4,6 @@ using MvvmCross.Plugins.Keychain;
 using OnTrack.Code.Utility;
 using OnTrack.Utility;
 using Android.OS;
-using Org.Json;
 
 namespace OnTrack.Droid.Code.Utility
 {

@@ -1,8 +1,6 @@
 using Android.Bluetooth;
-using Android.Bluetooth.LE;
 using Android.Content;
 using OnTrack.Utility;
-using Plugin.CurrentActivity;
 using System.Collections.Generic;
 
 namespace OnTrack.Droid.Readers.BLE

@@ -3,7 +3,6 @@ using Android.Content;
 using Android.Content.PM;
 using Android.OS;
 using Android.Widget;
-using AndroidX.DRADERIO.Api;
 using DRADERIO.Control;
 using DRADERIO.Util.Util;
 using MvvmCross.Plugins.Messenger;

@@ -3,10 +3,7 @@ using Android.Content;
 using Android.OS;
 using Android.Views;
 using Android.Widget;
-using Android.Hardware.Usb;
-using ActiveTracking.Plugin.Abstractions;
 using Android.Content.PM;
-using Java.Security;
 using Android.Bluetooth;
 
 namespace OnTrack.Droid.Readers.DradeRio

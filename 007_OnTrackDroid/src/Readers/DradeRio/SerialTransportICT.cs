@@ -1,10 +1,9 @@
-using AndroidX.DRADERIO.Api;
 using DRADERIO.Util.Util;
 using Java.IO;
 using System;
 using System.IO;
-using static AndroidX.DRADERIO.Api.ATDeviceManager;
-using static AndroidX.DRADERIO.Api.ATUtil;
+using static OnTrack.Droid.Readers.DradeRio.ATDeviceManager;
+using static OnTrack.Droid.Readers.DradeRio.ATUtil;
 using static TM.SerialReader;
 
 namespace OnTrack.Droid.Readers.DradeRio

@@ -2,7 +2,7 @@ using Android.OS;
 using Android.Views;
 using Android.Content;
 using MvvmCross.Droid.Support.V7.AppCompat;
-using OnTrack.ViewModel.General;
+using OnTrack.Code.ViewModels.General;
 using Android.Views.InputMethods;
 using OnTrack.Droid.Views;
 using System.ComponentModel;

@@ -6,7 +6,6 @@ using Android.Util;
 using Android.Views;
 using MvvmCross.Binding.BindingContext;
 using OnTrack.DataLayer;
-using OnTrack.Droid.Code.Helpers;
 
 namespace OnTrack.Droid.Code.Views.Transfer
 {

@@ -10,7 +10,6 @@ using MvvmCross.Binding.BindingContext;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Plugins.Messenger;
 using OnTrack.DataLayer;
-using OnTrack.Droid.Code.Helpers;
 using OnTrack.Droid.Views;
 using OnTrack.Utility.Messages;
 using OnTrack.ViewModel;

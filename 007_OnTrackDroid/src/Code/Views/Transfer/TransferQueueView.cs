@@ -6,7 +6,6 @@ using Android.Views;
 using Android.Widget;
 using MvvmCross.Binding.BindingContext;
 using OnTrack.DataLayer;
-using OnTrack.Droid.Code.Helpers;
 using OnTrack.ViewModel;
 using System;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using Android.Runtime;
 using Android.Views;
 using MvvmCross.Binding.BindingContext;
 using OnTrack.DataLayer;
-using OnTrack.Droid.Code.Helpers;
 
 namespace OnTrack.Droid.Code.Views.Transfer
 {

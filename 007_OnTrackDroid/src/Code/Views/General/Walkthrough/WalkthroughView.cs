@@ -9,7 +9,6 @@ using Android.Net;
 using Android.Media;
 using OnTrack.ViewModel;
 using Android.Webkit;
-using Java.Security.Acl;
 using MvvmCross.Binding.Droid.BindingContext;
 using Android.Graphics;
 using Android.Widget;
@@ -25,7 +24,6 @@ using Android.Support.V4.Content;
 using Acr.UserDialogs;
 using OnTrack.Droid;
 using OnTrack.Utility;
-using OnTrack.Combos;
 
 namespace OnTrack.Droid.Code.Views.General.Walkthrough
 {
