@@ -1,7 +1,6 @@
 using System;
 using MvvmCross.Platform;
 using MvvmCross.Platform.Platform;
-using static OnTrack.OTConstants;
 
 namespace OnTrack.Droid
 {

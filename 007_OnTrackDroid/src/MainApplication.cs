@@ -25,7 +25,6 @@ using static Android.OS.Build;
 using Plugin.BLE;
 using Plugin.BLE.Abstractions.EventArgs;
 using static Android.Locations.LocationManager;
-using System.Diagnostics;
 using Android.Bluetooth;
 using static Android.Support.V4.App.NotificationCompat;
 

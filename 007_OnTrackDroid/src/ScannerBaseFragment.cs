@@ -12,6 +12,7 @@ using MvvmCross.Core.ViewModels;
 using MvvmCross.Droid.Support.V4;
 using MvvmCross.Droid.Support.V7.AppCompat;
 using OnTrack.ViewModel;
+using OnTrack.Utility;
 using MvvmCross.Plugins.Messenger;
 using System.Threading.Tasks;
 

@@ -755,7 +755,7 @@ namespace Android.App
 		/// <summary>Builds the options menu of an activity (OnCreateOptionsMenu/OnPrepareOptionsMenu), as the action bar does.</summary>
 		public static void BuildOptionsMenu(Activity activity)
 		{
-			var menu = new Menu(activity);
+			var menu = new HostMenu(activity);
 			try
 			{
 				if (activity.OnCreateOptionsMenu(menu)) activity.OnPrepareOptionsMenu(menu);

@@ -590,17 +590,17 @@ namespace Android.Views
 	public interface IContextMenu : IMenu { }
 
 	/// <summary>The stand-in menu an activity or fragment fills from its menu XML or in code.</summary>
-	public class Menu : Java.Lang.Object, IMenu
+	public class HostMenu : Java.Lang.Object, IMenu
 	{
-		readonly List<MenuItem> items = new List<MenuItem>();
-		public Menu(Context context) { Context = context; }
+		readonly List<HostMenuItem> items = new List<HostMenuItem>();
+		public HostMenu(Context context) { Context = context; }
 		public Context Context { get; }
-		public IReadOnlyList<MenuItem> Items => items;
+		public IReadOnlyList<HostMenuItem> Items => items;
 		public int Size() => items.Count;
 		public IMenuItem GetItem(int index) => items[index];
 		public IMenuItem FindItem(int id) => items.FirstOrDefault(i => i.ItemId == id);
 		public IMenuItem Add(string title) => Add(0, 0, 0, title);
-		public IMenuItem Add(int groupId, int itemId, int order, string title) { var i = new MenuItem(groupId, itemId, order, title); items.Add(i); return i; }
+		public IMenuItem Add(int groupId, int itemId, int order, string title) { var i = new HostMenuItem(groupId, itemId, order, title); items.Add(i); return i; }
 		public IMenuItem Add(int groupId, int itemId, int order, Java.Lang.ICharSequence title) => Add(groupId, itemId, order, title?.ToString());
 		public void RemoveItem(int id) => items.RemoveAll(i => i.ItemId == id);
 		public void Clear() => items.Clear();
@@ -608,9 +608,9 @@ namespace Android.Views
 		public void SetGroupVisible(int group, bool visible) { foreach (var i in items.Where(i => i.GroupId == group)) i.SetVisible(visible); }
 	}
 
-	public class MenuItem : Java.Lang.Object, IMenuItem
+	public class HostMenuItem : Java.Lang.Object, IMenuItem
 	{
-		public MenuItem(int groupId, int itemId, int order, string title) { GroupId = groupId; ItemId = itemId; Order = order; Title = title; }
+		public HostMenuItem(int groupId, int itemId, int order, string title) { GroupId = groupId; ItemId = itemId; Order = order; Title = title; }
 		public int ItemId { get; }
 		public int GroupId { get; }
 		public int Order { get; }

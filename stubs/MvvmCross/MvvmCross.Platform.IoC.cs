@@ -236,4 +236,9 @@ namespace MvvmCross.Platform.IoC
             }
         }
     }
+
+    // Added by h007 (Droid side): the linker-keeping class the app's LinkerPleaseInclude names.
+    public class MvxPropertyInjector
+    {
+    }
 }

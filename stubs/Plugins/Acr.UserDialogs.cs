@@ -99,6 +99,11 @@ namespace Acr.UserDialogs
     public static class UserDialogs
     {
         public static IUserDialogs Instance { get; set; } = new ConsoleUserDialogs();
+
+        // Added for part 007 (h007): the activity hands itself to the dialogs on start; the console dialogs need nothing of it.
+        public static void Init(Android.App.Activity activity)
+        {
+        }
     }
 
     public class ConsoleUserDialogs : IUserDialogs

@@ -22,3 +22,15 @@ namespace ModernHttpClient
         }
     }
 }
+
+namespace ModernHttpClient
+{
+	// Added for part 007 (h007): the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
+	public partial class Resource
+	{
+		public partial class String
+		{
+			public static int library_name;
+		}
+	}
+}

@@ -22,3 +22,16 @@ namespace PCLCrypto
         public static ICryptographicBuffer CryptographicBuffer { get; } = new PCLCrypto.CryptographicBuffer();
     }
 }
+
+namespace PCLCrypto
+{
+	// Added for part 007 (h007): the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
+	public partial class Resource
+	{
+		public partial class String
+		{
+			public static int ApplicationName;
+			public static int Hello;
+		}
+	}
+}

@@ -9,3 +9,15 @@ namespace Splat
         float Height { get; }
     }
 }
+
+namespace Splat
+{
+	// Added for part 007 (h007): the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
+	public partial class Resource
+	{
+		public partial class String
+		{
+			public static int library_name;
+		}
+	}
+}

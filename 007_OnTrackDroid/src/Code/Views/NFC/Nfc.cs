@@ -9,7 +9,6 @@ using System;
 using OnTrack.Droid.Code.Utility;
 using MvvmCross.Platform;
 using MvvmCross.Platform.Droid.Platform;
-using OnTrack.Utility.Enums;
 using MvvmCross.Plugins.Messenger;
 using OnTrack.Utility.Messages;
 using OnTrack.Utility;
@@ -121,7 +120,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                     if (fist2Bytes.Equals(NfcConstants.TagActive) || fist2Bytes.Equals(NfcConstants.TagActiveOld))
                     {
                         System.Console.WriteLine("Nfc::Activate::Tag already active!");
-                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, AppResources.tag_already_active, (int)BLETagMessageWhat.MSG_TAG_ALREADY_ACTIVE_STATUS, _nfcTagInfo));
+                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, AppResources.tag_already_active, (int)NfcTagStatus.AlreadyActivate, _nfcTagInfo));
                         return NfcError.TagAlreadyActive;
                     }
                     else if (fist2Bytes.Equals(NfcConstants.TagInactive))
@@ -132,7 +131,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                         //vibrate
                         Mvx.Resolve<IVibrate>().Vibration(500);
                         string status = string.Format(AppResources.tag_activated, _nfcTagInfo.SerialNumber);
-                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)BLETagMessageWhat.MSG_TAG_ACTIVATED_STATUS, _nfcTagInfo));
+                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)NfcTagStatus.Activated, _nfcTagInfo));
                         return NfcError.ActivateTag;
                     }
                     else if(fist2Bytes.Equals(NfcConstants.TagInactiveOld))
@@ -143,7 +142,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                         //vibrate
                         Mvx.Resolve<IVibrate>().Vibration(500);
                         string status = string.Format(AppResources.tag_activated, _nfcTagInfo.SerialNumber);
-                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)BLETagMessageWhat.MSG_TAG_ACTIVATED_STATUS, _nfcTagInfo));
+                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)NfcTagStatus.Activated, _nfcTagInfo));
                         return NfcError.ActivateTag;
                     }
                 }                
@@ -217,7 +216,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                     if (fist2Bytes.Equals(NfcConstants.TagInactive) || fist2Bytes.Equals(NfcConstants.TagInactiveOld))
                     {
                         System.Console.WriteLine("Nfc::Deactivate::Tag already inactive!");
-                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, AppResources.tag_already_deactive, (int)BLETagMessageWhat.MSG_TAG_ALREADY_DEACTIVATE_STATUS, _nfcTagInfo));
+                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, AppResources.tag_already_deactive, (int)NfcTagStatus.AlreadyInactive, _nfcTagInfo));
                         return NfcError.TagAlreadyDeactive;
                     }
                     else if (fist2Bytes.Equals(NfcConstants.TagActive))
@@ -228,7 +227,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                         //vibrate
                         Mvx.Resolve<IVibrate>().Vibration(500);
                         string status = string.Format(AppResources.tag_deactivated, _nfcTagInfo.SerialNumber);
-                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)BLETagMessageWhat.MSG_TAG_DEACTIVATED_STATUS, _nfcTagInfo));
+                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)NfcTagStatus.Inactivated, _nfcTagInfo));
                         return NfcError.DeactivateTag;
                     }
                     else if (fist2Bytes.Equals(NfcConstants.TagActiveOld))
@@ -239,7 +238,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                         //vibrate
                         Mvx.Resolve<IVibrate>().Vibration(500);
                         string status = string.Format(AppResources.tag_deactivated, _nfcTagInfo.SerialNumber);
-                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)BLETagMessageWhat.MSG_TAG_DEACTIVATED_STATUS, _nfcTagInfo));
+                        Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)NfcTagStatus.Inactivated, _nfcTagInfo));
                         return NfcError.DeactivateTag;
                     }
                 }
