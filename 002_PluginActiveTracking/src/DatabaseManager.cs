@@ -32,10 +32,11 @@ namespace Plugin.ActiveTracking
         private const string DeleteAllNetworkBuffer = "delete from IoTNetworkBuffer";
 
         /// <summary>
-        /// Stays null until setup finishes; the connection is assigned before the lock object
-        /// exists, so a call in that gap would lock on null and throw.
+        /// Made before any connection exists, so every call that sees the connection can lock on it.
         /// </summary>
-        private static object locker;
+        //serial queue to make sure all database operation are queued up and 
+        //read data is always upto date
+        private static object locker = new object();
 
         SQLiteConnection databaseConnection = null;
         
@@ -124,16 +125,12 @@ namespace Plugin.ActiveTracking
 
         private DatabaseManager()
         {
-            // Lock and tables are created only after the connection opens; if setup fails the
+            // Tables are created only after the connection opens; if setup fails the
             // manager stays without a connection.
             DatabaseSetup().ContinueWith((task) =>
             {
                 if (databaseConnection != null)
                 { 
-                    //serial queue to make sure all database operation are queued up and 
-                    //read data is always upto date
-                    locker = new object();
-
                     Type[] tables = new Type[]
                     {
                         typeof(IoTNetworkBuffer)

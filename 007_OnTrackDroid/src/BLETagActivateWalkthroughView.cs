@@ -73,7 +73,7 @@ namespace OnTrack.Droid
             
             // The Deactivate flow uses only dots 2 to 4, so the first and fifth are hidden and the
             // highlight starts on the second.
-            if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.Deactivate)
+            if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.OTScan_Deactivate)
             {
                 imageView1.Visibility = ViewStates.Gone;
                 imageView5.Visibility = ViewStates.Gone;
@@ -160,7 +160,7 @@ namespace OnTrack.Droid
                     // area and the other flows keep its space.
                     if (((BLETagActivateWalkthroughViewModel)ViewModel).DotCount == 0)
                     {
-                        if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.Replace)
+                        if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.OTScan_Replace)
                         {
                             layout.Visibility = ViewStates.Gone;
 
@@ -201,7 +201,7 @@ namespace OnTrack.Droid
                 switch (((BLETagActivateWalkthroughViewModel)ViewModel).DotCount)
                 {
                     case 0:
-                        if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.Deactivate)
+                        if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.OTScan_Deactivate)
                         {
                             imageView2.SetColorFilter(selectedImageColor);
                             imageView3.SetColorFilter(defaultImageColor);
@@ -213,7 +213,7 @@ namespace OnTrack.Droid
                         }
                         break;
                     case 1:
-                        if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.Deactivate)
+                        if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.OTScan_Deactivate)
                         {
                             imageView2.SetColorFilter(defaultImageColor);
                             imageView3.SetColorFilter(selectedImageColor);
@@ -227,7 +227,7 @@ namespace OnTrack.Droid
                         }
                         break;
                     case 2:
-                        if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.Deactivate)
+                        if (((BLETagActivateWalkthroughViewModel)ViewModel)._flowType == OTConstants.OTScanFlowType.OTScan_Deactivate)
                         {
                             imageView3.SetColorFilter(defaultImageColor);
                             imageView4.SetColorFilter(selectedImageColor);

@@ -87,11 +87,11 @@ namespace OnTrack.Droid
             OTConstants.OTScanFlowType _flowtype = ((BLETagActivationViewModel)this.ViewModel)._flowType;
             // Replace and Activate both offer the activation walkthrough and Deactivate offers the
             // deactivation one. Any other flow gets the replace text.
-            if (_flowtype == OTConstants.OTScanFlowType.Replace || _flowtype == OTConstants.OTScanFlowType.Activate)
+            if (_flowtype == OTConstants.OTScanFlowType.OTScan_Replace || _flowtype == OTConstants.OTScanFlowType.OTScan_Activate)
             {
                 txtView.Text = AppResources.activation_walkthrough;
             }
-            else if (_flowtype == OTConstants.OTScanFlowType.Deactivate)
+            else if (_flowtype == OTConstants.OTScanFlowType.OTScan_Deactivate)
             {
                 txtView.Text = AppResources.deactivation_walkthrough;
             }
@@ -126,7 +126,7 @@ namespace OnTrack.Droid
                  videoViewContainerLayout.Visibility = ViewStates.Visible;
                  videoView.SetVideoURI(GetVideoURI());
             }
-            else if (((BLETagActivationViewModel)this.ViewModel)._flowType == OTConstants.OTScanFlowType.Activate)
+            else if (((BLETagActivationViewModel)this.ViewModel)._flowType == OTConstants.OTScanFlowType.OTScan_Activate)
             {
                 if (e.PropertyName.Equals("ViewWillAppear"))
                 {

@@ -4,6 +4,7 @@ using Android.Text.Method;
 using Android.Views;
 using Android.Widget;
 using MvvmCross.Binding;
+using MvvmCross.Binding.ExtensionMethods;
 using MvvmCross.Binding.Droid.BindingContext;
 using MvvmCross.Binding.Droid.Views;
 using MvvmCross.Platform;

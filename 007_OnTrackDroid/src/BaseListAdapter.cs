@@ -8,6 +8,7 @@ using System.Collections.Specialized;
 using System.Collections.ObjectModel;
 using MvvmCross.Platform;
 using System.Collections.Generic;
+using MvvmCross.Binding.ExtensionMethods;
 using OnTrack.Droid.Widgets;
 using Android.Content;
 using Android.Graphics;

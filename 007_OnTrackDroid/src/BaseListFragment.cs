@@ -184,7 +184,7 @@ namespace OnTrack.Droid
 				{
 					// Posted so the scroll to top runs after the list has laid out the rows of the
 					// new tab.
-					listView?.Post(new Action(SetListScroolPostionToTop));
+					listView?.Post(new System.Action(SetListScroolPostionToTop));
 				}
 				else if (e.PropertyName.Equals("RefreshTabLayout"))
 				{
@@ -401,8 +401,8 @@ namespace OnTrack.Droid
 						ScannerManager.Type = ScannerType.RFID;
 						break;
 
-					case (int)ScannerType.BARCODE:
-						ScannerManager.Type = ScannerType.BARCODE;
+					case (int)ScannerType.Barcode:
+						ScannerManager.Type = ScannerType.Barcode;
 						break;
 				}
 			}
@@ -436,13 +436,13 @@ namespace OnTrack.Droid
 					}
 					ScannerManager.Type = ScannerType.RFID;
 				}
-				else if (ScanMode == (int)ScannerType.BARCODE)
+				else if (ScanMode == (int)ScannerType.Barcode)
 				{
 					if (ScannerMenuItem != null)
 					{
 						ScannerMenuItem.ImageName = "barcode";
 					}
-					ScannerManager.Type = ScannerType.BARCODE;
+					ScannerManager.Type = ScannerType.Barcode;
 				}
 
 				if (mMenu != null)
@@ -502,7 +502,7 @@ namespace OnTrack.Droid
 			{
 				if (OTUtilities.IsATReader() == true)
 				{
-					if (ScannerManager.Type == ScannerType.BARCODE)
+					if (ScannerManager.Type == ScannerType.Barcode)
 					{
 						// In barcode mode the stop is delayed by half a second so a decode in
 						// progress can finish before scanning stops.

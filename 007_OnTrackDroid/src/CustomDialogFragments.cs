@@ -388,7 +388,7 @@ namespace OnTrack.Droid
 
 			InitUI(view);
 			// Scans on this screen follow the single-item RFID flow.
-			mCurrentRfidFlow = OTConstants.RfidFlow.SingleItem;
+			mCurrentRfidFlow = OTConstants.RfidFlow.ADD_ASSET_SERIALNUMBER;
 			return view;
 		}
 

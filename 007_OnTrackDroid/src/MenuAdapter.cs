@@ -8,6 +8,7 @@ using Android.Views;
 using Android.Widget;
 using MvvmCross.Binding.Droid.BindingContext;
 using MvvmCross.Binding.Droid.Views;
+using MvvmCross.Binding.ExtensionMethods;
 using MvvmCross.Platform;
 using OnTrack.ViewModel.DataModels;
 

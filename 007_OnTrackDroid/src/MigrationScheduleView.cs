@@ -7,6 +7,7 @@ using System.ComponentModel;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Droid.Support.V7.AppCompat;
 using OnTrack.ViewModel.Common;
+using OnTrack.ViewModel;
 
 namespace OnTrack.Droid
 {

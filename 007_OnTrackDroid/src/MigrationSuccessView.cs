@@ -12,6 +12,7 @@ using MvvmCross.Platform;
 using OnTrack.Droid.Code.Utility;
 using OnTrack.Utility;
 using OnTrack.ViewModel.Common;
+using OnTrack.ViewModel;
 using Console = System.Console;
 
 namespace OnTrack.Droid

@@ -47,7 +47,7 @@ namespace OnTrack.Droid
             //Get the viewmodel.
             vm = (OpenServiceDetailsViewModel)ViewModel;
             //Listen the view model's property change.
-            ViewModel.PropertyChanged += OnPropertyChanged;
+            vm.PropertyChanged += OnPropertyChanged;
             return view;
         }
 
@@ -71,7 +71,7 @@ namespace OnTrack.Droid
                 if (e.PropertyName.Equals("IsBusy") || e.PropertyName.Equals("ImageFileURL"))
                 {
                     //Handle UI Initializing.
-                    if (!ViewModel.IsBusy)
+                    if (!vm.IsBusy)
                     {
                         //if IsIntializingUI is true just only make rei=initialize UI to true.
                         //This pending Re-Initializing will be stared after when complated of current IntializingFormUI.
@@ -108,7 +108,7 @@ namespace OnTrack.Droid
                 }
                 else if (e.PropertyName.Equals("NavigationTitle"))
                 {
-                    SetCustomActionBarTitleFont(ViewModel.NavigationTitle);
+                    SetCustomActionBarTitleFont(vm.NavigationTitle);
                 }
                 else 
                     if (e.PropertyName.Equals("OpenAttachments"))

@@ -7,6 +7,7 @@ using Android.Runtime;
 using Android.Support.V4.Content;
 using Android.Views;
 using MvvmCross.Plugins.Messenger;
+using MvvmCross.Platform;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Droid.Support.V4;
 using OnTrack.Droid.Views;
@@ -90,7 +91,7 @@ namespace OnTrack.Droid
                 if (menuItem.ImageName.ToLower().Equals("barcode"))
                 {
                     ScannerMenuItem = menuItem;
-                    if (OTUtilities.IsATReader() && ScannerType.Rfid == ScannerManager.Type)
+                    if (OTUtilities.IsATReader() && ScannerType.RFID == ScannerManager.Type)
                         ScannerMenuItem.ImageName = "rfid_low_white";
                     else
                         ScannerMenuItem.ImageName = "barcode";
@@ -174,8 +175,8 @@ namespace OnTrack.Droid
                 // scanner type unchanged.
                 switch (settings.ScanMode)
                 {
-                    case 0: ScannerManager.Type = ScannerType.Laser; break;
-                    case 1: ScannerManager.Type = ScannerType.Rfid; break;
+                    case 0: ScannerManager.Type = ScannerType.Barcode; break;
+                    case 1: ScannerManager.Type = ScannerType.RFID; break;
                     case 2: ScannerManager.Type = ScannerType.Camera; break;
                 }
             }
@@ -206,13 +207,13 @@ namespace OnTrack.Droid
                 {
                     if (ScannerMenuItem != null)
                         ScannerMenuItem.ImageName = "rfid_low_white";
-                    ScannerManager.Type = ScannerType.Rfid;
+                    ScannerManager.Type = ScannerType.RFID;
                 }
                 else if (ScanMode == 0)
                 {
                     if (ScannerMenuItem != null)
                         ScannerMenuItem.ImageName = "barcode";
-                    ScannerManager.Type = ScannerType.Laser;
+                    ScannerManager.Type = ScannerType.Barcode;
                 }
 
                 if (mMenu != null)
@@ -247,7 +248,7 @@ namespace OnTrack.Droid
                         {
                             // In RFID mode with a tag list form, the tag list opens before
                             // scanning starts.
-                            if (ScannerType.Rfid == ScannerManager.Type && CurrentViewModel.DisplayTagsListForm)
+                            if (ScannerType.RFID == ScannerManager.Type && CurrentViewModel.DisplayTagsListForm)
                             {
                                 ((BaseViewModel)this.ViewModel).TagsListCommand.Execute(CurrentViewModel.CurrentRfidFlowForm);
                             }
@@ -277,7 +278,7 @@ namespace OnTrack.Droid
                     {
                         if (OTUtilities.IsATReader())
                         {
-                            if (ScannerManager.Type == ScannerType.Laser)
+                            if (ScannerManager.Type == ScannerType.Barcode)
                             {
                                 // On laser scanners, stopping is delayed 500 ms after release,
                                 // giving a scan still in progress time to complete.

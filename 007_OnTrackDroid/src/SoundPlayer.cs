@@ -33,13 +33,13 @@ namespace OnTrack.Droid
 		{
 			switch (_type)
 			{
-				case SoundType.HighPitch:
+				case SoundType.High:
 					// Stop is given the sound id returned by Load, not a stream id returned by
 					// Play.
 					_soundPool.Stop(_beepHigh);
 					_soundPool.Play(_beepHigh, 1, 1, 0, 0, 1f);
 					break;
-				case SoundType.LowPitch:
+				case SoundType.Low:
 					_soundPool.Stop(_beepLow);
 					_soundPool.Play(_beepLow, 1, 1, 0, 0, 1f);
 					break;

@@ -6,6 +6,7 @@ using MvvmCross.Binding;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Binding.Droid.BindingContext;
 using MvvmCross.Binding.Droid.Views;
+using MvvmCross.Binding.ExtensionMethods;
 using MvvmCross.Platform;
 using MvvmCross.Platform.Platform;
 using OnTrack.ViewModel.DataModels;

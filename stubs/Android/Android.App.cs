@@ -412,6 +412,8 @@ namespace Android.App
 	[Flags]
 	public enum PopBackStackFlags { None = 0, Inclusive = 1 }
 
+	public enum DialogFragmentStyle { Normal = 0, NoTitle = 1, NoFrame = 2, NoInput = 3 }
+
 	public class PendingIntent : Java.Lang.Object
 	{
 		PendingIntent(Context context, Intent intent, int kind) { Context = context; Intent = intent; Kind = kind; }
@@ -882,6 +884,30 @@ namespace Android.App
 		static readonly List<Func<string, Java.Lang.Object>> serviceFactories = new List<Func<string, Java.Lang.Object>>();
 		/// <summary>Other stand-in namespaces add the services they define.</summary>
 		public static void AddServiceFactory(Func<string, Java.Lang.Object> factory) { lock (gate) serviceFactories.Add(factory); }
+
+		static readonly Dictionary<string, ContentProvider> providers = new Dictionary<string, ContentProvider>();
+
+		/// <summary>The app's content provider whose manifest authorities hold the URI's authority, made once.</summary>
+		public static ContentProvider Provider(Android.Net.Uri uri)
+		{
+			var authority = uri?.Authority;
+			if (authority == null) return null;
+			lock (gate)
+			{
+				if (providers.TryGetValue(authority, out var p)) return p;
+				foreach (var asm in AppDomain.CurrentDomain.GetAssemblies())
+				{
+					Type[] types;
+					try { types = asm.GetTypes(); } catch (ReflectionTypeLoadException e) { types = e.Types.Where(t => t != null).ToArray(); }
+					var t = types.FirstOrDefault(x => typeof(ContentProvider).IsAssignableFrom(x) && !x.IsAbstract && (x.GetCustomAttribute<ContentProviderAttribute>()?.Authorities?.Contains(authority) ?? false));
+					if (t == null) continue;
+					p = (ContentProvider)Activator.CreateInstance(t);
+					p.OnCreate();
+					return providers[authority] = p;
+				}
+				return null;
+			}
+		}
 
 		// resources
 		static Dictionary<int, (string type, string name)> resourceNames;

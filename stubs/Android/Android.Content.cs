@@ -161,6 +161,8 @@ namespace Android.Content
 		public Bundle GetBundleExtra(string name) => Extras.GetBundle(name);
 		public Java.Lang.Object GetParcelableExtra(string name) => Extras.GetParcelable(name) as Java.Lang.Object;
 		public void RemoveExtra(string name) => Extras.Remove(name);
+		/// <summary>The activity that would take the intent: the named one, else null when no app on the phone takes the action.</summary>
+		public ComponentName ResolveActivity(PackageManager pm) => Component;
 		public static Intent CreateChooser(Intent target, string title) => target;
 		public static Intent CreateChooser(Intent target, Java.Lang.ICharSequence title) => target;
 	}
@@ -276,6 +278,9 @@ namespace Android.Content
 	public class ContentValues : Java.Lang.Object
 	{
 		readonly Dictionary<string, object> values = new Dictionary<string, object>();
+		public ContentValues() { }
+		public ContentValues(ContentValues from) { if (from != null) foreach (var k in from.values.Keys) values[k] = from.values[k]; }
+		public void Clear() => values.Clear();
 		public void Put(string key, string value) => values[key] = value;
 		public void Put(string key, int value) => values[key] = value;
 		public void Put(string key, long value) => values[key] = value;
@@ -333,6 +338,8 @@ namespace Android.Content
 		public Stream OpenOutputStream(Android.Net.Uri uri) => File.Create(uri.Path);
 		public Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) => null;
 		public string GetType(Android.Net.Uri uri) => null;
+		/// <summary>Inserts through the app's own provider of the URI's authority (the host knows the app's providers).</summary>
+		public Android.Net.Uri Insert(Android.Net.Uri uri, ContentValues values) => AndroidHost.Provider(uri)?.Insert(uri, values);
 	}
 
 	public class ClipData : Java.Lang.Object

@@ -243,6 +243,15 @@ namespace Android.Gms.Location
             {
                 return new LocationSettingsRequest(requests.ToList());
             }
+
+            // Added for part 007 (h007): whether the settings dialog always shows (kept only).
+            public bool AlwaysShow { get; private set; }
+
+            public Builder SetAlwaysShow(bool show)
+            {
+                AlwaysShow = show;
+                return this;
+            }
         }
     }
 

@@ -208,6 +208,8 @@ namespace Android.Graphics
 		public Bitmap Bitmap { get; }
 		public int Width => Bitmap?.Width ?? 0;
 		public int Height => Bitmap?.Height ?? 0;
+		public int MaximumBitmapWidth => 16384;
+		public int MaximumBitmapHeight => 16384;
 		public void DrawColor(Color color) { }
 		public void DrawColor(Color color, PorterDuff.Mode mode) { }
 		public void DrawRect(Rect r, Paint paint) { }
@@ -231,6 +233,7 @@ namespace Android.Graphics
 		public void Rotate(float degrees) { }
 		public void Scale(float sx, float sy) { }
 		public bool ClipRect(Rect rect) => true;
+		public bool ClipRect(RectF rect) => true;
 		public bool ClipPath(Path path) => true;
 	}
 
@@ -302,6 +305,7 @@ namespace Android.Graphics
 			public Bitmap.Config InPreferredConfig { get; set; }
 			public bool InPurgeable { get; set; }
 			public bool InMutable { get; set; }
+			public bool InDither { get; set; }
 		}
 	}
 }

@@ -561,4 +561,12 @@ namespace Android.Runtime
 			return Java.Lang.Object.GetObject<TResult> (instance.Handle, JniHandleOwnership.DoNotTransfer);
 		}
 	}
+
+	// Added for part 007 (h007): the generated designers call it from their static constructors; ids need no update here.
+	public static class ResourceIdManager
+	{
+		public static void UpdateIdValues()
+		{
+		}
+	}
 }

@@ -38,7 +38,7 @@ namespace Android.Support.V4.App
 		public bool IsDetached => !added;
 		public bool IsRemoving => removing;
 		public bool IsHidden { get; internal set; }
-		public bool HasOptionsMenu { get; private set; }
+		public bool HasOptionsMenu { get; set; }
 		public bool RetainInstance { get; set; }
 		public bool UserVisibleHint { get; set; } = true;
 		public Fragment ParentFragment { get; internal set; }
@@ -201,7 +201,6 @@ namespace Android.Support.V4.App
 		}
 	}
 
-	public enum DialogFragmentStyle { Normal = 0, NoTitle = 1, NoFrame = 2, NoInput = 3 }
 
 	public class FragmentTransaction : Java.Lang.Object
 	{

@@ -62,6 +62,7 @@ namespace Android.Support.V7.App
 		{
 			public LayoutParams(int width, int height) : base(width, height) { }
 			public LayoutParams(int width, int height, int gravity) : base(width, height) { }
+			public LayoutParams(int gravity) : base(WrapContent, MatchParent) { }
 		}
 	}
 

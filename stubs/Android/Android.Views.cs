@@ -237,6 +237,8 @@ namespace Android.Views
 		public bool SoundEffectsEnabled { get; set; } = true;
 		public bool HapticFeedbackEnabled { get; set; } = true;
 		public bool KeepScreenOn { get; set; }
+		public bool VerticalScrollBarEnabled { get; set; } = true;
+		public bool HorizontalScrollBarEnabled { get; set; } = true;
 		public bool IsAttachedToWindow => Parent != null;
 		public bool IsLaidOut => true;
 		public IBinder WindowToken { get; } = new Android.OS.Binder();

@@ -93,6 +93,7 @@ namespace Android.Widget
 			readonly Dictionary<LayoutRules, int> rules = new Dictionary<LayoutRules, int>();
 			public LayoutParams(int width, int height) : base(width, height) { }
 			public LayoutParams(ViewGroup.LayoutParams source) : base(source) { }
+			public bool AlignWithParent { get; set; }
 			public void AddRule(LayoutRules verb) => rules[verb] = -1;
 			public void AddRule(LayoutRules verb, int subject) => rules[verb] = subject;
 			public void RemoveRule(LayoutRules verb) => rules.Remove(verb);
@@ -246,6 +247,8 @@ namespace Android.Widget
 		public void SetCompoundDrawablesRelativeWithIntrinsicBounds(Drawable start, Drawable top, Drawable end, Drawable bottom) => SetCompoundDrawables(start, top, end, bottom);
 		static Drawable Res(int id) => id == 0 ? null : new Drawable { ResourceId = id };
 		public int CompoundDrawablePadding { get; set; }
+		public bool LinksClickable { get; set; }
+		public Android.Text.Util.MatchOptions AutoLinkMask { get; set; }
 		protected virtual void OnTextChanged(ICharSequence text, int start, int lengthBefore, int lengthAfter) { }
 		public virtual void OnEditorAction(ImeAction actionCode) => DoEditorAction(actionCode, null);
 
@@ -279,7 +282,6 @@ namespace Android.Widget
 		public EditText(Context context, IAttributeSet attrs) : base(context, attrs) { Focusable = true; FocusableInTouchMode = true; }
 		public EditText(Context context, IAttributeSet attrs, int defStyleAttr) : this(context, attrs) { }
 		public EditText(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-		public new IEditable Text { get => new SpannableStringBuilder(base.Text); set => base.Text = value?.ToString(); }
 		public void SetSelection(int index) { }
 		public void SetSelection(int start, int stop) { }
 		public void SelectAll() { }
@@ -804,7 +806,6 @@ namespace Android.Widget
 		public bool ExpandGroup(int groupPos, bool animate) => ExpandGroup(groupPos);
 		public bool CollapseGroup(int groupPos) { if (!expanded.Remove(groupPos)) return false; expandableAdapter?.OnGroupCollapsed(groupPos); GroupCollapse?.Invoke(this, new GroupCollapseEventArgs(groupPos)); Refresh(); return true; }
 		public bool IsGroupExpanded(int groupPosition) => expanded.Contains(groupPosition);
-		public void ExpandAllGroups() { if (expandableAdapter != null) for (int i = 0; i < expandableAdapter.GroupCount; i++) expanded.Add(i); Refresh(); }
 		public override void Refresh()
 		{
 			if (expandableAdapter == null) { base.Refresh(); return; }

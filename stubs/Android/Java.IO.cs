@@ -22,6 +22,9 @@ namespace Java.IO
 
 	public class File : Java.Lang.Object
 	{
+		// Added for part 007 (h007): the path separator as Java names it.
+		public static readonly string Separator = System.IO.Path.DirectorySeparatorChar.ToString ();
+
 		readonly string path;
 
 		public File (string pathname)

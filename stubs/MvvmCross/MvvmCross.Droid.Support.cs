@@ -1,5 +1,5 @@
-// Stands in for MvvmCross 4's support-library views (MvvmCross.Droid.Support.V4: MvxFragment, MvxDialogFragment,
-// MvxViewPagerFragmentAdapter; MvvmCross.Droid.Support.V7.AppCompat: MvxAppCompatActivity): a working replacement.
+// Stands in for MvvmCross 4's support-library views (MvvmCross.Droid.Support.V4: MvxFragment, MvxDialogFragment;
+// MvvmCross.Droid.Support.V7.AppCompat: MvxAppCompatActivity): a working replacement.
 // A fragment binds its layouts to its view model (set by the host screen); the AppCompat activity loads its view
 // model from the presenter's request and binds SetContentView's layout.
 using System;
@@ -34,17 +34,18 @@ namespace MvvmCross.Droid.Support.V4
 		public MvxFragment() { }
 		protected MvxFragment(IntPtr javaReference, JniHandleOwnership transfer) { }
 
-		public IMvxBindingContext BindingContext
+		public IMvxAndroidBindingContext BindingContext
 		{
 			get => bindingContext ??= new MvxAndroidBindingContext(Activity ?? Android.App.Application.Context, this, dataContext);
-			set => bindingContext = (IMvxAndroidBindingContext)value;
+			set => bindingContext = value;
 		}
+		IMvxBindingContext IMvxBindingContextOwner.BindingContext { get => BindingContext; set => BindingContext = (IMvxAndroidBindingContext)value; }
 		public object DataContext { get => bindingContext?.DataContext ?? dataContext; set { dataContext = value; if (bindingContext != null) bindingContext.DataContext = value; } }
 		public IMvxViewModel ViewModel { get => viewModel; set { viewModel = value; DataContext = value; OnViewModelSet(); } }
 		public string UniqueImmutableCacheTag => Tag;
 		protected virtual void OnViewModelSet() { }
 		LayoutInflater IMvxLayoutInflaterHolder.LayoutInflater => LayoutInflater.From(Activity ?? Android.App.Application.Context);
-		public View BindingInflate(int resourceId, ViewGroup viewGroup) => ((IMvxAndroidBindingContext)BindingContext).BindingInflate(resourceId, viewGroup, false);
+		public View BindingInflate(int resourceId, ViewGroup viewGroup) => BindingContext.BindingInflate(resourceId, viewGroup, false);
 		public void EnsureBindingContextIsSet(LayoutInflater inflater) { var _ = BindingContext; }
 		public override void OnDestroy() { bindingContext?.ClearAllBindings(); base.OnDestroy(); }
 	}
@@ -63,70 +64,21 @@ namespace MvvmCross.Droid.Support.V4
 		public MvxDialogFragment() { }
 		protected MvxDialogFragment(IntPtr javaReference, JniHandleOwnership transfer) { }
 
-		public IMvxBindingContext BindingContext
+		public IMvxAndroidBindingContext BindingContext
 		{
 			get => bindingContext ??= new MvxAndroidBindingContext(Activity ?? Android.App.Application.Context, this, dataContext);
-			set => bindingContext = (IMvxAndroidBindingContext)value;
+			set => bindingContext = value;
 		}
+		IMvxBindingContext IMvxBindingContextOwner.BindingContext { get => BindingContext; set => BindingContext = (IMvxAndroidBindingContext)value; }
 		public object DataContext { get => bindingContext?.DataContext ?? dataContext; set { dataContext = value; if (bindingContext != null) bindingContext.DataContext = value; } }
 		public IMvxViewModel ViewModel { get => viewModel; set { viewModel = value; DataContext = value; OnViewModelSet(); } }
 		protected virtual void OnViewModelSet() { }
 		LayoutInflater IMvxLayoutInflaterHolder.LayoutInflater => LayoutInflater.From(Activity ?? Android.App.Application.Context);
-		public View BindingInflate(int resourceId, ViewGroup viewGroup) => ((IMvxAndroidBindingContext)BindingContext).BindingInflate(resourceId, viewGroup, false);
+		public View BindingInflate(int resourceId, ViewGroup viewGroup) => BindingContext.BindingInflate(resourceId, viewGroup, false);
 		public void EnsureBindingContextIsSet(LayoutInflater inflater) { var _ = BindingContext; }
 		public override void OnDestroy() { bindingContext?.ClearAllBindings(); base.OnDestroy(); }
 	}
 
-	/// <summary>Pages of fragments: each page's fragment is made from its type and given its view model.</summary>
-	public class MvxViewPagerFragmentAdapter : Android.Support.V4.View.PagerAdapter
-	{
-		readonly Context context;
-		readonly Android.Support.V4.App.FragmentManager fragmentManager;
-		readonly Dictionary<int, Android.Support.V4.App.Fragment> made = new Dictionary<int, Android.Support.V4.App.Fragment>();
-
-		public MvxViewPagerFragmentAdapter(Context context, Android.Support.V4.App.FragmentManager fragmentManager, IEnumerable<FragmentInfo> fragments)
-		{
-			this.context = context;
-			this.fragmentManager = fragmentManager;
-			Fragments = fragments.ToList();
-		}
-
-		public IEnumerable<FragmentInfo> Fragments { get; private set; }
-		public override int Count => Fragments.Count();
-
-		public virtual Android.Support.V4.App.Fragment GetItem(int position)
-		{
-			if (made.TryGetValue(position, out var f)) return f;
-			var info = Fragments.ElementAt(position);
-			f = (Android.Support.V4.App.Fragment)Activator.CreateInstance(info.FragmentType);
-			if (f is IMvxFragmentView view) view.ViewModel = info.ViewModel;
-			return made[position] = f;
-		}
-
-		public override Java.Lang.Object InstantiateItem(ViewGroup container, int position)
-		{
-			var fragment = GetItem(position);
-			if (!fragment.IsAdded) fragmentManager.BeginTransaction().Add(container.Id, fragment, "pager:" + position).CommitAllowingStateLoss();
-			return fragment;
-		}
-
-		public override void DestroyItem(ViewGroup container, int position, Java.Lang.Object @object)
-		{
-			if (@object is Android.Support.V4.App.Fragment f && f.IsAdded) fragmentManager.BeginTransaction().Remove(f).CommitAllowingStateLoss();
-		}
-
-		public override bool IsViewFromObject(Android.Views.View view, Java.Lang.Object @object) => (@object as Android.Support.V4.App.Fragment)?.View == view;
-		public override Java.Lang.ICharSequence GetPageTitleFormatted(int position) => new Java.Lang.String(Fragments.ElementAt(position).Title ?? "");
-
-		public class FragmentInfo
-		{
-			public FragmentInfo() { }
-			public FragmentInfo(string title, Type fragmentType, IMvxViewModel viewModel) { Title = title; FragmentType = fragmentType; ViewModel = viewModel; }
-			public string Title { get; set; }
-			public Type FragmentType { get; set; }
-			public IMvxViewModel ViewModel { get; set; }
-		}
-	}
 }
 
 namespace MvvmCross.Droid.Support.V7.AppCompat
@@ -141,7 +93,8 @@ namespace MvvmCross.Droid.Support.V7.AppCompat
 		public MvxAppCompatActivity() { }
 		protected MvxAppCompatActivity(IntPtr javaReference, JniHandleOwnership transfer) { }
 
-		public IMvxBindingContext BindingContext { get => bindingContext ??= new MvxAndroidBindingContext(this, this, viewModel); set => bindingContext = (IMvxAndroidBindingContext)value; }
+		public IMvxAndroidBindingContext BindingContext { get => bindingContext ??= new MvxAndroidBindingContext(this, this, viewModel); set => bindingContext = value; }
+		IMvxBindingContext IMvxBindingContextOwner.BindingContext { get => BindingContext; set => BindingContext = (IMvxAndroidBindingContext)value; }
 		public object DataContext { get => BindingContext.DataContext; set => BindingContext.DataContext = value; }
 		public IMvxViewModel ViewModel { get => viewModel; set { viewModel = value; DataContext = value; OnViewModelSet(); } }
 		protected virtual void OnViewModelSet() { }

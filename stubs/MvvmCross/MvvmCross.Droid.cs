@@ -254,12 +254,13 @@ namespace MvvmCross.Droid.Views
 	public class MvxActivity : Activity, IMvxAndroidView, IMvxLayoutInflaterHolder
 	{
 		IMvxAndroidBindingContext bindingContext;
+		IMvxViewModel viewModel;
 		public MvxActivity() { }
 		protected MvxActivity(IntPtr javaReference, JniHandleOwnership transfer) { }
 
-		public IMvxBindingContext BindingContext { get => bindingContext ??= new MvxAndroidBindingContext(this, this, DataContext); set => bindingContext = (IMvxAndroidBindingContext)value; }
+		public IMvxAndroidBindingContext BindingContext { get => bindingContext ??= new MvxAndroidBindingContext(this, this, viewModel); set => bindingContext = value; }
+		IMvxBindingContext IMvxBindingContextOwner.BindingContext { get => BindingContext; set => BindingContext = (IMvxAndroidBindingContext)value; }
 		public object DataContext { get => BindingContext.DataContext; set => BindingContext.DataContext = value; }
-		IMvxViewModel viewModel;
 		public IMvxViewModel ViewModel { get => viewModel; set { viewModel = value; DataContext = value; OnViewModelSet(); } }
 		protected virtual void OnViewModelSet() { }
 

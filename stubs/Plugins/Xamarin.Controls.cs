@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
 using Android.Graphics;
+using PointF = System.Drawing.PointF;
 using Android.Util;
 using Android.Views;
 using Android.Widget;
@@ -62,7 +63,7 @@ namespace Xamarin.Controls
 			if (current.Count > 0) strokes.Add(current.ToArray());
 		}
 
-		public Bitmap GetImage(bool shouldCrop = true) => new Bitmap(System.Math.Max(1, Width), System.Math.Max(1, Height));
+		public Bitmap GetImage(bool shouldCrop = true, bool keepAspectRatio = true) => new Bitmap(System.Math.Max(1, Width), System.Math.Max(1, Height));
 		public Bitmap GetImage(Color strokeColor, Color fillColor, bool shouldCrop = true) => GetImage(shouldCrop);
 	}
 }

@@ -19,13 +19,13 @@ namespace OnTrack.Droid.Utility
     public class DeviceManager : IDeviceManager
     {
 
-        private static DeviceType sDeviceType = DeviceType.NONE;
+        private static DeviceType sDeviceType = DeviceType.Unknown;
 		private string URI_SCHEME_FOR_OPENING_PLAYSTORE = "market://details?id=";
 
         public DeviceType GetDeviceType()
         {
             string model = Build.Model;
-            if (sDeviceType != DeviceType.NONE)
+            if (sDeviceType != DeviceType.Unknown)
             {
                 return sDeviceType;
             }
@@ -35,11 +35,11 @@ namespace OnTrack.Droid.Utility
             }
             else if ("2088529.01".Equals(model))
             {
-                sDeviceType = DeviceType.AT911_EU_ELTEZA;
+                sDeviceType = DeviceType.AT911_ELTEZA_EU;
             }
             else if ("2085958.01".Equals(model))
             {
-                sDeviceType = DeviceType.AT911_US_ELTEZA;
+                sDeviceType = DeviceType.AT911_ELTEZA_US;
             }
             else if ("AT911N".Equals(model))
             {
@@ -47,15 +47,15 @@ namespace OnTrack.Droid.Utility
             }
             else if ("2088529.02".Equals(model))
             {
-                sDeviceType = DeviceType.AT911N_EU_ELTEZA;
+                sDeviceType = DeviceType.AT911N_ELTEZA_EU;
             }
             else if ("2085958.02".Equals(model))
             {
-                sDeviceType = DeviceType.AT911N_US_ELTEZA;
+                sDeviceType = DeviceType.AT911N_ELTEZA_US;
             }
             else
             {
-                sDeviceType = DeviceType.NON_DRADERIO_DEVICE;
+                sDeviceType = DeviceType.Android;
             }
             return sDeviceType;
         }
@@ -63,7 +63,7 @@ namespace OnTrack.Droid.Utility
         public bool IsATReader()
         {
             bool isAtReader = false;
-            if (sDeviceType == DeviceType.NONE)
+            if (sDeviceType == DeviceType.Unknown)
             {
                 GetDeviceType();
             }
@@ -71,10 +71,10 @@ namespace OnTrack.Droid.Utility
             {
                 case DeviceType.AT911:
                 case DeviceType.AT911N:
-                case DeviceType.AT911_US_ELTEZA:
-                case DeviceType.AT911_EU_ELTEZA:
-                case DeviceType.AT911N_US_ELTEZA:
-                case DeviceType.AT911N_EU_ELTEZA:
+                case DeviceType.AT911_ELTEZA_US:
+                case DeviceType.AT911_ELTEZA_EU:
+                case DeviceType.AT911N_ELTEZA_US:
+                case DeviceType.AT911N_ELTEZA_EU:
                     isAtReader = true;
                     break;
             }

@@ -137,7 +137,7 @@ namespace OnTrack.Droid.Utility
             switch (_type)
             {
                 //hanle the scan
-                case ScannerType.BARCODE:
+                case ScannerType.Barcode:
                     if (OTUtilities.IsATReader())
                     {
                         _rd = OnTrack.Droid.Readers.DradeRio.ATBarcodeManager.GetInstance(_context);
@@ -150,7 +150,7 @@ namespace OnTrack.Droid.Utility
                     break;
 
                 //handle the integrated Reader Type
-                case ScannerType.INTEGRATED_RFID:
+                case ScannerType.RFID:
                     if (OTUtilities.IsATReader() == true)
                     {
 
@@ -162,7 +162,7 @@ namespace OnTrack.Droid.Utility
                     break;
 
                 //handle the bluebooth Readers
-                case ScannerType.BLUETOOTTH_RFID:
+                case ScannerType.BLUETOOTH_RFID:
 
                     if (OTUtilities.IsATReader() != true)
                     {

@@ -9,6 +9,7 @@ using OnTrack.Droid.Widgets;
 using Android.Graphics;
 using IOTConnected;
 using MvvmCross.Plugins.Messenger;
+using OnTrack.Utility;
 
 namespace OnTrack.Droid.Views
 {
@@ -29,7 +30,7 @@ namespace OnTrack.Droid.Views
 
             // Both the view-model listener and the messenger subscription are set up only when BLE
             // features are on, so OnDestroy must tolerate a null token.
-            if(OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.Disabled)
+            if(OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF)
             {
                 ((BaseListViewModel<DBAssets>)this.ViewModel).PropertyChanged += PropertyChanged;
 
@@ -64,7 +65,7 @@ namespace OnTrack.Droid.Views
         /// </summary>
         public void BLEScanStarted(BLEScanStartMessage message)
         {
-            if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.Disabled)
+            if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF)
             {
                 UpdateScanVisibility();
             }

@@ -11,6 +11,7 @@ using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
 using Android.Graphics.Drawables;
 using IOTConnected;
+using OnTrack.Utility;
 
 namespace OnTrack.Droid.Views
 {
@@ -37,7 +38,7 @@ namespace OnTrack.Droid.Views
 
 			// BLE wiring is set up only when BLE features are enabled. With no network, a BLE scan
 			// starts straight away.
-			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.None)
+			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF)
 			{
 				(this.ViewModel as BaseListViewModel<DBAssets>).PropertyChanged += PropertyChanged;
 				_tokenBleStarted = Mvx.Resolve<IMvxMessenger>().Subscribe<BLEScanStartMessage>(BLEScanStarted);
@@ -76,7 +77,7 @@ namespace OnTrack.Droid.Views
 
 		public void BLEScanStarted(BLEScanStartMessage message)
 		{
-			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.None)
+			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF)
 			{
 				UpdateScanVisibility();
 			}
@@ -87,7 +88,7 @@ namespace OnTrack.Droid.Views
 		{
 			base.OnResume();
 
-			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.None)
+			if (OTConstants.ShowBLEFeatures != OTConstants.BLEOptions.BLE_OFF)
 			{
 				// When coming back from a barcode scan, the flag is cleared, and the BLE scan is
 				// restarted if one was running before.

@@ -23,7 +23,7 @@ namespace OnTrack.Droid.Views
 			{
 				view = this.BindingInflate(Resource.Layout.ATReaderScanView, null);
 				view.FindViewById<CiTextView>(Resource.Id.instructionTextView).Text = AppResources.identify_view_message;
-				mCurrentRfidFlow = OTConstants.RfidFlow.GlobalScan;
+				mCurrentRfidFlow = OTConstants.RfidFlow.VIEW_ASSET;
 			}
 			else
 			{

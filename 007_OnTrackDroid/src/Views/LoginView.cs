@@ -18,6 +18,7 @@ using OnTrack.Droid.Utility;
 using OnTrack.Droid.Widgets;
 using OnTrack.Utility;
 using OnTrack.ViewModel;
+using OnTrack.ViewModel.Common;
 using System;
 using System.Linq;
 using Acr.UserDialogs;
@@ -172,13 +173,13 @@ namespace OnTrack.Droid.Views
 				switch (fragmentIdentifier)
 				{
 
-					case ViewSection.EULA:
+					case ViewSection.Legal:
 						mFragment = new LegalView();
 						break;
-					case ViewSection.EULAWebView:
+					case ViewSection.LicenceView:
 						mFragment = new LicenceWebView();
 						break;
-					case ViewSection.APIRedirectionView:
+					case ViewSection.DeveloperOptions:
 						mFragment = new APIRedirectionView();
 						break;
 					case ViewSection.SystemUpgradeView:
@@ -285,15 +286,15 @@ namespace OnTrack.Droid.Views
 		{
 			if (type == typeof(LegalViewModel))
 			{
-				return ViewSection.EULA;
+				return ViewSection.Legal;
 			}
 			else if (type == typeof(LicenceWebViewModel))
 			{
-				return ViewSection.EULAWebView;
+				return ViewSection.LicenceView;
 			}
 			else if (type == typeof(APIRedirectionViewModel))
 			{
-				return ViewSection.APIRedirectionView;
+				return ViewSection.DeveloperOptions;
 			}
 			else if (type == typeof(SystemUpgradeViewModel))
 			{
@@ -305,7 +306,7 @@ namespace OnTrack.Droid.Views
 			}
 			else
 			{
-				return ViewSection.Unknown;
+				return ViewSection.None;
 			}
 			
 		}

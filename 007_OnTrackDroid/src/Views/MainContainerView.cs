@@ -208,14 +208,14 @@ namespace OnTrack.Droid.Views
             // model had.
             if (OTUtilities.IsInitialSetupDone())
             {
-                if (mcvm.ViewIndex == ViewSection.INITIAL_SETUP)
+                if (mcvm.ViewIndex == ViewSection.InitialSetup)
                 {
-                    mcvm.ViewIndex = ViewSection.HOME;
+                    mcvm.ViewIndex = ViewSection.Home;
                 }
             }
             else
             {
-                mcvm.ViewIndex = ViewSection.INITIAL_SETUP;
+                mcvm.ViewIndex = ViewSection.InitialSetup;
             }
             // Init routes through the side-menu commands, which call back into Show. The presenter
             // must therefore already be registered, which happens in RegisterForDetailsRequests
@@ -796,7 +796,7 @@ namespace OnTrack.Droid.Views
                     // Unsync and Settings live in group 3, or in group 4 when the dev app id is
                     // active and BLE features are shown.
                     int groupPosition = 3;
-                    if (OTConfiguration.APPID.Equals(DRADERIO_DEV_APP_ID) && OTConstants.ShowBLEFeatures == OTConstants.BLEOptions.Show)
+                    if (OTConfiguration.APPID.Equals(DRADERIO_DEV_APP_ID) && OTConstants.ShowBLEFeatures == OTConstants.BLEOptions.BLE_ON)
                     {
                         groupPosition++;
                     }
@@ -806,7 +806,7 @@ namespace OnTrack.Droid.Views
                 {
                     CurrentApplicationFlow = ApplicationFlow.SETTINGS;
                     int groupPosition = 3;
-                    if (OTConfiguration.APPID.Equals(DRADERIO_DEV_APP_ID) && OTConstants.ShowBLEFeatures == OTConstants.BLEOptions.Show)
+                    if (OTConfiguration.APPID.Equals(DRADERIO_DEV_APP_ID) && OTConstants.ShowBLEFeatures == OTConstants.BLEOptions.BLE_ON)
                     {
                         groupPosition++;
                     }
@@ -815,12 +815,12 @@ namespace OnTrack.Droid.Views
                 else if (currentFragment is LocationSelectionView)
                 {
                     var locationType = ((LocationSelectionViewModel)((LocationSelectionView)currentFragment).ViewModel)._locationSelectionType;
-                    if (locationType == OTConstants.OTLocationSelectionType.InventoryList)
+                    if (locationType == OTConstants.OTLocationSelectionType.OTLST_CheckInventoryLocation)
                     {
                         CurrentApplicationFlow = ApplicationFlow.CHECK_INVENTORY;
                         HeighlightMenuItem(2, 3);
                     }
-                    else if (locationType == OTConstants.OTLocationSelectionType.ConfirmDelivery)
+                    else if (locationType == OTConstants.OTLocationSelectionType.OTLST_ConfirmDeliveryLocation)
                     {
                         CurrentApplicationFlow = ApplicationFlow.CONFIRM_DELIVERY;
                         HeighlightMenuItem(2, 6);
@@ -847,18 +847,18 @@ namespace OnTrack.Droid.Views
                 {
                     switch (((BLETagActivateWalkthroughViewModel)(currentFragment as BLETagActivateWalkthroughView).ViewModel)._flowType)
                     {
-                        case OTConstants.OTScanFlowType.ActivateAssets:
+                        case OTConstants.OTScanFlowType.OTScan_Activate:
                             CurrentApplicationFlow = ApplicationFlow.BLETAGACTIVATIONWALKTHROUGH;
                             HeighlightMenuItem(3, 0);
                             break;
-                        case OTConstants.OTScanFlowType.DeactivateAssets:
+                        case OTConstants.OTScanFlowType.OTScan_Deactivate:
                             CurrentApplicationFlow = ApplicationFlow.BLETAGDEACTIVATIONWALKTHROUGH;
                             HeighlightMenuItem(3, 1);
                             break;
-                        case OTConstants.OTScanFlowType.ReplaceTag:
+                        case OTConstants.OTScanFlowType.OTScan_Replace:
                             CurrentApplicationFlow = ApplicationFlow.VIEW_ASSET;
                             break;
-                        case OTConstants.OTScanFlowType.AddAsset:
+                        case OTConstants.OTScanFlowType.OTScan_Add:
                             CurrentApplicationFlow = ApplicationFlow.ADD_ASSET;
                             break;
                     }
@@ -891,7 +891,7 @@ namespace OnTrack.Droid.Views
             try
             {
                 var sideMenuViewModel = ((MainContainerViewModel)ViewModel).SideMenuViewModel.Value;
-                if (viewIndex == ViewSection.HOME)
+                if (viewIndex == ViewSection.Home)
                 {
                     // Home is group 1 in the side menu. It becomes group 2 when maintenance is
                     // enabled and gains two more groups while a migration is ready. For example,
@@ -909,7 +909,7 @@ namespace OnTrack.Droid.Views
                     }
                     sideMenuViewModel.SelectMenuItemCommand.Execute(sideMenuViewModel.SectionItems[groupPosition][0]);
                 }
-                else if (viewIndex == ViewSection.INITIAL_SETUP)
+                else if (viewIndex == ViewSection.InitialSetup)
                 {
                     sideMenuViewModel.OpenViewCommand.Execute(viewIndex);
                 }
@@ -1047,7 +1047,7 @@ namespace OnTrack.Droid.Views
                 }
                 if (request.ParameterValues != null && request.ParameterValues.ContainsKey("InitialSetup"))
                 {
-                    ((MainContainerViewModel)ViewModel).ViewIndex = ViewSection.HOME;
+                    ((MainContainerViewModel)ViewModel).ViewIndex = ViewSection.Home;
                 }
 
                 var viewModel = ((MainContainerViewModel)ViewModel).SideMenuViewModel.Value;
@@ -1074,18 +1074,18 @@ namespace OnTrack.Droid.Views
                 var preference = Mvx.Resolve<IUserPreferences>();
                 // Leaving the activation or deactivation flows clears its "show walkthrough"
                 // preference, so the walkthrough is not offered again on the next entry.
-                if (section != ViewSection.BLETAGSACTIVATION && CurrentApplicationFlow != ApplicationFlow.BLETAGSACTIVATION)
+                if (section != ViewSection.BLETagActivationView && CurrentApplicationFlow != ApplicationFlow.BLETAGSACTIVATION)
                 {
                     preference.SetBool("showActivationWalkthrough", false);
                 }
-                if (section != ViewSection.BLETAGSACTIVATION && CurrentApplicationFlow != ApplicationFlow.BLETAGSDEACTIVATION)
+                if (section != ViewSection.BLETagActivationView && CurrentApplicationFlow != ApplicationFlow.BLETAGSDEACTIVATION)
                 {
                     preference.SetBool("showDeactivationWalkthrough", false);
                 }
 
                 switch (section)
                 {
-                    case ViewSection.HOME:
+                    case ViewSection.Home:
 
                         SupportActionBar.SetDisplayHomeAsUpEnabled(true);                       
                         if (IsAPILessThanJellyBean())
@@ -1117,7 +1117,7 @@ namespace OnTrack.Droid.Views
                         isHomeView = true;
                         break;
 
-                    case ViewSection.INITIAL_SETUP:
+                    case ViewSection.InitialSetup:
                         CurrentApplicationFlow = ApplicationFlow.INITIAL_SETUP;
                         SupportActionBar.SetDisplayHomeAsUpEnabled(false);
 
@@ -1136,7 +1136,7 @@ namespace OnTrack.Droid.Views
                         _fragment = new InitialSetupView();
                         addToBackstack = false;
                         break;
-                    case ViewSection.SETTINGS:
+                    case ViewSection.Settings:
 
                         if (ApplicationFlow.SETTINGS == CurrentApplicationFlow)
                         {
@@ -1149,18 +1149,18 @@ namespace OnTrack.Droid.Views
                         _fragment = new SettingsView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.LANGUAGE_SELECTION:
+                    case ViewSection.LanguageSelection:
                         _fragment = new LanguageSelectionView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.LOCATION_SELECTION:
+                    case ViewSection.SelectLocation:
                         if (request.ParameterValues != null && request.ParameterValues.ContainsKey("LocationSelectionType"))
                         {
                             // Enum.Parse throws on a value that is not a location type name. Show
                             // has no catch, so the exception reaches the caller.
                             OTConstants.OTLocationSelectionType locationType = (OTConstants.OTLocationSelectionType)Enum.Parse(typeof(OTConstants.OTLocationSelectionType), request.ParameterValues["LocationSelectionType"]);
-                            if (OTConstants.OTLocationSelectionType.InventoryList == locationType)
+                            if (OTConstants.OTLocationSelectionType.OTLST_CheckInventoryLocation == locationType)
                             {
                                 // Entering inventory or delivery through location selection sets
                                 // the flow and clears the stack. A repeat request within the flow
@@ -1172,7 +1172,7 @@ namespace OnTrack.Droid.Views
                                 CurrentApplicationFlow = ApplicationFlow.CHECK_INVENTORY;
                                 ClearBackstackToHome();
                             }
-                            else if(OTConstants.OTLocationSelectionType.ConfirmDelivery == locationType)
+                            else if(OTConstants.OTLocationSelectionType.OTLST_ConfirmDeliveryLocation == locationType)
                             {
                                 if (CurrentApplicationFlow == ApplicationFlow.CONFIRM_DELIVERY)
                                 {
@@ -1186,27 +1186,27 @@ namespace OnTrack.Droid.Views
                             _fragment = new LocationSelectionView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.STORAGE_SELECTION:
+                    case ViewSection.SelectStorageLocation:
                         _fragment = new StorageLocationSelectionView();
                         addToBackstack = true;
                         break;
 
                     // Popup
-                    case ViewSection.CUSTOME_SIDE_MENU:
+                    case ViewSection.Popup:
                         dialog_Frag = new PopUpBaseView();
                         break;
 
-                    case ViewSection.OPEN_SERVICE:
+                    case ViewSection.OpenServicePopup:
                         dialog_Frag = new OpenServicePopupView();
                         break;
 
-                    case ViewSection.ELLIPSIS_MENU:
+                    case ViewSection.ElipsisPopup:
                         dialog_Frag = new EllipsisMenuPopUpView();
                         break;
 
                     // Force sync and logout are dialogs over Home, so Home's custom title and menu
                     // icon are restored for them.
-                    case ViewSection.FORCE_SYNC:
+                    case ViewSection.ForceSyncConfirmation:
                         dialog_Frag = new ForceSyncView();
                         var _frag = GetTopFragment();
                         if (_frag is HomeView)
@@ -1220,11 +1220,11 @@ namespace OnTrack.Droid.Views
                         }
                         break;
 
-                    case ViewSection.DELETE_CONFIRMATION:
+                    case ViewSection.DeleteConfirmation:
                         dialog_Frag = new DeleteConfirmationView();
                         break;
 
-                    case ViewSection.SIDE_MENU:
+                    case ViewSection.SideMenu:
                         ShowCustomTitle(true);
                         if (IsAPILessThanJellyBean())
                         {
@@ -1233,15 +1233,15 @@ namespace OnTrack.Droid.Views
                         dialog_Frag = new SideMenuView();
                         break;
 
-                    case ViewSection.SCANAPIMODE:
+                    case ViewSection.ScanModeSelection:
                         dialog_Frag = new ScanModeSelectionView();
                         break;
 
-                    case ViewSection.TRANSFER_QTY_ITEM:
+                    case ViewSection.QuantityPopup:
                         dialog_Frag = new TransferItemQtyView();
                         break;
 
-                    case ViewSection.LOGOUT:
+                    case ViewSection.LogoutPopup:
                         var _frag1 = GetTopFragment();
                         if (_frag1 is HomeView)
                         {
@@ -1255,40 +1255,40 @@ namespace OnTrack.Droid.Views
                         dialog_Frag = new LogoutView();
                         break;
 
-                    case ViewSection.ALERT_DIALOG:
+                    case ViewSection.CustomeAlertView:
                         dialog_Frag = new CustomeAlertView();
                         break;
 
-                    case ViewSection.MANUFACTURER_SELECTION:
+                    case ViewSection.ManufacturerSelection:
                         _fragment = new ManufacturerSelectionView();
                         addToBackstack = true;
                         break;
 
-					case ViewSection.ADD_MANUFACTURER:
+					case ViewSection.AddManufacturer:
                         _fragment = new AddManufacturerView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.ASSETGROUP_SELECTION:
+                    case ViewSection.AssetGroupSelection:
                         _fragment = new AssetGroupSelectionView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.ADD_ASSETGROUP:
+                    case ViewSection.AddAssetGroup:
                         _fragment = new AddAssetGroupView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.RESPONSIBLE_PERSON_SELECTION:
+                    case ViewSection.ResponsibleEmployeeSelection:
                         _fragment = new ResponsiblePersonSelectionView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.MANAGEDAS_SELECTION:
+                    case ViewSection.ManagedAsSelection:
                         _fragment = new ManagedAsSelectionView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.ADD_ITEM:
+                    case ViewSection.AddAsset:
                         if (ApplicationFlow.ADD_ASSET == CurrentApplicationFlow)
                         {
                             var currentviewmodel = GetTopFragment();
@@ -1304,33 +1304,33 @@ namespace OnTrack.Droid.Views
                         _fragment = new AddItemView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.ADD_ITEM2:
+                    case ViewSection.AddAssetSecond:
                         _fragment = new AddItemSecondView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.ITEM_DETAILS:
+                    case ViewSection.AddAssetDetail:
                         _fragment = new AssetDetailView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.ITEM_TEMPLATES:
+                    case ViewSection.Template:
                         _fragment = new TemplateSelectionView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.ADD_SERIAL_NO:
+                    case ViewSection.SerialNumber:
                         _fragment = new SerialNumberView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.TEMPLATE_DETAILS:
+                    case ViewSection.TemplateDetails:
                         _fragment = new TemplateDetailsView();
                         addToBackstack = true;
                         break;
                     
-                    case ViewSection.TRANSFER_ITEM_SEARCH:
+                    case ViewSection.TransferSearch:
                         _fragment = new TransferItemSearchView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.TRANSFER_ITEM:
+                    case ViewSection.Transfer:
                         if (ApplicationFlow.TRANSFER_ASSET == CurrentApplicationFlow)
                         {
                             return true;
@@ -1341,7 +1341,7 @@ namespace OnTrack.Droid.Views
                         _fragment = new TransferItemView();
                         addToBackstack = true;
                         break;
-					case ViewSection.FIELD_REQUEST:
+					case ViewSection.FieldRequest:
                         if (ApplicationFlow.FIELD_REQUEST == CurrentApplicationFlow)
                         {
                             return true;
@@ -1352,27 +1352,27 @@ namespace OnTrack.Droid.Views
                         _fragment = new FieldRequestView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.FIELD_REQUEST_SEARCH:
+                    case ViewSection.FieldRequestItemSearchView:
                         _fragment = new FieldRequestItemSearchView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.FIELD_REQUEST_DETAIL:
+                    case ViewSection.FieldRequestDetailView:
                         _fragment = new FieldRequestDetailView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.FIELD_REQUEST_ITEMS:
+                    case ViewSection.FieldRequestItemsView:
                         _fragment = new FieldRequestItemsView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.FIELD_REQUEST_ITEM_DETAIL:
+                    case ViewSection.FieldRequestItemDetailsView:
                         _fragment = new FieldRequestItemDetailsView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.TRANSFER_DETAILS:
+                    case ViewSection.TransferDetails:
                         _fragment = new TransferDetailsView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.TRANSFER_TYPES:
+                    case ViewSection.TransferTypeSelection:
                         if (ApplicationFlow.TRANSFER_ASSET == CurrentApplicationFlow)
                         {
                             return true;
@@ -1384,7 +1384,7 @@ namespace OnTrack.Droid.Views
                         break;
 
                     //sync part
-                    case ViewSection.SYNC:
+                    case ViewSection.Unsync:
                         if (ApplicationFlow.UNSYNC_DATA == CurrentApplicationFlow)
                         {
                             return true;
@@ -1395,18 +1395,18 @@ namespace OnTrack.Droid.Views
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.CHECK_INVENTORY:
+                    case ViewSection.CheckInventory:
                         CurrentApplicationFlow = ApplicationFlow.CHECK_INVENTORY;
                         _fragment = new CheckInventoryView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.CHECK_INVENTORY_SUMMARY:
+                    case ViewSection.CheckInventorySummary:
                         _fragment = new CheckInventorySummaryView();
                         addToBackstack = true;
                         break;
 
-					case ViewSection.CONFIRM_DELIVERY:
+					case ViewSection.ConfirmDelivery:
 
                         // Confirm Delivery always pushes a new screen but clears the stack only
                         // when entering the flow from elsewhere.
@@ -1419,7 +1419,7 @@ namespace OnTrack.Droid.Views
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.VIEW_ASSETS:
+                    case ViewSection.ViewAssets:
                         if(CurrentApplicationFlow == ApplicationFlow.VIEW_ASSET)
                         {
                             return true;
@@ -1430,27 +1430,27 @@ namespace OnTrack.Droid.Views
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.ASSET_DETAILS:
+                    case ViewSection.ViewAssetDetail:
                         _fragment = new AssetViewDetailsView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.ALERT_DETAILS:
+                    case ViewSection.AlertDetails:
                         _fragment = new AlertsDetailView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.SCHEDULE_NEW_SERVICE:
+                    case ViewSection.ScheduleNewService:
                         _fragment = new ScheduleNewServiceView();
                         addToBackstack = true;
                         break;
 
-					case ViewSection.SERVICE_LIST:
+					case ViewSection.ServiceList:
                         _fragment = new ServiceListView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.IDENTIFY:
+                    case ViewSection.Identify:
                         if (CurrentApplicationFlow == ApplicationFlow.IDENTIFY_ASSET)
                         {
                             return true;
@@ -1462,27 +1462,27 @@ namespace OnTrack.Droid.Views
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.IDENTIFY_MULTIPLE:
+                    case ViewSection.IdentifyMultipleMatches:
                         _fragment = new IdentifyMultipleAssetsView();
                         addToBackstack = true;
                         break;
 
-					case ViewSection.TAGSLIST:
+					case ViewSection.TagsList:
                         _fragment = new TagsListView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.WEB_VIEW:
+                    case ViewSection.LicenceView:
                         _fragment = new LicenceWebView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.IMAGE_AS_POPUP:
+                    case ViewSection.AssetImageView:
                         _fragment = new AssetImageView();
                         addToBackstack = true;
                         break;
 
-					case ViewSection.MAINTENANCE:                       
+					case ViewSection.Maintenance:                       
 						if(CurrentApplicationFlow == ApplicationFlow.MAINTENANCE)
 						{
 							return true;
@@ -1492,26 +1492,26 @@ namespace OnTrack.Droid.Views
                         _fragment = new MaintenanceView();
                         addToBackstack = true;
                         break;
-					case ViewSection.ADD_STORAGE_LOCATION:
+					case ViewSection.AddStorageLocation:
 						_fragment = new AddStorageLocationView();
 						addToBackstack = true;
 						break;
 
-                    case ViewSection.SIGNATURE_VIEW:
+                    case ViewSection.SignaturePad:
                         _fragment = new SignatureView();
                         addToBackstack = true;
                         break;
                     
-					case ViewSection.SERVICE_DETAILS:
+					case ViewSection.ServiceDetails:
 						_fragment = new ServiceDetailsView();
 						addToBackstack = true;
                         break;
 
-                    case ViewSection.SERVICE_DATE_POPUP:
+                    case ViewSection.ScheduledDatePopup:
                         dialog_Frag = new ScheduledDatePopupView();
                         break;
 
-                    case ViewSection.BLETAGSACTIVATION_WALKTHROUGH:
+                    case ViewSection.BLETagActivateWalkthroughView:
                             // Values.Contains checks every parameter value, not a specific key, so
                             // any parameter equal to "OTScan_Deactivate" selects deactivate mode.
                             if (request.ParameterValues.Values.Contains("OTScan_Deactivate"))
@@ -1586,7 +1586,7 @@ namespace OnTrack.Droid.Views
                     }
                     break;
 
-                    case ViewSection.BLETAGSACTIVATION:
+                    case ViewSection.BLETagActivationView:
 
                         if (request.ParameterValues.Values.Contains("OTScan_Deactivate"))
                         {
@@ -1699,53 +1699,53 @@ namespace OnTrack.Droid.Views
                         }
                         break;
 
-                    case ViewSection.BLETAGSTRANSFERLIST:
+                    case ViewSection.BLETransferListView:
                         _fragment = new BLETranseferListView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.BLEADDITEM:
+                    case ViewSection.BLEAddAssetView:
                         _fragment = new BLEAddItemView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.REPLACETAG:
+                    case ViewSection.ReplaceTagView:
                         _fragment = new ReplaceTagView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.OPENSERVICE_DETAILS:
+                    case ViewSection.OpenServiceDetails:
                         _fragment = new OpenServiceDetailsView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.CURRENCY_SELECTION:
+                    case ViewSection.Currency:
                         _fragment = new CurrencySelectionView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.API_REDIRECTIONVIEW:
+                    case ViewSection.DeveloperOptions:
                         _fragment = new APIRedirectionView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.BLETAGSLIST:
+                    case ViewSection.BLETagsListView:
                         _fragment = new BLETagsListView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.BLETAGS_SEARCH_TO_ADD:
+                    case ViewSection.BLETagSearchToAddView:
                         _fragment = new Code.Views.AddAsset.BLETagSearchToAddView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.WALKTHROUGH_VIEW:
+                    case ViewSection.WalkthroughView:
                         _drawer?.SetDrawerLockMode(DrawerLayout.LockModeLockedClosed);
                         _fragment = new Code.Views.General.Walkthrough.WalkthroughView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.LAST_SEEN_AT_MAP:
+                    case ViewSection.LastSeenAtMapView:
                         _fragment = new LastSeenAtMapView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.TRANSFER_QUEUE:
+                    case ViewSection.TransferQueue:
                         if(ApplicationFlow.TRANSFER_ASSET == CurrentApplicationFlow)
                         {
                             return true;
@@ -1756,44 +1756,44 @@ namespace OnTrack.Droid.Views
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.TRANSFER_CART:
+                    case ViewSection.TransferCart:
                         _fragment = new TransferCartView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.VALIDATION_ERRORS:
+                    case ViewSection.ValidationErrorView:
                         _fragment = new ValidationErrorsView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.EDIT_QUANTITY:
+                    case ViewSection.TransferEditQuantity:
                         _fragment = new EditQuantityView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.CONFIRM_QUANTITY:
+                    case ViewSection.ConfirmQuantityView:
                         _fragment = new ConfirmQuantityView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.TRANSFER_ERROR_VIEW:
+                    case ViewSection.TransferErrorView:
                         _fragment = new TransferErrorView();
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.DELETE_FIELD_REQUEST_POPUP:
+                    case ViewSection.DeleteFieldRequestPopupView:
                         dialog_Frag = new DeleteFieldRequestPopupView();
                         break;
-                    case ViewSection.EDIT_ASSET:
+                    case ViewSection.EditAssetView:
                         _fragment = new EditAssetView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.ASSETSTATUS_SELECTION:
+                    case ViewSection.AssetStatusSelectionView:
                         _fragment = new AssetStatusSelectionView();
                         addToBackstack = true;
                         break;
-                    case ViewSection.IDM_VIEW:
+                    case ViewSection.IDMPopupView:
                         _drawer?.SetDrawerLockMode(DrawerLayout.LockModeLockedClosed);
                         dialog_Frag = new Code.Views.General.IDMPopupView();
                         break;
-                    case ViewSection.MIGRATION_SCHEDULE_VIEW:
+                    case ViewSection.MigrationScheduleView:
                         if(CurrentApplicationFlow == ApplicationFlow.MIGRATION_SCHEDULE)
                         {
                              return true;
@@ -1804,7 +1804,7 @@ namespace OnTrack.Droid.Views
                         addToBackstack = true;
                         break;
 
-                    case ViewSection.MIGRATION_BANNER_VIEW:
+                    case ViewSection.MigrationBannerView:
                         if (CurrentApplicationFlow == ApplicationFlow.MIGRATION_BANNER)
                         {
                             return true;
@@ -2110,7 +2110,7 @@ namespace OnTrack.Droid.Views
                 if(action.GetBool("isFromActivationWalkthrough") && currentFragment != null && currentFragment is BLETagActivationView
                 && currentFragment.ViewModel is BLETagActivationViewModel)
                 {
-                    if(((currentFragment.ViewModel as BLETagActivationViewModel))._flowType == OTConstants.OTScanFlowType.ActivateAssets || ((currentFragment.ViewModel as BLETagActivationViewModel))._flowType == OTConstants.OTScanFlowType.DeactivateAssets)
+                    if(((currentFragment.ViewModel as BLETagActivationViewModel))._flowType == OTConstants.OTScanFlowType.OTScan_Activate || ((currentFragment.ViewModel as BLETagActivationViewModel))._flowType == OTConstants.OTScanFlowType.OTScan_Deactivate)
                     {
                         ((currentFragment as BaseFragment)?.ViewModel as BaseViewModel).AssociatedViewWillDisappear();
                         ((currentFragment as BaseFragment)?.ViewModel as BaseViewModel).Dispose();
@@ -2410,18 +2410,18 @@ namespace OnTrack.Droid.Views
         {
             switch (flowType)
             {
-                case OTConstants.OTScanFlowType.ActivateAssets:
+                case OTConstants.OTScanFlowType.OTScan_Activate:
                     CurrentApplicationFlow = ApplicationFlow.BLETAGSACTIVATION;
                     HeighlightMenuItem(3, 0);
                     break;
-                case OTConstants.OTScanFlowType.DeactivateAssets:
+                case OTConstants.OTScanFlowType.OTScan_Deactivate:
                     CurrentApplicationFlow = ApplicationFlow.BLETAGSDEACTIVATION;
                     HeighlightMenuItem(3, 1);
                     break;
-                case OTConstants.OTScanFlowType.ReplaceTag:
+                case OTConstants.OTScanFlowType.OTScan_Replace:
                     CurrentApplicationFlow = ApplicationFlow.VIEW_ASSET;
                     break;
-                case OTConstants.OTScanFlowType.AddAsset:
+                case OTConstants.OTScanFlowType.OTScan_Add:
                     CurrentApplicationFlow = ApplicationFlow.ADD_ASSET;
                     break;
             }

@@ -70,7 +70,7 @@ namespace OnTrack.Droid.Views
                     (this.ViewModel as PopUpBaseViewModel).AddCommand.Execute(); 
                     if (SLText != null)
                     {
-                        if (OTUtilities.IsValidCode(OTCodeType.Tag, SLText.Text.Trim()))
+                        if (OTUtilities.IsValidCode(OTCodeType.STORAGE_LOCATION, SLText.Text.Trim()))
                         {
                             this.Dialog.Dismiss();
                         }

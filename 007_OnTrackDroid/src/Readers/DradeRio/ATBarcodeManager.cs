@@ -226,7 +226,7 @@ namespace OnTrack.Droid.Readers.DradeRio
             // as they were.
             if (type == Com.Draderio.Lib.Dev.Barcode.Type.BarcodeType.NoRead)
             {
-                m_SoundPlayer.Beep(SoundType.Decline);
+                m_SoundPlayer.Beep(SoundType.Fail);
 
                 return;
             }
@@ -235,7 +235,7 @@ namespace OnTrack.Droid.Readers.DradeRio
             // as a no-read. It never reaches m_Tags and no message is published for it.
             if (barcode == null || !OTUtilities.IsValidTag(barcode))
             {
-                m_SoundPlayer.Beep(SoundType.Decline);
+                m_SoundPlayer.Beep(SoundType.Fail);
 
                 return;
             }

@@ -381,14 +381,14 @@ namespace OnTrack.Droid.Readers.DradeRio
             if (!m_Tags.Contains(tag))
             {
                 m_Tags.Add(tag);
-                m_SoundPlayer.Beep(SoundType.BEEP_TYPE_BLE_SCANNED);
+                m_SoundPlayer.Beep(SoundType.Success);
                 var messenger = MvvmCross.Platform.Mvx.Resolve<IMvxMessenger>();
                 messenger.Publish<OnTrack.Utility.Messages.TagScannedMessage>
                     (new OnTrack.Utility.Messages.TagScannedMessage(this, tag));
             }
             else
             {
-                m_SoundPlayer.Beep(SoundType.BEEP_TYPE_TAG_DUPLICATED);
+                m_SoundPlayer.Beep(SoundType.Warning);
             }
         }
 

@@ -15,6 +15,7 @@ using MvvmCross.Core.ViewModels;
 using Android.OS;
 using MvvmCross.Binding.Droid.BindingContext;
 using Android.Views.InputMethods;
+using OnTrack.Utility;
 
 namespace OnTrack.Droid.Code.Views.AddAsset
 {
@@ -68,7 +69,7 @@ namespace OnTrack.Droid.Code.Views.AddAsset
                 videoViewContainerLayout.Visibility = ViewStates.Visible;
                 videoView.SetVideoURI(GetVideoURI());
             }//VideoPath
-            else if (((BLETagSearchToAddViewModel)this.ViewModel)._flowType .Equals (OTConstants.OTScanFlowType.Native))
+            else if (((BLETagSearchToAddViewModel)this.ViewModel)._flowType .Equals (OTConstants.OTScanFlowType.OTScan_NewTag))
             {
                 if (e.PropertyName.Equals("ViewWillAppear"))
                 {

@@ -62,7 +62,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                 SetTag(tag);
                 if (_tag == null)
                 {
-                    return NfcError.NoNfcDetected;
+                    return NfcError.InvalidTag;
                 }
                 // Parsed from the NDEF message cached at discovery, before any ISO-DEP traffic. It
                 // is passed along in every published message and supplies the serial number for
@@ -74,14 +74,14 @@ namespace OnTrack.Droid.Code.Views.NFC
                 if (NfcError.Success != result) 
                 {
                     System.Console.WriteLine("Nfc::Activate::Connect ISO-DEP failed!");
-                    return NfcError.ConnectFailed;
+                    return NfcError.IsoDepConnectionFailed;
                 }
 
                 result = await VerifyPassword();
                 if (NfcError.Success != result)
                 {
                     System.Console.WriteLine("Nfc::Activate::Verify Password failed!");
-                    return NfcError.VerifyPasswordFailed;
+                    return NfcError.InvalidPassword;
                 }
 
                 //need to check if nf4 file is available
@@ -102,14 +102,14 @@ namespace OnTrack.Droid.Code.Views.NFC
                     if (byteResult.Length == 2 && !checkIfSucceeded.Equals(NfcConstants.CommandCompleteNoData))
                     {
                         System.Console.WriteLine("Nfc::Activate::Command completed; no data is returned!");
-                        return NfcError.CommandFailed;
+                        return NfcError.InvalidResponse;
                     }
                     System.Console.WriteLine("Nfc::Activate::ReadBinary::{0}", HexUtils.ToHexString(byteResult));
                 }
                 else
                 {
                     System.Console.WriteLine("Nfc::Activate::Create NF4File file here!");
-                    return NfcError.CommandFailed;
+                    return NfcError.InvalidResponse;
                 }
 
                 if (byteResult.Length >= 2)
@@ -132,7 +132,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                         Mvx.Resolve<IVibrate>().Vibration(500);
                         string status = string.Format(AppResources.tag_activated, _nfcTagInfo.SerialNumber);
                         Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)NfcTagStatus.Activated, _nfcTagInfo));
-                        return NfcError.ActivateTag;
+                        return NfcError.TagActivated;
                     }
                     else if(fist2Bytes.Equals(NfcConstants.TagInactiveOld))
                     {
@@ -143,7 +143,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                         Mvx.Resolve<IVibrate>().Vibration(500);
                         string status = string.Format(AppResources.tag_activated, _nfcTagInfo.SerialNumber);
                         Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)NfcTagStatus.Activated, _nfcTagInfo));
-                        return NfcError.ActivateTag;
+                        return NfcError.TagActivated;
                     }
                 }                
                       
@@ -167,7 +167,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                 SetTag(tag);
                 if (_tag == null)
                 {
-                    return NfcError.NoNfcDetected;
+                    return NfcError.InvalidTag;
                 }
                 _nfcTagInfo = ReadNdefRecords(tag);
 
@@ -200,14 +200,14 @@ namespace OnTrack.Droid.Code.Views.NFC
                     if (byteResult.Length == 2 && !checkIfSucceeded.Equals(NfcConstants.CommandCompleteNoData))
                     {
                         System.Console.WriteLine("Nfc::Deactivate::Command completed; no data is returned!");
-                        return NfcError.CommandFailed;
+                        return NfcError.InvalidResponse;
                     }
                     System.Console.WriteLine("Nfc::Deactivate::ReadBinary::{0}", HexUtils.ToHexString(byteResult));
                 }
                 else
                 {
                     System.Console.WriteLine("Nfc::Deactivate::Create NF4File file here!");
-                    return NfcError.CommandFailed;
+                    return NfcError.InvalidResponse;
                 }
 
                 if (byteResult.Length >= 2)
@@ -217,7 +217,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                     {
                         System.Console.WriteLine("Nfc::Deactivate::Tag already inactive!");
                         Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, AppResources.tag_already_deactive, (int)NfcTagStatus.AlreadyInactive, _nfcTagInfo));
-                        return NfcError.TagAlreadyDeactive;
+                        return NfcError.TagAlreadyInactive;
                     }
                     else if (fist2Bytes.Equals(NfcConstants.TagActive))
                     {
@@ -228,7 +228,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                         Mvx.Resolve<IVibrate>().Vibration(500);
                         string status = string.Format(AppResources.tag_deactivated, _nfcTagInfo.SerialNumber);
                         Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)NfcTagStatus.Inactivated, _nfcTagInfo));
-                        return NfcError.DeactivateTag;
+                        return NfcError.TagInactivated;
                     }
                     else if (fist2Bytes.Equals(NfcConstants.TagActiveOld))
                     {
@@ -239,7 +239,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                         Mvx.Resolve<IVibrate>().Vibration(500);
                         string status = string.Format(AppResources.tag_deactivated, _nfcTagInfo.SerialNumber);
                         Mvx.Resolve<IMvxMessenger>().Publish(new BLETagDetectedMessage(this, status, (int)NfcTagStatus.Inactivated, _nfcTagInfo));
-                        return NfcError.DeactivateTag;
+                        return NfcError.TagInactivated;
                     }
                 }
 
@@ -299,15 +299,15 @@ namespace OnTrack.Droid.Code.Views.NFC
             System.Console.WriteLine("Nfc::UpdateNdefRecord");
             if (_tag == null)
             {
-                return NfcError.NoNfcDetected;
+                return NfcError.InvalidTag;
             }
             if(_isoDep == null)
             {
-                return NfcError.IsoDepNotSupported;
+                return NfcError.NonIsoDepTag;
             }
             if(!_isoDep.IsConnected)
             {
-                return NfcError.ConnectFailed;
+                return NfcError.IsoDepConnectionFailed;
             }
             //prepare the command
             var updatebinary = string.Format(NfcCommand.UpdateNdef, HexLength(data), data);
@@ -317,7 +317,7 @@ namespace OnTrack.Droid.Code.Views.NFC
             var resultString = HexUtils.ToHexString(result);
             if (!resultString.Equals(NfcConstants.CommandCompleteNoData))
             {
-                return NfcError.UpdateDataFailed;
+                return NfcError.NdefUpdateFailed;
             }
             return NfcError.Success;
         }
@@ -331,12 +331,12 @@ namespace OnTrack.Droid.Code.Views.NFC
             System.Console.WriteLine("Nfc::Connect");
             if (_tag == null)
             {
-                return NfcError.NoNfcDetected;
+                return NfcError.InvalidTag;
             }
             _isoDep = IsoDep.Get(_tag);
             if(_isoDep == null)
             {
-                return NfcError.IsoDepNotSupported;
+                return NfcError.NonIsoDepTag;
             }
             try
             {
@@ -345,11 +345,11 @@ namespace OnTrack.Droid.Code.Views.NFC
             catch(System.IO.IOException e)
             {
                 System.Console.WriteLine(e.StackTrace);
-                return NfcError.ConnectFailed;
+                return NfcError.IsoDepConnectionFailed;
             }
             if (!_isoDep.IsConnected)
             {
-                return NfcError.ConnectFailed;
+                return NfcError.IsoDepConnectionFailed;
             }
             return NfcError.Success;
         }
@@ -363,7 +363,7 @@ namespace OnTrack.Droid.Code.Views.NFC
             System.Console.WriteLine("Nfc::VerifyPassword");
             if (_tag == null)
             {
-                return NfcError.NoNfcDetected;
+                return NfcError.InvalidTag;
             }
             var result = await _isoDep.SendCommandAsync(NfcCommand.VerifyPassword, NfcConstants.Password);
             result.DumpResponse();
@@ -380,7 +380,7 @@ namespace OnTrack.Droid.Code.Views.NFC
             System.Console.WriteLine("Nfc::IsFileAvailable");
             if (_tag == null)
             {
-                return NfcError.NoNfcDetected;
+                return NfcError.InvalidTag;
             }
             byte[] selectResult;
             //select base  
@@ -388,7 +388,7 @@ namespace OnTrack.Droid.Code.Views.NFC
             // A two-byte reply is a bare status word without FCI. SendCommandAsync also returns
             // two bytes when Transceive throws, so transport errors end here as CommandFailed too.
             if (selectResult.Length == 2) {
-                return NfcError.CommandFailed;
+                return NfcError.InvalidResponse;
             }            
 
             String selectId = String.Format(NfcCommand.SelectFile, "00");
@@ -396,7 +396,7 @@ namespace OnTrack.Droid.Code.Views.NFC
             selectResult = await _isoDep.SendCommandAsync(selectId);
             if (selectResult.Length == 2)
             {
-                return NfcError.CommandFailed;
+                return NfcError.InvalidResponse;
             }                       
 
             Nf4File mf = await GetFile(selectResult);
@@ -404,7 +404,7 @@ namespace OnTrack.Droid.Code.Views.NFC
 
             if (mf == null)
             {
-                return NfcError.FileNotValid;
+                return NfcError.InvalidFile;
             }else if (mf.FileId.Equals(NfcConstants.Nf4FileId)) {
                 return NfcError.Success;
             }
@@ -422,7 +422,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                 selectResult = await _isoDep.SendCommandAsync(NfcCommand.SelectMf);
                 if (selectResult.Length == 2)
                 {
-                    return NfcError.CommandFailed;
+                    return NfcError.InvalidResponse;
                 }
                 
                 // The index is sent as two uppercase hex digits: 10 becomes "0A".
@@ -443,7 +443,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                 selectResult = await _isoDep.SendCommandAsync(selectId);
                 if (selectResult.Length == 2)
                 {
-                    return NfcError.CommandFailed;
+                    return NfcError.InvalidResponse;
                 }                
                 // The grandchild count comes from the child's own FCI, parsed in GetFile.
                 int nbGrandChildCount = dfFile.NbChildCount;
@@ -457,14 +457,14 @@ namespace OnTrack.Droid.Code.Views.NFC
                     selectResult = await _isoDep.SendCommandAsync(selectId);
                     if (selectResult.Length == 2)
                     {
-                        return NfcError.CommandFailed;
+                        return NfcError.InvalidResponse;
                     }
                     
                     selectId = String.Format(NfcCommand.SelectFile, j.ToString("X2"));
                     selectResult = await _isoDep.SendCommandAsync(selectId);
                     if (selectResult.Length == 2)
                     {
-                        return NfcError.CommandFailed;
+                        return NfcError.InvalidResponse;
                     }
                     
                     Nf4File efFile = await GetFile(selectResult);
@@ -478,7 +478,7 @@ namespace OnTrack.Droid.Code.Views.NFC
                     }                        
                 }
             }
-            return NfcError.FileNotFound; 
+            return NfcError.Nf4FileNotFound; 
         }
 
         private async Task<NfcError> CreateFile()
@@ -486,7 +486,7 @@ namespace OnTrack.Droid.Code.Views.NFC
             System.Console.WriteLine("Nfc::CreateFile");
             if (_tag == null)
             {
-                return NfcError.NoNfcDetected;
+                return NfcError.InvalidTag;
             }
             var result = await _isoDep.SendCommandAsync(NfcCommand.CreateFile);
             return NfcError.Success;

@@ -205,12 +205,12 @@ namespace OnTrack.Droid.Code.Views.General.Walkthrough
             txtInstructionDetails.Text = currentItem.HelpText;
             nexttextview.Text = currentItem.NextButtonText;
             backtextview.Text = currentItem.PreviousButtonText;
-            if (currentItem.Type == WalkthroughItem.WalkthroughItemType.image)
+            if (currentItem.Type == WalkthroughItem.WalkthroughItemType.Image)
             {
                 containerLayout.Visibility = ViewStates.Visible;
                 ShowImage(((WalkthroughImageItem)currentItem).ImageName);
             }
-            else if (currentItem.Type == WalkthroughItem.WalkthroughItemType.video)
+            else if (currentItem.Type == WalkthroughItem.WalkthroughItemType.Video)
             {
                 containerLayout.Visibility = ViewStates.Visible;
                 PlayVideo(((WalkthroughVideoItem)currentItem).VideoName);
@@ -233,15 +233,15 @@ namespace OnTrack.Droid.Code.Views.General.Walkthrough
         public virtual View GetContentLayout()
         {
             WalkthroughItem item = ((WalkthroughViewModel)ViewModel).CurrentWalkthroughItem;
-            if (item.Type == WalkthroughItem.WalkthroughItemType.image)
+            if (item.Type == WalkthroughItem.WalkthroughItemType.Image)
             {
                 return LayoutInflater.From(Context).Inflate(Resource.Layout.walkthrough_imageview, null, false);
             }
-            else if (item.Type == WalkthroughItem.WalkthroughItemType.video)
+            else if (item.Type == WalkthroughItem.WalkthroughItemType.Video)
             {
                 return LayoutInflater.From(Context).Inflate(Resource.Layout.walkthrough_videoview, null, false);
             }
-            else if (item.Type == WalkthroughItem.WalkthroughItemType.text)
+            else if (item.Type == WalkthroughItem.WalkthroughItemType.Text)
             {
                 return LayoutInflater.From(Context).Inflate(Resource.Layout.walkthrough_textview, null, false);
             }

@@ -1,0 +1,147 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.Gms.Location;
+using Plugin.ActiveTracking;
+using Plugin.BLE;
+using Xunit;
+
+namespace OnTrack.Tests.ActiveTracking
+{
+    /// <summary>
+    /// The tests here share the plug-in's process-wide state (settings, database, scanners), so they run one at a time.
+    /// </summary>
+    [CollectionDefinition("ActiveTracking", DisableParallelization = true)]
+    public class ActiveTrackingCollection
+    {
+    }
+
+    /// <summary>
+    /// Test input on the phone stand-ins: advertisements the radio reports, the phone's position, and the
+    /// plug-in's services registered as the app's start registers them.
+    /// </summary>
+    static class PhoneStandIn
+    {
+        public const string OnTrack = "3b5d1b86";
+        public const string AllTrak = "7b50d059";
+
+        // Elteza: company 780 (0C 03), serial 0x01020304, FFE 2145807 (0F BE 20), app id 7, 22 degrees, 3.25 V, 300 s duty cycle.
+        public const string EltezaData = "0c03" + "aa" + "010203" + "04030201" + "0fbe20" + "07" + "16" + "68" + "85" + "04" + "09" + "c5";
+        // Brimeto: company 1021 (FD 03), serial 0102030405060708090A0B0C.
+        public const string BrimetoData = "fd03" + "0102030405060708090a0b0c" + "07" + "17" + "7f" + "85" + "04" + "09" + "c5";
+        // Milwaukee: company 25857 (01 65), serial 01020A0B0C, battery 80.
+        public const string MilwaukeeData = "0165" + "01020a0b0c" + "50";
+
+        static readonly object started = new object();
+        static bool servicesRegistered;
+
+        public static void RegisterServices()
+        {
+            lock (started)
+            {
+                if (!servicesRegistered)
+                {
+                    // The phone has started the app's process.
+                    if (Android.App.Application.Context == null)
+                        Android.App.AndroidHost.Start<Android.App.Application>();
+                    BackgroundScanner.RegisterRequiredServices();
+                    servicesRegistered = true;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Waits for the plug-in's database, which opens in the background.
+        /// </summary>
+        public static async Task WaitForDatabase()
+        {
+            RegisterServices();
+            for (int i = 0; i < 100 && BacklogSize() < 0; i++)
+            {
+                await Task.Delay(50);
+            }
+            Assert.True(StorageManager.Current.NetworkBufferBacklogSize() >= 0, "database did not open");
+        }
+
+        static int BacklogSize()
+        {
+            try
+            {
+                return StorageManager.Current.NetworkBufferBacklogSize();
+            }
+            catch (SQLite.Net.SQLiteException)
+            {
+                // The connection is open but its table is still being made.
+                return -1;
+            }
+        }
+
+        public static string Advertisement(string id, int rssi, params (string type, string hex)[] records)
+        {
+            return "{\"id\":\"" + id + "\",\"name\":\"tag\",\"rssi\":" + rssi + ",\"records\":[" +
+                string.Join(",", records.Select(r => "{\"type\":\"" + r.type + "\",\"data\":\"" + r.hex + "\"}")) + "]}";
+        }
+
+        public static string Elteza(string id = "AA:00:00:00:00:01")
+        {
+            // Elteza tags advertise the service 0x1801, which the plug-in's scan filters on.
+            return Advertisement(id, -60, ("UuidsComplete16Bit", "0118"), ("ManufacturerSpecificData", EltezaData));
+        }
+
+        /// <summary>
+        /// Lists the advertisements the radio stand-in reports at the next scan.
+        /// </summary>
+        public static void RadioReports(params string[] advertisements)
+        {
+            var file = Path.Combine(Path.GetTempPath(), "h12-ads-" + Guid.NewGuid().ToString("N") + ".jsonl");
+            File.WriteAllLines(file, advertisements);
+            CrossBluetoothLE.AdvertisementsFile = file;
+        }
+
+        /// <summary>
+        /// Puts the phone at a position, fixed ageSeconds ago.
+        /// </summary>
+        public static void PhoneIsAt(double latitude, double longitude, int ageSeconds = 0)
+        {
+            var location = new Android.Locations.Location("fused")
+            {
+                Latitude = latitude,
+                Longitude = longitude,
+                Accuracy = 12,
+                Time = DateTimeOffset.UtcNow.AddSeconds(-ageSeconds).ToUnixTimeMilliseconds(),
+                ElapsedRealtimeNanos = Android.OS.SystemClock.ElapsedRealtimeNanos() - ageSeconds * 1000000000L
+            };
+            LocationServices.FusedLocationApi.SetMockMode(null, true).Wait();
+            LocationServices.FusedLocationApi.SetMockLocation(null, location).Wait();
+        }
+
+        /// <summary>
+        /// A short scan cycle configuration: 2 s of BLE scan, 5 s location timeout.
+        /// </summary>
+        public static BackgroundScannerConfiguration QuickCycle()
+        {
+            var configuration = new BackgroundScannerConfiguration();
+            configuration.BLEScanConfiguration.ScanDurationSeconds = 2;
+            configuration.LocationScanConfiguration.TimeoutSeconds = 5;
+            return configuration;
+        }
+
+        /// <summary>
+        /// Starts background scanning as the app does and waits for the scan cycle to complete.
+        /// </summary>
+        public static async Task<ScanCycleSummary> RunScanCycle(string cirrusBaseURL, string iotBaseURL, string appId)
+        {
+            var completed = new TaskCompletionSource<ScanCycleSummary>();
+            // The last cycle is long past, so the start's poke begins a new one.
+            Plugin.Settings.CrossSettings.Current.AddOrUpdateValue("ScanCycleTimestampKey", 1L);
+            Plugin.ActiveTracking.Utility.LocalBasToggleStatus = BasToggleStatus.ON;
+            var scanner = CrossBackgroundScanner.Current;
+            scanner.SetBackgroundScanConfiguration(QuickCycle(), summary => completed.TrySetResult(summary));
+            scanner.StartBackgroundScanning(cirrusBaseURL, iotBaseURL, appId);
+            var finished = await Task.WhenAny(completed.Task, Task.Delay(30000));
+            Assert.True(finished == completed.Task, "scan cycle did not complete");
+            return completed.Task.Result;
+        }
+    }
+}
