@@ -900,7 +900,8 @@ namespace OnTrack
 			EditQuantityDialogue,
 			LocationPermissionDialogue,
 			SuccessIDMDialogue,
-			AutoLogoutPopup
+			AutoLogoutPopup,
+			NoSyncDataMessage
 		}
 	}
 }

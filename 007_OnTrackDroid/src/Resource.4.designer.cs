@@ -238,355 +238,370 @@ namespace OnTrack.Droid
 			public const int CiTextView_FragmentBaseListMessageLabel = 2131231128;
 			
 			// aapt resource value: 0x7F080199
-			public const int closeout_listview = 2131231129;
+			public const int clear_button = 2131231129;
 			
 			// aapt resource value: 0x7F08019A
-			public const int confirm_button_id = 2131231130;
+			public const int closeout_listview = 2131231130;
 			
 			// aapt resource value: 0x7F08019B
-			public const int content_fragment = 2131231131;
+			public const int confirm_button_id = 2131231131;
 			
 			// aapt resource value: 0x7F08019C
-			public const int content_layout = 2131231132;
+			public const int content_fragment = 2131231132;
 			
 			// aapt resource value: 0x7F08019D
-			public const int control_table_cell_header_imageview = 2131231133;
+			public const int content_layout = 2131231133;
 			
 			// aapt resource value: 0x7F08019E
-			public const int control_table_cell_header_message = 2131231134;
+			public const int control_table_cell_header_imageview = 2131231134;
 			
 			// aapt resource value: 0x7F08019F
-			public const int control_table_cell_label_divider = 2131231135;
+			public const int control_table_cell_header_message = 2131231135;
 			
 			// aapt resource value: 0x7F0801A0
-			public const int control_table_cell_progres_indicator_completed = 2131231136;
+			public const int control_table_cell_label_divider = 2131231136;
 			
 			// aapt resource value: 0x7F0801A1
-			public const int control_table_cell_progres_indicator_incompleted = 2131231137;
+			public const int control_table_cell_progres_indicator_completed = 2131231137;
 			
 			// aapt resource value: 0x7F0801A2
-			public const int crosshairsView = 2131231138;
+			public const int control_table_cell_progres_indicator_incompleted = 2131231138;
 			
 			// aapt resource value: 0x7F0801A3
-			public const int customKeyboardDone = 2131231139;
+			public const int crosshairsView = 2131231139;
 			
 			// aapt resource value: 0x7F0801A4
-			public const int detail_battery_container = 2131231140;
+			public const int current_employee = 2131231140;
 			
 			// aapt resource value: 0x7F0801A5
-			public const int detail_battery_image = 2131231141;
+			public const int current_location = 2131231141;
 			
 			// aapt resource value: 0x7F0801A6
-			public const int detail_battery_status = 2131231142;
+			public const int customKeyboardDone = 2131231142;
 			
 			// aapt resource value: 0x7F0801A7
-			public const int detail_battery_status_icon = 2131231143;
+			public const int detail_battery_container = 2131231143;
 			
 			// aapt resource value: 0x7F0801A8
-			public const int detail_battery_title = 2131231144;
+			public const int detail_battery_image = 2131231144;
 			
 			// aapt resource value: 0x7F0801A9
-			public const int detail_bluetooth_container = 2131231145;
+			public const int detail_battery_status = 2131231145;
 			
 			// aapt resource value: 0x7F0801AA
-			public const int detail_bluetooth_image = 2131231146;
+			public const int detail_battery_status_icon = 2131231146;
 			
 			// aapt resource value: 0x7F0801AB
-			public const int detail_bluetooth_status = 2131231147;
+			public const int detail_battery_title = 2131231147;
 			
 			// aapt resource value: 0x7F0801AC
-			public const int detail_bluetooth_status_icon = 2131231148;
+			public const int detail_bluetooth_container = 2131231148;
 			
 			// aapt resource value: 0x7F0801AD
-			public const int detail_bluetooth_title = 2131231149;
+			public const int detail_bluetooth_image = 2131231149;
 			
 			// aapt resource value: 0x7F0801AE
-			public const int detail_location_container = 2131231150;
+			public const int detail_bluetooth_status = 2131231150;
 			
 			// aapt resource value: 0x7F0801AF
-			public const int detail_location_image = 2131231151;
+			public const int detail_bluetooth_status_icon = 2131231151;
 			
 			// aapt resource value: 0x7F0801B0
-			public const int detail_location_status = 2131231152;
+			public const int detail_bluetooth_title = 2131231152;
 			
 			// aapt resource value: 0x7F0801B1
-			public const int detail_location_status_icon = 2131231153;
+			public const int detail_location_container = 2131231153;
 			
 			// aapt resource value: 0x7F0801B2
-			public const int detail_location_title = 2131231154;
+			public const int detail_location_image = 2131231154;
 			
 			// aapt resource value: 0x7F0801B3
-			public const int detail_message = 2131231155;
+			public const int detail_location_status = 2131231155;
 			
 			// aapt resource value: 0x7F0801B4
-			public const int detailedAddressLayout = 2131231156;
+			public const int detail_location_status_icon = 2131231156;
 			
 			// aapt resource value: 0x7F0801B5
-			public const int divider = 2131231157;
+			public const int detail_location_title = 2131231157;
 			
 			// aapt resource value: 0x7F0801B6
-			public const int divider2 = 2131231158;
+			public const int detail_message = 2131231158;
 			
 			// aapt resource value: 0x7F0801B7
-			public const int drawer = 2131231159;
+			public const int detailedAddressLayout = 2131231159;
 			
 			// aapt resource value: 0x7F0801B8
-			public const int EdittxtQty = 2131231160;
+			public const int divider = 2131231160;
 			
 			// aapt resource value: 0x7F0801B9
-			public const int elvSideMenu = 2131231161;
+			public const int divider2 = 2131231161;
 			
 			// aapt resource value: 0x7F0801BA
-			public const int etTagCode = 2131231162;
+			public const int drawer = 2131231162;
 			
 			// aapt resource value: 0x7F0801BB
-			public const int ExpandableListView_listExpLV = 2131231163;
+			public const int EdittxtQty = 2131231163;
 			
 			// aapt resource value: 0x7F0801BC
-			public const int formMainLayout = 2131231164;
+			public const int elvSideMenu = 2131231164;
 			
 			// aapt resource value: 0x7F0801BD
-			public const int headerContainerView = 2131231165;
+			public const int etTagCode = 2131231165;
 			
 			// aapt resource value: 0x7F0801BE
-			public const int image1 = 2131231166;
+			public const int ExpandableListView_listExpLV = 2131231166;
 			
 			// aapt resource value: 0x7F0801BF
-			public const int imageView = 2131231167;
+			public const int formMainLayout = 2131231167;
 			
 			// aapt resource value: 0x7F0801C0
-			public const int imageView1 = 2131231168;
+			public const int headerContainerView = 2131231168;
 			
 			// aapt resource value: 0x7F0801C1
-			public const int imageView2 = 2131231169;
+			public const int image1 = 2131231169;
 			
 			// aapt resource value: 0x7F0801C2
-			public const int imageView3 = 2131231170;
+			public const int imageView = 2131231170;
 			
 			// aapt resource value: 0x7F0801C3
-			public const int imageView4 = 2131231171;
+			public const int imageView1 = 2131231171;
 			
 			// aapt resource value: 0x7F0801C4
-			public const int imageView5 = 2131231172;
+			public const int imageView2 = 2131231172;
 			
 			// aapt resource value: 0x7F0801C5
-			public const int ImageView_baseListEmptyImage = 2131231173;
+			public const int imageView3 = 2131231173;
 			
 			// aapt resource value: 0x7F0801C6
-			public const int ImageView_iScanlogo = 2131231174;
+			public const int imageView4 = 2131231174;
 			
 			// aapt resource value: 0x7F0801C7
-			public const int imageViewTransferType = 2131231175;
+			public const int imageView5 = 2131231175;
 			
 			// aapt resource value: 0x7F0801C8
-			public const int img_layout = 2131231176;
+			public const int ImageView_baseListEmptyImage = 2131231176;
 			
 			// aapt resource value: 0x7F0801C9
-			public const int imgAsset = 2131231177;
+			public const int ImageView_iScanlogo = 2131231177;
 			
 			// aapt resource value: 0x7F0801CA
-			public const int info_container = 2131231178;
+			public const int imageViewTransferType = 2131231178;
 			
 			// aapt resource value: 0x7F0801CB
-			public const int innerLin = 2131231179;
+			public const int img_layout = 2131231179;
 			
 			// aapt resource value: 0x7F0801CC
-			public const int instructionTextView = 2131231180;
+			public const int imgAsset = 2131231180;
 			
 			// aapt resource value: 0x7F0801CD
-			public const int item_image = 2131231181;
+			public const int info_container = 2131231181;
 			
 			// aapt resource value: 0x7F0801CE
-			public const int itemText = 2131231182;
+			public const int innerLin = 2131231182;
 			
 			// aapt resource value: 0x7F0801CF
-			public const int ivAssetIcon = 2131231183;
+			public const int instructionTextView = 2131231183;
 			
 			// aapt resource value: 0x7F0801D0
-			public const int label_textview = 2131231184;
+			public const int item_image = 2131231184;
 			
 			// aapt resource value: 0x7F0801D1
-			public const int label_tf_textfield = 2131231185;
+			public const int itemText = 2131231185;
 			
 			// aapt resource value: 0x7F0801D2
-			public const int lastSeenAtMapView = 2131231186;
+			public const int ivAssetIcon = 2131231186;
 			
 			// aapt resource value: 0x7F0801D3
-			public const int lastSeenMap = 2131231187;
+			public const int label_textview = 2131231187;
 			
 			// aapt resource value: 0x7F0801D4
-			public const int lastseenmap_main_layout = 2131231188;
+			public const int label_tf_textfield = 2131231188;
 			
 			// aapt resource value: 0x7F0801D5
-			public const int LinearLayout_assetListTablayoutContainer = 2131231189;
+			public const int lastSeenAtMapView = 2131231189;
 			
 			// aapt resource value: 0x7F0801D6
-			public const int LinearLayout_baselistMessagelayout = 2131231190;
+			public const int lastSeenMap = 2131231190;
 			
 			// aapt resource value: 0x7F0801D7
-			public const int LinearLayout_locationCheckListMain = 2131231191;
+			public const int lastseenmap_main_layout = 2131231191;
 			
 			// aapt resource value: 0x7F0801D8
-			public const int lvAddTag = 2131231192;
+			public const int legal_text = 2131231192;
 			
 			// aapt resource value: 0x7F0801D9
-			public const int lvExp = 2131231193;
+			public const int LinearLayout_assetListTablayoutContainer = 2131231193;
 			
 			// aapt resource value: 0x7F0801DA
-			public const int menu_scan_mode = 2131231194;
+			public const int LinearLayout_baselistMessagelayout = 2131231194;
 			
 			// aapt resource value: 0x7F0801DB
-			public const int menu_storageLocationSearchView = 2131231195;
+			public const int LinearLayout_locationCheckListMain = 2131231195;
 			
 			// aapt resource value: 0x7F0801DC
-			public const int MigrationTimer = 2131231196;
+			public const int login_button = 2131231196;
 			
 			// aapt resource value: 0x7F0801DD
-			public const int option_attach_picture = 2131231197;
+			public const int lvAddTag = 2131231197;
 			
 			// aapt resource value: 0x7F0801DE
-			public const int options = 2131231198;
+			public const int lvExp = 2131231198;
 			
 			// aapt resource value: 0x7F0801DF
-			public const int options_item = 2131231199;
+			public const int menu_scan_mode = 2131231199;
 			
 			// aapt resource value: 0x7F0801E0
-			public const int OptionsMenuSaveAction = 2131231200;
+			public const int menu_storageLocationSearchView = 2131231200;
 			
 			// aapt resource value: 0x7F0801E1
-			public const int pageControl = 2131231201;
+			public const int MigrationTimer = 2131231201;
 			
 			// aapt resource value: 0x7F0801E2
-			public const int pager = 2131231202;
+			public const int option_attach_picture = 2131231202;
 			
 			// aapt resource value: 0x7F0801E3
-			public const int password_edit_text = 2131231203;
+			public const int options = 2131231203;
 			
 			// aapt resource value: 0x7F0801E4
-			public const int picklistView = 2131231204;
+			public const int options_item = 2131231204;
 			
 			// aapt resource value: 0x7F0801E5
-			public const int refreshbtn = 2131231205;
+			public const int OptionsMenuSaveAction = 2131231205;
 			
 			// aapt resource value: 0x7F0801E6
-			public const int RelativeLayout_iScanLayout = 2131231206;
+			public const int pageControl = 2131231206;
 			
 			// aapt resource value: 0x7F0801E7
-			public const int relLayout = 2131231207;
+			public const int pager = 2131231207;
 			
 			// aapt resource value: 0x7F0801E8
-			public const int root = 2131231208;
+			public const int password_edit_text = 2131231208;
 			
 			// aapt resource value: 0x7F0801E9
-			public const int scanbtn = 2131231209;
+			public const int picklistView = 2131231209;
 			
 			// aapt resource value: 0x7F0801EA
-			public const int scheduleTV = 2131231210;
+			public const int refreshbtn = 2131231210;
 			
 			// aapt resource value: 0x7F0801EB
-			public const int searchText = 2131231211;
+			public const int RelativeLayout_iScanLayout = 2131231211;
 			
 			// aapt resource value: 0x7F0801EC
-			public const int signatureLayout = 2131231212;
+			public const int relLayout = 2131231212;
 			
 			// aapt resource value: 0x7F0801ED
-			public const int switchCheckboxlabel = 2131231213;
+			public const int root = 2131231213;
 			
 			// aapt resource value: 0x7F0801EE
-			public const int tabCounterTextView = 2131231214;
+			public const int scanbtn = 2131231214;
 			
 			// aapt resource value: 0x7F0801EF
-			public const int TabImageview = 2131231215;
+			public const int scheduleTV = 2131231215;
 			
 			// aapt resource value: 0x7F0801F0
-			public const int tabImageView = 2131231216;
+			public const int searchText = 2131231216;
 			
 			// aapt resource value: 0x7F0801F1
-			public const int tabLayout = 2131231217;
+			public const int signatureLayout = 2131231217;
 			
 			// aapt resource value: 0x7F0801F2
-			public const int tableMainLayout = 2131231218;
+			public const int switchCheckboxlabel = 2131231218;
 			
 			// aapt resource value: 0x7F0801F3
-			public const int TabsTextView = 2131231219;
+			public const int tabCounterTextView = 2131231219;
 			
 			// aapt resource value: 0x7F0801F4
-			public const int titlelabeldisclosure_warning = 2131231220;
+			public const int TabImageview = 2131231220;
 			
 			// aapt resource value: 0x7F0801F5
-			public const int toolbar = 2131231221;
+			public const int tabImageView = 2131231221;
 			
 			// aapt resource value: 0x7F0801F6
-			public const int transferListContainer = 2131231222;
+			public const int tabLayout = 2131231222;
 			
 			// aapt resource value: 0x7F0801F7
-			public const int transferListSourceListView = 2131231223;
+			public const int tableMainLayout = 2131231223;
 			
 			// aapt resource value: 0x7F0801F8
-			public const int txtalternatecode = 2131231224;
+			public const int TabsTextView = 2131231224;
 			
 			// aapt resource value: 0x7F0801F9
-			public const int txtalternatecode_title = 2131231225;
+			public const int titlelabeldisclosure_warning = 2131231225;
 			
 			// aapt resource value: 0x7F0801FA
-			public const int txtDescription = 2131231226;
+			public const int toolbar = 2131231226;
 			
 			// aapt resource value: 0x7F0801FB
-			public const int txtHelp = 2131231227;
+			public const int transferListContainer = 2131231227;
 			
 			// aapt resource value: 0x7F0801FC
-			public const int txtinstruction = 2131231228;
+			public const int transferListSourceListView = 2131231228;
 			
 			// aapt resource value: 0x7F0801FD
-			public const int txtinstructiondetails = 2131231229;
+			public const int txtalternatecode = 2131231229;
 			
 			// aapt resource value: 0x7F0801FE
-			public const int txtManufacturer_Model = 2131231230;
+			public const int txtalternatecode_title = 2131231230;
 			
 			// aapt resource value: 0x7F0801FF
-			public const int txtReleaseName = 2131231231;
+			public const int txtDescription = 2131231231;
 			
 			// aapt resource value: 0x7F080200
-			public const int txtScanCode = 2131231232;
+			public const int txtHelp = 2131231232;
 			
 			// aapt resource value: 0x7F080201
-			public const int txtScanCode_title = 2131231233;
+			public const int txtinstruction = 2131231233;
 			
 			// aapt resource value: 0x7F080202
-			public const int txtTryAgain = 2131231234;
+			public const int txtinstructiondetails = 2131231234;
 			
 			// aapt resource value: 0x7F080203
-			public const int txtUnit = 2131231235;
+			public const int txtManufacturer_Model = 2131231235;
 			
 			// aapt resource value: 0x7F080204
-			public const int txtunit_title = 2131231236;
+			public const int txtReleaseName = 2131231236;
 			
 			// aapt resource value: 0x7F080205
-			public const int txtVersion = 2131231237;
+			public const int txtScanCode = 2131231237;
 			
 			// aapt resource value: 0x7F080206
-			public const int txtView = 2131231238;
+			public const int txtScanCode_title = 2131231238;
 			
 			// aapt resource value: 0x7F080207
-			public const int username_edit_text = 2131231239;
+			public const int txtTryAgain = 2131231239;
 			
 			// aapt resource value: 0x7F080208
-			public const int video_layout = 2131231240;
+			public const int txtUnit = 2131231240;
 			
 			// aapt resource value: 0x7F080209
-			public const int videoView = 2131231241;
+			public const int txtunit_title = 2131231241;
 			
 			// aapt resource value: 0x7F08020A
-			public const int videoView1 = 2131231242;
+			public const int txtVersion = 2131231242;
 			
 			// aapt resource value: 0x7F08020B
-			public const int VideoViewContainerLayout = 2131231243;
+			public const int txtView = 2131231243;
 			
 			// aapt resource value: 0x7F08020C
-			public const int videoViewContainerLayout = 2131231244;
+			public const int username_edit_text = 2131231244;
 			
 			// aapt resource value: 0x7F08020D
-			public const int webView = 2131231245;
+			public const int video_layout = 2131231245;
+			
+			// aapt resource value: 0x7F08020E
+			public const int videoView = 2131231246;
+			
+			// aapt resource value: 0x7F08020F
+			public const int videoView1 = 2131231247;
+			
+			// aapt resource value: 0x7F080210
+			public const int VideoViewContainerLayout = 2131231248;
+			
+			// aapt resource value: 0x7F080211
+			public const int videoViewContainerLayout = 2131231249;
+			
+			// aapt resource value: 0x7F080212
+			public const int webView = 2131231250;
 		}
 		
 		public partial class Layout

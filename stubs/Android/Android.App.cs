@@ -587,9 +587,13 @@ namespace Android.App
 		public static IReadOnlyList<Dialog> Dialogs { get { lock (gate) return dialogs.ToList(); } }
 
 		/// <summary>Creates the application object as Android does at process start and calls its OnCreate.</summary>
-		public static T Start<T>() where T : Application, new()
+		public static T Start<T>() where T : Application => (T)Start(typeof(T));
+
+		/// <summary>Creates the application object (through its (IntPtr, JniHandleOwnership) constructor, as Android does, or a plain one) and calls OnCreate.</summary>
+		public static Application Start(Type applicationType)
 		{
-			var app = new T();
+			var ctor = applicationType.GetConstructor(new[] { typeof(IntPtr), typeof(JniHandleOwnership) });
+			var app = ctor != null ? (Application)ctor.Invoke(new object[] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer }) : (Application)Activator.CreateInstance(applicationType);
 			Application = app;
 			Application.Context = app;
 			app.OnCreate();
@@ -619,6 +623,16 @@ namespace Android.App
 			finally { Drain(); }
 		}
 
+		/// <summary>Tells every view of the current activity (and its dialogs) that a layout pass is done (ViewTreeObserver.GlobalLayout).</summary>
+		public static void DispatchGlobalLayout()
+		{
+			var roots = new List<View>();
+			var top = CurrentActivity;
+			if (top?.Window.DecorView != null) roots.Add(top.Window.DecorView);
+			roots.AddRange(Dialogs.Select(d => d.Window.DecorView).Where(v => v != null));
+			foreach (var v in roots.SelectMany(r => r.Descendants()).ToList()) v.ViewTreeObserver.DispatchOnGlobalLayout();
+		}
+
 		static void Drain()
 		{
 			while (true)
@@ -632,6 +646,18 @@ namespace Android.App
 				try { next(); }
 				catch (Exception e) { Output("host: " + e); }
 			}
+		}
+
+		static int layoutDepth;
+
+		/// <summary>After a screen change: one layout pass, once the change and the work it queued are done.</summary>
+		static void AfterChange()
+		{
+			if (layoutDepth > 0) return;
+			layoutDepth++;
+			try { DispatchGlobalLayout(); }
+			catch (Exception e) { Output("host: layout: " + e.Message); }
+			finally { layoutDepth--; }
 		}
 
 		static Type ResolveActivity(Intent intent)
@@ -701,6 +727,7 @@ namespace Android.App
 					Each(c => c.OnActivityStopped(top));
 					if (top.GetType().GetCustomAttribute<ActivityAttribute>()?.NoHistory == true) Destroy(top);
 				}
+				lock (gate) pending.Enqueue(AfterChange);
 			});
 		}
 

@@ -303,6 +303,7 @@ namespace Android.Support.V4.App
 					foreach (var l in listeners.ToList()) l.OnBackStackChanged();
 				}
 				if (activity != null) AndroidHost.BuildOptionsMenu(activity);
+				AndroidHost.RunOnUiThread(AndroidHost.DispatchGlobalLayout);
 			});
 			return id;
 		}

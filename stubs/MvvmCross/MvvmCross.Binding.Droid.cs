@@ -252,7 +252,21 @@ namespace MvvmCross.Binding.Droid.Views
 			base.ItemClick += (s, e) => { var item = ItemAt(e.Position); if (itemClick != null && itemClick.CanExecute(item)) itemClick.Execute(item); };
 		}
 		protected MvxListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-		public new IMvxAdapter Adapter { get => base.Adapter as IMvxAdapter; set { base.Adapter = value; } }
+		/// <summary>A new adapter takes over the items and the item template of the one it replaces, as MvvmCross does.</summary>
+		public new IMvxAdapter Adapter
+		{
+			get => base.Adapter as IMvxAdapter;
+			set
+			{
+				var old = base.Adapter as IMvxAdapter;
+				if (old != null && value != null && !ReferenceEquals(old, value))
+				{
+					if (value.ItemTemplateId == 0) value.ItemTemplateId = old.ItemTemplateId;
+					if (value.ItemsSource == null) value.ItemsSource = old.ItemsSource;
+				}
+				base.Adapter = value;
+			}
+		}
 		public IEnumerable ItemsSource { get => Adapter?.ItemsSource; set { if (Adapter != null) { Adapter.ItemsSource = value; Refresh(); } } }
 		public int ItemTemplateId { get => Adapter?.ItemTemplateId ?? 0; set { if (Adapter != null) Adapter.ItemTemplateId = value; } }
 		public int GroupTemplateId { get; set; }
@@ -275,7 +289,21 @@ namespace MvvmCross.Binding.Droid.Views
 			base.ItemClick += (s, e) => { var item = ItemAt(e.Position); if (itemClick != null && itemClick.CanExecute(item)) itemClick.Execute(item); };
 		}
 		protected MvxGridView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-		public new IMvxAdapter Adapter { get => base.Adapter as IMvxAdapter; set { base.Adapter = value; } }
+		/// <summary>A new adapter takes over the items and the item template of the one it replaces, as MvvmCross does.</summary>
+		public new IMvxAdapter Adapter
+		{
+			get => base.Adapter as IMvxAdapter;
+			set
+			{
+				var old = base.Adapter as IMvxAdapter;
+				if (old != null && value != null && !ReferenceEquals(old, value))
+				{
+					if (value.ItemTemplateId == 0) value.ItemTemplateId = old.ItemTemplateId;
+					if (value.ItemsSource == null) value.ItemsSource = old.ItemsSource;
+				}
+				base.Adapter = value;
+			}
+		}
 		public IEnumerable ItemsSource { get => Adapter?.ItemsSource; set { if (Adapter != null) { Adapter.ItemsSource = value; Refresh(); } } }
 		public int ItemTemplateId { get => Adapter?.ItemTemplateId ?? 0; set { if (Adapter != null) Adapter.ItemTemplateId = value; } }
 		public int GroupTemplateId { get; set; }
