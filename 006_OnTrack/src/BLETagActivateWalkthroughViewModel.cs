@@ -230,7 +230,7 @@ namespace OnTrack
                     // Pop this screen first so back navigation from the activation screen skips
                     // the walkthrough.
                     ShowViewModel<BLETagActivateWalkthroughViewModel>(new { pop = "pop" });
-                    ShowViewModel<BLETagActivationViewModel>(new { flowTypeId = _flowType, actionsJson = ActionsValue,assetDetails = AssetDetails,idSelectionFor = _idSelectionFor,skipWorkflow = _skipWorkflow});
+                    ShowViewModel<BLETagActivationViewModel>(new { flowType = _flowType, actions = ActionsValue,assetDetails = AssetDetails,idSelectionFor = _idSelectionFor,skipWorkflow = _skipWorkflow});
                     return;
                 }
                 else if (DotCount < activation_count)
@@ -261,7 +261,7 @@ namespace OnTrack
                     ShowViewModel<BLETagActivateWalkthroughViewModel>(new { pop = "pop" });
                     // Deactivation passes only flow type and actions; asset details and
                     // skip-workflow flags are not forwarded.
-                    ShowViewModel<BLETagActivationViewModel>(new { flowTypeId = _flowType, actionsJson = ActionsValue });
+                    ShowViewModel<BLETagActivationViewModel>(new { flowType = _flowType, actions = ActionsValue });
                     return;
                 }
                 else if (DotCount < deactivation_count)

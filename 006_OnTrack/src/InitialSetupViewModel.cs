@@ -203,7 +203,7 @@ namespace OnTrack
             SubscribeToLocationSelectionMessage();
             ShowViewModel<LocationSelectionViewModel>(new
             {
-                userSelectionType = OTConstants.OTLocationSelectionType.OTLST_UserDefaultLocation
+                locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_UserDefaultLocation
             });
         }
 

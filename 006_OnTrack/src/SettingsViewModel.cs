@@ -451,7 +451,7 @@ namespace OnTrack
 		public void OnLocationsClick()
 		{
 			SubscribeToLocationSelectionMessage();
-			ShowViewModel<LocationSelectionViewModel>(new { ListType = OTConstants.OTLocationSelectionType.OTLST_UserDefaultLocation });
+			ShowViewModel<LocationSelectionViewModel>(new { locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_UserDefaultLocation });
 		}
 
 
@@ -690,7 +690,7 @@ namespace OnTrack
 
 		public void OnLicenceClick()
 		{
-			ShowViewModel<LicenceWebViewModel>(new { ShowPDF = false, CustomText = OTLicense.ReadLicenseInfo(), WindowTitle = AppResources.licenses });
+			ShowViewModel<LicenceWebViewModel>(new { forLogin = false, textContent = OTLicense.ReadLicenseInfo(), screenTitle = AppResources.licenses });
 		}
 
 		public IMvxCommand ForceSyncCommand
@@ -719,9 +719,9 @@ namespace OnTrack
 		{
 			ShowViewModel<LicenceWebViewModel>(new
 			{
-				ShowPDF = false,
-				CustomText = AppResources.background_scanning_permission_popup_message,
-				WindowTitle = AppResources.bluetooth_asset_tracking
+				forLogin = false,
+				textContent = AppResources.background_scanning_permission_popup_message,
+				screenTitle = AppResources.bluetooth_asset_tracking
 			});
 		}
 

@@ -659,7 +659,7 @@ namespace OnTrack.ViewModel
 				{
 					displayMessage = AppResources.default_location_archived;
 				}
-				ShowViewModel<InitialSetupViewModel>(new { DisplayMessage = displayMessage });
+				ShowViewModel<InitialSetupViewModel>(new { defaultLocationDeletedMessage = displayMessage });
 			}
 		}
 

@@ -538,11 +538,11 @@ namespace OnTrack.ViewModel
                         // walkthrough once before going straight to scanning.
                         if (userPreferences.GetBool("showedBleTagActivateAnimation" + (userPreferences.GetString("LoginId"))))
                         {
-                            ShowViewModel<BLETagActivationViewModel>(new { scanFlowType = OTConstants.OTScanFlowType.OTScan_Activate, activeTagId = "" });
+                            ShowViewModel<BLETagActivationViewModel>(new { flowType = OTConstants.OTScanFlowType.OTScan_Activate, activeTagId = "" });
                         }
                         else
                         {
-                            ShowViewModel<BLETagActivateWalkthroughViewModel>(new { scanFlowType = OTConstants.OTScanFlowType.OTScan_Activate, activeTagId = "" });
+                            ShowViewModel<BLETagActivateWalkthroughViewModel>(new { flowType = OTConstants.OTScanFlowType.OTScan_Activate, activeTagId = "" });
                         }
                     }
                     else
@@ -568,11 +568,11 @@ namespace OnTrack.ViewModel
                     {
                         if (userPreferences.GetBool("showedBleTagDeactivateAnimation" + (userPreferences.GetString("LoginId"))))
                         {
-                            ShowViewModel<BLETagActivationViewModel>(new { scanFlowType = OTConstants.OTScanFlowType.OTScan_Deactivate, activeTagId = "" });
+                            ShowViewModel<BLETagActivationViewModel>(new { flowType = OTConstants.OTScanFlowType.OTScan_Deactivate, activeTagId = "" });
                         }
                         else
                         {
-                            ShowViewModel<BLETagActivateWalkthroughViewModel>(new { scanFlowType = OTConstants.OTScanFlowType.OTScan_Deactivate, activeTagId = "" });
+                            ShowViewModel<BLETagActivateWalkthroughViewModel>(new { flowType = OTConstants.OTScanFlowType.OTScan_Deactivate, activeTagId = "" });
                         }
                     }
                     else

@@ -400,7 +400,7 @@ namespace OnTrack.ViewModel
         {
             currentSelectedItem = item;
             SubscribeToLocationSelectionMessage();
-            ShowViewModel<LocationSelectionViewModel>(new { navigationEnum = item.LocationSelectionType });
+            ShowViewModel<LocationSelectionViewModel>(new { locationSelectionType = item.LocationSelectionType });
         }
         #region methods
         private MvxSubscriptionToken _tokenLocationSelected;
