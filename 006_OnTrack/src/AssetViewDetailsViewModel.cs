@@ -1435,11 +1435,11 @@ namespace OnTrack
                             _tokenRefreshPage = Mvx.Resolve<IMvxMessenger>().Subscribe<RefreshViewAssetDetailsMessage>(OnRefreshPage);
                             // When there is no scan code, the alternate code is passed instead.
                             var scanCode = !string.IsNullOrEmpty(_asset.ScanCode) ? _asset.ScanCode :_asset.AlternateCode;
-                            ShowViewModel<OpenServiceDetailsViewModel>(new { ServiceJSON = (AssetServiceString),AssetId=(AssetId), ScanCodeString = (scanCode)});
+                            ShowViewModel<OpenServiceDetailsViewModel>(new { assetService = (AssetServiceString),AssetId=(AssetId), AssetCode = (scanCode)});
                         }
                         else
                         {
-                            ShowViewModel<ServiceDetailsViewModel>(new { Service = AssetServiceString });
+                            ShowViewModel<ServiceDetailsViewModel>(new { _assetService = AssetServiceString });
                         }
 
                     }

@@ -704,7 +704,7 @@ namespace OnTrack
 		public void OnForceSyncClick()
 		{
 			SubscribeToForceSyncMessage();
-			ShowViewModel<ForceSyncViewModel>(new { DialogueName = "ShowDialoug", ShowDialoug = DialogueType.ForceSyncDialogue });
+			ShowViewModel<ForceSyncViewModel>(new { DialogueName = "ShowDialoug", DialogueType = DialogueType.ForceSyncDialogue });
 		}
 
 		public IMvxCommand DataConsumptionCommand
@@ -811,7 +811,7 @@ namespace OnTrack
 			if (resyncStillNeeded)
 			{
 				SubscribeToForceSyncMessage();
-				ShowViewModel<ForceSyncViewModel>(new { DialogueName = "ShowDialoug", ShowDialoug = DialogueType.ForceDeleteDialogue });
+				ShowViewModel<ForceSyncViewModel>(new { DialogueName = "ShowDialoug", DialogueType = DialogueType.ForceDeleteDialogue });
 				return;
 			}
 

@@ -102,6 +102,7 @@ namespace OnTrack.Droid
         public override void OnCreate()
         {
             base.OnCreate();
+            BackgroundScanner.RegisterRequiredServices();
             RegisterActivityLifecycleCallbacks(this);
             // Registered once at process start, so the tracking plugin can build, update and
             // remove the notification through this singleton.

@@ -596,8 +596,19 @@ namespace Android.App
 			var app = ctor != null ? (Application)ctor.Invoke(new object[] { IntPtr.Zero, JniHandleOwnership.DoNotTransfer }) : (Application)Activator.CreateInstance(applicationType);
 			Application = app;
 			Application.Context = app;
+			// Xamarin gives the app's files folder as the Personal folder; .NET on Linux takes it from XDG_DOCUMENTS_DIR.
+			System.Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", Dir("files").AbsolutePath);
 			app.OnCreate();
 			return app;
+		}
+
+		/// <summary>A new process for the next start in this one (tests): activities destroyed; dialogs, services, queued work
+		/// and preferences dropped; the data folder read again.</summary>
+		public static void Reset()
+		{
+			foreach (var a in Activities.Reverse()) Destroy(a);
+			lock (gate) { dialogs.Clear(); services.Clear(); pending.Clear(); preferences.Clear(); }
+			dataDir = null;
 		}
 
 		/// <summary>Starts the activity the manifest marks as the launcher (MainLauncher = true) in the given assembly.</summary>
@@ -621,6 +632,27 @@ namespace Android.App
 			}
 			try { action(); }
 			finally { Drain(); }
+		}
+
+		/// <summary>A finger on a view: the click of the view or of the nearest parent that takes clicks; inside a list row that
+		/// takes none, the list's click for that row (item, group or child), as the phone does.</summary>
+		public static void Tap(View view)
+		{
+			var row = view;
+			while (!row.HasOnClickListeners && row.Parent is View p && !(p is Android.Widget.AdapterView)) row = p;
+			if (row.HasOnClickListeners) { row.PerformClick(); return; }
+			if (!(row.Parent is Android.Widget.AdapterView list)) { view.PerformClick(); return; }
+			int index = list.IndexOfChild(row), pos = 0;
+			var adapter = (list as Android.Widget.ExpandableListView)?.ExpandableListAdapter;
+			if (adapter == null) { list.PerformItemClick(row, index, index); return; }
+			var elv = (Android.Widget.ExpandableListView)list;
+			for (int g = 0; g < adapter.GroupCount; g++)
+			{
+				if (pos++ == index) { elv.PerformGroupClick(g); return; }
+				if (!elv.IsGroupExpanded(g)) continue;
+				for (int c = 0; c < adapter.GetChildrenCount(g); c++)
+					if (pos++ == index) { elv.PerformChildClick(g, c); return; }
+			}
 		}
 
 		/// <summary>Tells every view of the current activity (and its dialogs) that a layout pass is done (ViewTreeObserver.GlobalLayout).</summary>

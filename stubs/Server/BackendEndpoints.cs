@@ -24,7 +24,7 @@ namespace Stubs.Server
             ["locations"] = ("locations", "locationId", "locations"),
             ["employees"] = ("employees", "responsibleEmployeeId", null),
             ["assetTypes"] = ("assetTypes", "assetTypeId", null),
-            ["assetManufacturers"] = ("assetManufacturers", "assetManufactureId", null),
+            ["assetManufacturers"] = ("assetManufacturers", "assetManufacturerId", null),
             ["assetTemplates"] = ("assetTemplates", "assetMasterId", null),
             ["commodities"] = ("commodities", "assetId", null),
             ["services"] = ("services", "serviceTaskId", null),
@@ -102,6 +102,14 @@ namespace Stubs.Server
         }
 
         static bool Blank(string text) => string.IsNullOrWhiteSpace(text);
+
+        /// <summary>The app sends service dates as "MM-dd-yyyy" and reads them back as epoch milliseconds.</summary>
+        static void DatesToMs(JObject o, params string[] fields)
+        {
+            foreach (var field in fields)
+                if (DateTime.TryParseExact(S(o, field), "MM-dd-yyyy", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out var date))
+                    o[field] = new DateTimeOffset(date, TimeSpan.Zero).ToUnixTimeMilliseconds().ToString(CultureInfo.InvariantCulture);
+        }
 
         static IEnumerable<JObject> Live(IEnumerable<JObject> items) => items.Where(o => S(o, "rowStatus") != "D");
 
@@ -334,7 +342,7 @@ namespace Stubs.Server
             var terms = (body["lookUp"] as JArray)?.Select(t => t.ToString()).Where(t => !Blank(t)).ToList() ?? new List<string>();
             int length = body.Value<int?>("length") ?? 50;
             var found = Live(context.Store().All("assetTemplates")).Where(t => terms.Count == 0 || terms.Any(term =>
-                new[] { "templateName", "model", "description", "assetManufactureName", "materialId" }.Any(f => (S(t, f) ?? "").IndexOf(term, StringComparison.OrdinalIgnoreCase) >= 0)));
+                new[] { "templateName", "model", "description", "assetManufacturerName", "materialId" }.Any(f => (S(t, f) ?? "").IndexOf(term, StringComparison.OrdinalIgnoreCase) >= 0)));
             return ServiceHttp.Success(new JObject { ["assetMasterVOs"] = new JArray(found.Take(length <= 0 ? 50 : length)) });
         }
 
@@ -481,14 +489,14 @@ namespace Stubs.Server
             string name = S(body, "assetManufacturerName");
             if (Blank(name))
                 return ServiceHttp.Fail("CIR400", "A manufacturer name is expected");
-            var existing = store.All("assetManufacturers").FirstOrDefault(m => string.Equals(S(m, "assetManufactureName"), name, StringComparison.OrdinalIgnoreCase));
+            var existing = store.All("assetManufacturers").FirstOrDefault(m => string.Equals(S(m, "assetManufacturerName"), name, StringComparison.OrdinalIgnoreCase));
             if (existing != null)
-                return ServiceHttp.Success(new JObject { ["assetManufacturerId"] = existing["assetManufactureId"] });
+                return ServiceHttp.Success(new JObject { ["assetManufacturerId"] = existing["assetManufacturerId"] });
             var id = store.NewId().ToString();
             store.Add("assetManufacturers", new JObject
             {
-                ["assetManufactureId"] = id,
-                ["assetManufactureName"] = name,
+                ["assetManufacturerId"] = id,
+                ["assetManufacturerName"] = name,
                 ["officeAddress"] = body["officeAddress"],
                 ["tenantId"] = S(store.Setting("tenant"), "tenantId"),
                 ["rowStatus"] = "A"
@@ -742,6 +750,7 @@ namespace Stubs.Server
             service["scheduledServiceId"] = service["scheduledServiceId"] ?? service["serviceId"];
             service["serviceTaskId"] = service["serviceTaskId"] ?? service["serviceId"];
             service["serviceStatus"] = S(service, "serviceStatus") ?? "OPEN";
+            DatesToMs(service, "scheduledServiceDate", "nextServiceDate");
             service["rowStatus"] = "A";
             store.Add("services", service);
             CountServices(store, assetId);
@@ -761,7 +770,9 @@ namespace Stubs.Server
                 var change = (JObject)request.DeepClone();
                 change["assetId"] = assetId;
                 change["serviceStatus"] = "COMPLETED";
-                change["actualServiceDate"] = change["actualServiceDate"] ?? DateTime.UtcNow.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+                DatesToMs(change, "actualServiceDate", "scheduledServiceDate");
+                if (Blank(S(change, "actualServiceDate")))
+                    change["actualServiceDate"] = NowMs().ToString(CultureInfo.InvariantCulture);
                 if (change["attachmentRequests"] is JArray attachments)
                     change["serviceAttachmentVOs"] = attachments;
                 if (Blank(id))
@@ -796,7 +807,8 @@ namespace Stubs.Server
                 request["transactionId"] = S(request, "mobileTransactionId") ?? store.NewId().ToString();
             var earlier = store.Find("toolRequests", "transactionId", S(request, "transactionId"));
             request["fieldToolDetailId"] = earlier?["fieldToolDetailId"] ?? store.NewId().ToString();
-            request["submittedDate"] = request["submittedDate"] ?? DateTime.UtcNow.ToString("o");
+            if (Blank(S(request, "submittedDate")))
+                request["submittedDate"] = DateTime.UtcNow.ToString("MM-dd-yyyy", CultureInfo.InvariantCulture);
             request["createdDate"] = earlier?["createdDate"] ?? NowMs();
             request["requestForEmployeeId"] = S(request, "requestForEmployeeId") ?? EmployeeIdOf(context);
             if (request["toolRequests"] is JArray items)

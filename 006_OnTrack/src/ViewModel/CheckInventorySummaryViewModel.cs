@@ -411,7 +411,7 @@ namespace OnTrack.ViewModel
         {
             // Pops this summary before opening the check screen, so back does not return here.
             ShowViewModel<CheckInventorySummaryViewModel>(new { pop = "pop", flag = false.ToString() });
-            ShowViewModel<CheckInventoryViewModel>(new { locationId = _location.LocationID });
+            ShowViewModel<CheckInventoryViewModel>(new { checkInventoryLocationId = _location.LocationID });
         }
     }
 }

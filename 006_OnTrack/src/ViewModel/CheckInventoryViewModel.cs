@@ -788,7 +788,7 @@ namespace OnTrack.ViewModel
 		{
 			if (_inventoryCheck != null)
 			{
-				ShowViewModel<CheckInventorySummaryViewModel>(new { locObject = JsonConvert.SerializeObject(_inventoryCheck), isFromLocationDetailView = false });
+				ShowViewModel<CheckInventorySummaryViewModel>(new { InventoryCheck = JsonConvert.SerializeObject(_inventoryCheck), PartialProgressConfirmation = false });
 			}            
 		}
 

@@ -121,7 +121,7 @@ namespace OnTrack.ViewModel
 
         public override void OnFloatingButtonClick()
         {
-            ShowViewModel<FieldRequestDetailViewModel>(new { currentFieldRequestId = CurrentFieldRequestId });
+            ShowViewModel<FieldRequestDetailViewModel>(new { fieldRequestId = CurrentFieldRequestId });
         }
 
         public IMvxCommand SearchAssetsCommand

@@ -549,7 +549,7 @@ namespace OnTrack.ViewModel
             }
             else if (pendingLocationsCount == 1)
             {
-                ShowViewModel<ConfirmDeliveryViewModel>(new { fromLocationSelection = locationIDs.FirstOrDefault() });
+                ShowViewModel<ConfirmDeliveryViewModel>(new { _locationId = locationIDs.FirstOrDefault() });
             }
             else
             {

@@ -290,7 +290,7 @@ namespace OnTrack.ViewModel
 				{
 					// The confirm delivery background job is queued before the screen opens.
 					Mvx.Resolve<IOTJobManagerService>().ExecuteModuleBasedJob(ModuleFlow.ConfirmDelivery);
-					ShowViewModel<ConfirmDeliveryViewModel>(new { locationID = location.LocationID });
+					ShowViewModel<ConfirmDeliveryViewModel>(new { _locationId = location.LocationID });
 				}
 				else
 				{
@@ -371,11 +371,11 @@ namespace OnTrack.ViewModel
 				// one being started.
 				if (activeInventoryCheck == null)
 				{
-					ShowViewModel<CheckInventoryViewModel>(new { locationID = location.LocationID });
+					ShowViewModel<CheckInventoryViewModel>(new { checkInventoryLocationId = location.LocationID });
 				}
 				else
 				{
-					ShowViewModel<CheckInventorySummaryViewModel>(new { inventoryCheck = JsonConvert.SerializeObject(activeInventoryCheck), isActive = true });
+					ShowViewModel<CheckInventorySummaryViewModel>(new { InventoryCheck = JsonConvert.SerializeObject(activeInventoryCheck), PartialProgressConfirmation = true });
 				}
 			}
 			else

@@ -634,7 +634,7 @@ namespace OnTrack.ViewModel
             else if (numLocations == 1)
             {
                 _jobManager.ExecuteModuleBasedJob(OnTrack.Model.BackgroundJobsLayer.ModuleFlow.ConfirmDelivery);
-                ShowViewModel<ConfirmDeliveryViewModel>(new { autoselectLocation = allLocationIDs.FirstOrDefault(), fromSideMenu = "fromSideMenu" });
+                ShowViewModel<ConfirmDeliveryViewModel>(new { _locationId = allLocationIDs.FirstOrDefault(), fromSideMenu = "fromSideMenu" });
             }
             else
             {

@@ -119,14 +119,14 @@ namespace OnTrack.ViewModel
         /// review. Title, search, scanning and menus are changed once, and the menu is cut down to
         /// discard only. A null id keeps the open-cart setup from the constructor.
         /// </summary>
-        public void Init(string _transferCartId)
+        public void Init(string transferCartId)
         {
             // The compare happens before IsFailedCart is set, so CurrentTransferCartId still
             // returns the open cart's id at this point.
-            if(_transferCartId != null && !_transferCartId.Equals(CurrentTransferCartId))
+            if(transferCartId != null && !transferCartId.Equals(CurrentTransferCartId))
             {
                 IsFailedCart = true;
-                CurrentTransferCartId = _transferCartId;
+                CurrentTransferCartId = transferCartId;
                 NavigationTitle = AppResources.validation_issues;
                 IsFloatingButtonVisible = true;
                 FloatingButtonImageName = "ic_action_forward";
@@ -258,7 +258,7 @@ namespace OnTrack.ViewModel
             if(dbManagerService.IsCartHaveConOrComWithZeroQty(CurrentTransferCartId))
                 ShowEditQuantityDioalog();
             else
-                ShowViewModel<TransferDetailsViewModel>(new { parameter = CurrentTransferCartId });
+                ShowViewModel<TransferDetailsViewModel>(new { transferCartId = CurrentTransferCartId });
         }
 
         void OpenEditQuantityScreen()
@@ -268,7 +268,7 @@ namespace OnTrack.ViewModel
 
         void ProceedToTransferDetails()
         {
-            ShowViewModel<TransferDetailsViewModel>(new { parameter = CurrentTransferCartId });
+            ShowViewModel<TransferDetailsViewModel>(new { transferCartId = CurrentTransferCartId });
 
         }
         /// <summary>

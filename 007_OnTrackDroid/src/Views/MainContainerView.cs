@@ -1030,7 +1030,7 @@ namespace OnTrack.Droid.Views
                     return true;
                 }
                 // Dismiss dialogue
-                if (request.ParameterValues != null && request.ParameterValues.ContainsKey("DissmissDialoug"))
+                if (request.ParameterValues != null && (request.ParameterValues.ContainsKey("DissmissDialoug") || request.ParameterValues.Values.Contains("DissmissDialoug")))
                 {
                     IsDialogVisible = false;
                     if (dialog_Frag != null)
@@ -1039,7 +1039,7 @@ namespace OnTrack.Droid.Views
                         if (fragment != null)
                             fragment.Dismiss();
                     }
-                    if (request.ParameterValues.ContainsKey("FinishMainActivity"))
+                    if (request.ParameterValues.ContainsKey("FinishMainActivity") || request.ParameterValues.Values.Contains("FinishMainActivity"))
                     {
                         Finish();
                     }

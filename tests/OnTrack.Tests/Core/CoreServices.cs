@@ -32,8 +32,14 @@ namespace OnTrack.Tests.Core
             Mvx.RegisterSingleton<INetworkService>(new NetworkService());
             Mvx.RegisterSingleton<IUserDialogs>(new ConsoleUserDialogs());
             Mvx.RegisterSingleton<OnTrack.ServiceAccessLayer.IAPIManagerService>(new OnTrack.ServiceAccessLayer.APIManagerService());
+            Mvx.RegisterSingleton<OnTrack.ViewModel.Localize.ILocalize>(new OnTrack.Droid.Utility.Localize());
+            Mvx.RegisterSingleton<MvvmCross.Plugins.File.IMvxFileStore>(new MvvmCross.Plugins.File.MvxFileStore(Path.GetDirectoryName(file)));
+            Mvx.RegisterSingleton<IOTJobManagerService>(new OnTrack.Model.BackgroundJobsLayer.OTJobManagerService());
+            Mvx.RegisterSingleton<IExternalBrowserService>(Defaults.Of<IExternalBrowserService>());
+            Mvx.RegisterSingleton<ITransferProcessorService>(new OnTrack.Model.BackgroundJobsLayer.TransferProcessorService());
             if (!Mvx.CanResolve<IMvxMessenger>())
                 Mvx.RegisterSingleton<IMvxMessenger>(new MvxMessengerHub());
+            OnTrack.CacheManager.Initialize();
             return file;
         }
 

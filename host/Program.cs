@@ -1,0 +1,80 @@
+// The Android host's part of the start: creates the application, starts the launcher activity, then hands each
+// line of standard input to the stand-in views as a person's input. The machinery is in stubs/Android.
+using System;
+using System.Linq;
+using System.Reflection;
+using Android.App;
+using Android.Views;
+using Android.Widget;
+
+namespace OnTrack.Host
+{
+	static class Program
+	{
+		static void Main()
+		{
+			AndroidHost.ResourceClass = typeof(OnTrack.Droid.Resource);
+			AndroidHost.ResourceDirectory = typeof(Program).Assembly.GetCustomAttributes<AssemblyMetadataAttribute>().First(a => a.Key == "ResourceDirectory").Value;
+			AndroidHost.Start(typeof(OnTrack.Droid.MainApplication));
+			AndroidHost.StartLauncher(typeof(OnTrack.Droid.MainApplication).Assembly);
+			string line;
+			while ((line = Console.ReadLine()) != null)
+			{
+				var words = line.Trim().Split(' ', 3);
+				try
+				{
+					switch (words[0])
+					{
+						case "tap": AndroidHost.RunOnUiThread(() => AndroidHost.Tap(Find(line.Trim().Substring(4)))); break;
+						case "type": AndroidHost.RunOnUiThread(() => ((TextView)Find(words[1])).Type(words.Length > 2 ? words[2] : "")); break;
+						case "back": AndroidHost.RunOnUiThread(Back); break;
+						case "show": Show(); break;
+						case "": break;
+						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | back | show"); break;
+					}
+				}
+				catch (Exception e) { Console.WriteLine("host: " + e.Message); }
+			}
+		}
+
+		// What a person sees: the dialogs on top, then the current activity.
+		static View[] Screens() => AndroidHost.Dialogs.Reverse().Select(d => d.Window.DecorView)
+			.Append(AndroidHost.CurrentActivity?.Window.DecorView).Where(v => v != null).ToArray();
+
+		// The shown view with that id, else the shown view showing that text (a row of a list, a field's hint).
+		static View Find(string name)
+		{
+			var id = AndroidHost.GetIdentifier(name, "id");
+			return Screens().SelectMany(s => s.Descendants()).Where(v => v.IsShown)
+				.OrderBy(v => v.Id == id && id != 0 ? 0 : 1).FirstOrDefault(v => (v.Id == id && id != 0) || Shows(v) == name)
+				?? throw new ArgumentException("no view shown with id or text " + name);
+		}
+
+		static void Back()
+		{
+			var dialog = AndroidHost.Dialogs.LastOrDefault();
+			if (dialog != null)
+			{
+				dialog.DispatchKey(Keycode.Back, new KeyEvent(KeyEventActions.Up, Keycode.Back));
+			}
+			else
+			{
+				AndroidHost.CurrentActivity?.OnBackPressed();
+			}
+		}
+
+		static void Show()
+		{
+			var activity = AndroidHost.CurrentActivity;
+			Console.WriteLine("activity " + activity?.GetType().Name);
+			if (activity is Android.Support.V4.App.FragmentActivity fa)
+				foreach (var f in fa.SupportFragmentManager.Fragments.Where(f => f.IsAdded))
+					Console.WriteLine("fragment " + f.GetType().Name);
+			foreach (var view in Screens().SelectMany(s => s.Descendants()).Where(v => v.Id > 0 || !string.IsNullOrEmpty(Shows(v))))
+				Console.WriteLine($"  {AndroidHost.GetResourceName(view.Id) ?? "-"} {view.Visibility} {Shows(view)}");
+		}
+
+		// A field's text, else its hint.
+		static string Shows(View view) => view is TextView t ? (string.IsNullOrEmpty(t.Text) ? t.Hint : t.Text) : null;
+	}
+}

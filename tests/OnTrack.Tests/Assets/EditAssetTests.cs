@@ -1,0 +1,52 @@
+using System.Linq;
+using System.Threading.Tasks;
+using MvvmCross.Platform;
+using Newtonsoft.Json;
+using OnTrack.DataAccessLayer;
+using OnTrack.ServiceLayer;
+using OnTrack.ViewModel;
+using Xunit;
+
+namespace OnTrack.Tests.Assets
+{
+    [Collection("Core")]
+    public class EditAssetTests : AssetJobs
+    {
+        /// <summary>The edit screen as the details screen opens it: the found asset as JSON.</summary>
+        async Task<EditAssetViewModel> EditScreenFor(string scanCode)
+        {
+            var found = await AssetDetailedListRequest.FetchAssetDetailsList(scanCode, true, true);
+            var edit = Load<EditAssetViewModel>(new { AssetDetails = JsonConvert.SerializeObject(found.Item3[0]), isFromAssetDetail = true });
+            Assert.True(await Until(() => !edit.IsBusy && edit.FormItemSource.Count > 0));
+            return edit;
+        }
+
+        [Fact]
+        public async Task ChangedSerialNumberIsSentToTheServer()
+        {
+            var edit = await EditScreenFor("AT-0001");
+            var serial = edit.SerialNumberTableViewItem;
+            serial.Text = "HD500-1B";
+            edit.OnTextChanged(serial.CellIndex, false, serial);
+
+            edit.FloatingButtonClickCommand.Execute(null);
+
+            Assert.True(await Until(() => Store.Find("assets", "assetId", "7001")?.Value<string>("serialNo") == "HD500-1B"));
+            Assert.True(await Until(() => Shown.Popped(typeof(EditAssetViewModel), "action")));
+        }
+
+        [Fact]
+        public async Task OfflineEditIsQueuedAsType3()
+        {
+            var edit = await EditScreenFor("AT-0002");
+            Network.Off = true;
+
+            edit.FloatingButtonClickCommand.Execute(null);
+
+            var queued = Mvx.Resolve<IDBManagerService>().GetUnsyncData(true).Single();
+            Assert.Equal(3, queued.Type);
+            Assert.Equal("/asset/edit", queued.APIName);
+            Assert.Contains("\"AT-0002\"", queued.JSONData);
+        }
+    }
+}
