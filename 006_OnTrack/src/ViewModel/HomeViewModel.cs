@@ -622,7 +622,7 @@ namespace OnTrack.ViewModel
         public void OnTimerClick()
         {
             if (dbService.GetDBMigration() != null)
-                ShowViewModel<ForceSyncViewModel>(new { dialogKey = "ShowDialoug", ShowDialoug = SettingsViewModel.DialogueType.AutoLogoutPopup });
+                ShowViewModel<ForceSyncViewModel>(new { dialogKey = "ShowDialoug", DialogueType = SettingsViewModel.DialogueType.AutoLogoutPopup });
         }
 
 
@@ -915,8 +915,8 @@ namespace OnTrack.ViewModel
                             ShowViewModel<ForceSyncViewModel>(new
                             {
                                 dialogKey = "ShowDialoug",
-                                ShowDialoug = SettingsViewModel.DialogueType.LocationPermissionDialogue,
-                                DialogType = "FORCED",
+                                DialogueType = SettingsViewModel.DialogueType.LocationPermissionDialogue,
+                                ContactEmail = "FORCED",
                             });
 
                         }
@@ -933,8 +933,8 @@ namespace OnTrack.ViewModel
                                     ShowViewModel<ForceSyncViewModel>(new
                                     {
                                         dialogKey = "ShowDialoug",
-                                        ShowDialoug = SettingsViewModel.DialogueType.LocationPermissionDialogue,
-                                        DialogType = "OPTIONAL"
+                                        DialogueType = SettingsViewModel.DialogueType.LocationPermissionDialogue,
+                                        ContactEmail = "OPTIONAL"
                                     });
                                 }
                             }

@@ -131,7 +131,7 @@ namespace OnTrack.ViewModel
 			var dbMigration = Mvx.Resolve<IDBManagerService>().GetDBMigration();
 			if (dbMigration != null)
 			{
-				ShowViewModel<ForceSyncViewModel>(new { ShowDialoug = OnTrack.SettingsViewModel.DialogueType.AutoLogoutPopup });
+				ShowViewModel<ForceSyncViewModel>(new { DialogueType = OnTrack.SettingsViewModel.DialogueType.AutoLogoutPopup });
 			}
 		}
 
@@ -182,7 +182,7 @@ namespace OnTrack.ViewModel
 
 				if (dbMigration != null)
 				{
-					ShowViewModel<ForceSyncViewModel>(new { ShowDialoug = OnTrack.SettingsViewModel.DialogueType.AutoLogoutPopup });
+					ShowViewModel<ForceSyncViewModel>(new { DialogueType = OnTrack.SettingsViewModel.DialogueType.AutoLogoutPopup });
 				}
 			}
 			else

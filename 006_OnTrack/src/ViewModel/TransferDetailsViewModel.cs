@@ -1038,7 +1038,7 @@ namespace OnTrack.ViewModel
                     {
                         // Reopens this same view model type for the new cart in error mode, which
                         // adds the error list and the discard menu.
-                        ShowViewModel<TransferDetailsViewModel>(new { transferCartId = newTransferCartId, isGenericError = true, viewMode = "allowSameViewModel" });
+                        ShowViewModel<TransferDetailsViewModel>(new { transferCartId = newTransferCartId, isGenericError = true, allowSameViewModel = true });
                     }
                     else if (errorType.Equals("CIR901"))
                     {

@@ -226,7 +226,7 @@ namespace OnTrack.ViewModel
                 SubscribeToForceSyncMessage();
                 ShowViewModel<ForceSyncViewModel>(new
                 {
-                    ShowDialoug = SettingsViewModel.DialogueType.DeleteTransferCart
+                    DialogueType = SettingsViewModel.DialogueType.DeleteTransferCart
                 });
             }
             UpdateEmptyListMessageAndImage();

@@ -374,7 +374,7 @@ namespace OnTrack.Code.ViewModels.General
                                 dbService.Update(loggedInUser);
 
                                 SubscribeToForceSyncMessage();
-                                ShowViewModel<ForceSyncViewModel>(new { ShowDialoug = "ShowDialoug", DialogueType = SettingsViewModel.DialogueType.SuccessIDMDialogue, NewEmail = ContactEmail });
+                                ShowViewModel<ForceSyncViewModel>(new { ShowDialoug = "ShowDialoug", DialogueType = SettingsViewModel.DialogueType.SuccessIDMDialogue, ContactEmail = ContactEmail });
                                 RaisePropertyChanged("ShowHomeToolbarForAndroid");
                             }
                         }

@@ -1,0 +1,106 @@
+using System.Linq;
+using System.Threading.Tasks;
+using OnTrack.DataLayer;
+using OnTrack.Utility;
+using OnTrack.ViewModel;
+using Xunit;
+
+namespace OnTrack.Tests.Transfer
+{
+    [Collection("Core")]
+    public class TransferCartTests : TransferJobs
+    {
+        /// <summary>Transfer type → cart; the code typed into the cart's search bar, as the scanner would enter it.</summary>
+        async Task<TransferCartViewModel> CartWith(string code)
+        {
+            var type = Load<TransferTypeSelectionViewModel>();
+            type.SelectItemCommand.Execute(type.CollectionItems[0]);
+            var cart = Open<TransferCartViewModel>();
+            Assert.True(await Until(() => cart.ListItemSource.Count > 0));
+            cart.SearchString = code;
+            cart.OnlineSearchCommand.Execute(null);
+            Assert.True(await Until(() => Db.GetTransferItemsForCart(cart.CurrentTransferCartId).Count == 1));
+            return cart;
+        }
+
+        /// <summary>Cart → details; destination picked in the location picker, signature switched off, sent.</summary>
+        TransferDetailsViewModel SendTo(TransferCartViewModel cart, string locationId)
+        {
+            cart.OnFloatingButtonClick();
+            var details = Open<TransferDetailsViewModel>();
+            details.LocationSearchCommand.Execute(details.ToLocationTableItem);
+            Open<LocationSelectionViewModel>().ItemClickCommand.Execute(Db.GetLocationByID(locationId));
+            Assert.Equal(locationId, details.DestinationLocation?.LocationID);
+            details.CollectSignatureTableItem.IsShowSigneePad = false;
+            details.OnFloatingButtonClick();
+            return details;
+        }
+
+        [Fact]
+        public async Task CartOfOneAssetIsSentAndTheServerMovesIt()
+        {
+            SignedInAtWarehouse();
+            var cart = await CartWith("AT-0001");
+            string cartId = cart.CurrentTransferCartId;
+
+            SendTo(cart, "3002");
+
+            Assert.True(await Until(() => Shown.Last(typeof(TransferQueueViewModel)) != null));
+            Assert.Equal("3002", (string)Store.Find("assets", "assetId", "7001")["locationId"]);
+            Assert.Equal(cartId, (string)Store.All("transfers").Single()["transactionId"]);
+            Assert.Null(Db.GetTransferCart(cartId));
+        }
+
+        /// <summary>A cart sent to a location the device still lists but the server no longer knows; the failed cart the app opens.</summary>
+        async Task<TransferCartViewModel> RefusedCart()
+        {
+            SignedInAtWarehouse();
+            Db.Insert(new DBLocations { LocationID = "3999", LocName = "Closed yard", LocStateCode = "ACTLOC", LocCategoryCode = "WAR" });
+            SendTo(await CartWith("AT-0001"), "3999");
+            Assert.True(await Until(() => Shown.Last(typeof(TransferCartViewModel))?.ParameterValues.ContainsKey("transferCartId") == true));
+            return Open<TransferCartViewModel>();
+        }
+
+        [Fact]
+        public async Task RefusedTransferReopensAsFailedCartWithItsErrors()
+        {
+            var failed = await RefusedCart();
+
+            string failedId = failed.CurrentTransferCartId;
+            Assert.True(failed.IsFailedCart);
+            Assert.Single(Db.GetFailedTransferCarts(), c => c.TransferCartId == failedId);
+            Assert.Empty(Db.GetPendingTransferCarts());
+            Assert.True(Db.GetTransferItemsForCart(failedId).Single().IsFailed);
+            Assert.Equal("CIR1003", Db.GetAssetTransferErrorResponsesByCodeAndCartId("AT-0001", failedId).Single().errorCode);
+            Assert.Equal("3001", (string)Store.Find("assets", "assetId", "7001")["locationId"]);
+        }
+
+        [Fact]
+        public async Task FailedCartSentAgainToAKnownLocationGoesThrough()
+        {
+            var failed = await RefusedCart();
+            string failedId = failed.CurrentTransferCartId;
+
+            SendTo(failed, "3002");
+
+            Assert.True(await Until(() => (string)Store.Find("assets", "assetId", "7001")["locationId"] == "3002"));
+            Assert.True(await Until(() => Db.GetTransferCart(failedId) == null));
+            Assert.Equal(failedId, (string)Store.All("transfers").Last()["transactionId"]);
+        }
+
+        [Fact]
+        public async Task FailedCartsOlderThanThirtyDaysAreDeleted()
+        {
+            SignedInAtWarehouse();
+            string failed = OTConstants.TransferCartState.Failed.ToString();
+            string DaysAgo(int days) => System.DateTime.Now.AddDays(-days).ToString("MM-dd-yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture);
+            Db.Insert(new DBTransferCart { ID = 1, TransferCartId = "old", TransferCartState = failed, DisplayReportDate = DaysAgo(31) });
+            Db.Insert(new DBTransferCart { ID = 2, TransferCartId = "recent", TransferCartState = failed, DisplayReportDate = DaysAgo(29) });
+
+            await MvvmCross.Platform.Mvx.Resolve<ITransferProcessorService>().StartAllTransfers();
+
+            Assert.Null(Db.GetTransferCart("old"));
+            Assert.NotNull(Db.GetTransferCart("recent"));
+        }
+    }
+}
