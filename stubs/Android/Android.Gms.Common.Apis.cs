@@ -34,14 +34,14 @@ namespace Android.Gms.Common.Apis
             get { return StatusCode == 0; }
         }
 
-        // Added for part 007 (h007): asking the person to change the settings (the host opens the settings screen).
+        // Added for part 007: asking the person to change the settings (the host opens the settings screen).
         public void StartResolutionForResult(Android.App.Activity activity, int requestCode)
         {
             activity.StartActivityForResult(new Android.Content.Intent("android.settings.LOCATION_SOURCE_SETTINGS"), requestCode);
         }
     }
 
-    // Added for part 007 (h007): result callbacks of Play services calls.
+    // Added for part 007: result callbacks of Play services calls.
     public static class CommonStatusCodes
     {
         public const int Success = 0;

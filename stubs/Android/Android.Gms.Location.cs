@@ -32,7 +32,7 @@ namespace Android.Gms.Location
     {
         Task<LocationSettingsResult> CheckLocationSettingsAsync(GoogleApiClient client, LocationSettingsRequest locationSettingsRequest);
 
-        // Added for part 007 (h007): the callback form the sticky notification's settings check uses.
+        // Added for part 007: the callback form the sticky notification's settings check uses.
         PendingResult CheckLocationSettings(GoogleApiClient client, LocationSettingsRequest locationSettingsRequest);
     }
 
@@ -244,7 +244,7 @@ namespace Android.Gms.Location
                 return new LocationSettingsRequest(requests.ToList());
             }
 
-            // Added for part 007 (h007): whether the settings dialog always shows (kept only).
+            // Added for part 007: whether the settings dialog always shows (kept only).
             public bool AlwaysShow { get; private set; }
 
             public Builder SetAlwaysShow(bool show)

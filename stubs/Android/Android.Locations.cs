@@ -71,7 +71,7 @@ namespace Android.Locations
         public const string GpsProvider = "gps";
         public const string NetworkProvider = "network";
         public const string PassiveProvider = "passive";
-        // Added for part 007 (h007): the broadcast of a provider switched on or off.
+        // Added for part 007: the broadcast of a provider switched on or off.
         public const string ProvidersChangedAction = "android.location.PROVIDERS_CHANGED";
 
         readonly Dictionary<string, bool> providers = new Dictionary<string, bool>

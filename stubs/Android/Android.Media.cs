@@ -6,7 +6,7 @@ namespace Android.Media
     {
     }
 
-    // Added for part 007 (h007): the beeps (SoundPool) and the video player's callbacks.
+    // Added for part 007: the beeps (SoundPool) and the video player's callbacks.
     public enum Stream { VoiceCall = 0, System = 1, Ring = 2, Music = 3, Alarm = 4, Notification = 5 }
 
     /// <summary>Loads sounds (their ids) and "plays" them: the stand-in keeps which sound played last and how often.</summary>

@@ -28,7 +28,7 @@ namespace Android.Net
             return text;
         }
 
-        // Added for part 007 (h007): the parts a content provider and file URIs read.
+        // Added for part 007: the parts a content provider and file URIs read.
         System.Uri Parsed { get { System.Uri u; return System.Uri.TryCreate(text, System.UriKind.Absolute, out u) ? u : null; } }
         public string Scheme { get { var u = Parsed; return u == null ? null : u.Scheme; } }
         public string Authority { get { var u = Parsed; return u == null ? null : u.Authority; } }
@@ -51,7 +51,7 @@ namespace Android.Net
         public static Uri WithAppendedPath(Uri baseUri, string pathSegment) { return new Uri(baseUri.text.TrimEnd('/') + "/" + pathSegment); }
     }
 
-    // Added for part 007 (h007): the connectivity broadcast and state the app's network receiver reads.
+    // Added for part 007: the connectivity broadcast and state the app's network receiver reads.
     public class ConnectivityManager : Java.Lang.Object
     {
         public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";

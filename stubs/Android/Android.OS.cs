@@ -134,7 +134,7 @@ namespace Android.OS
             return value is bool ? (bool)value : defaultValue;
         }
 
-        // Added for part 007 (h007): the other value kinds intents and fragments carry.
+        // Added for part 007: the other value kinds intents and fragments carry.
         public void Put(string key, object value) { values[key] = value; }
         public void Remove(string key) { values.Remove(key); }
         public void Clear() { values.Clear(); }
@@ -192,7 +192,7 @@ namespace Android.OS
 
     public class PowerManager : Java.Lang.Object
     {
-        // Added for part 007 (h007): wake locks and the battery-optimisation check.
+        // Added for part 007: wake locks and the battery-optimisation check.
         public bool IsIgnoringBatteryOptimizations(string packageName) { return IgnoringBatteryOptimizations; }
         public bool IgnoringBatteryOptimizations { get; set; } = true;
         public bool IsScreenOn => IsInteractive;
@@ -224,7 +224,7 @@ namespace Android.OS
     }
 
 
-    // Added for part 007 (h007): the UI thread's handler and looper, binders, parcelables, background tasks, vibration.
+    // Added for part 007: the UI thread's handler and looper, binders, parcelables, background tasks, vibration.
     [Flags]
     public enum WakeLockFlags { Partial = 1, ScreenDim = 6, ScreenBright = 10, Full = 26, AcquireCausesWakeup = 268435456, OnAfterRelease = 536870912 }
 

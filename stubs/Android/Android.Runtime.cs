@@ -562,7 +562,7 @@ namespace Android.Runtime
 		}
 	}
 
-	// Added for part 007 (h007): the generated designers call it from their static constructors; ids need no update here.
+	// Added for part 007: the generated designers call it from their static constructors; ids need no update here.
 	public static class ResourceIdManager
 	{
 		public static void UpdateIdValues()

@@ -32,7 +32,7 @@ namespace Android.Util
         }
     }
 
-    // Added for part 007 (h007): view attributes, display metrics, units.
+    // Added for part 007: view attributes, display metrics, units.
     public interface IAttributeSet : Android.Runtime.IJavaObject
     {
         int AttributeCount { get; }

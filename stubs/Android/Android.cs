@@ -8,7 +8,7 @@ namespace Android
         {
             public const string AccessCoarseLocation = "android.permission.ACCESS_COARSE_LOCATION";
             public const string AccessFineLocation = "android.permission.ACCESS_FINE_LOCATION";
-            // Added for part 007 (h007).
+            // Added for part 007
             public const string Camera = "android.permission.CAMERA";
             public const string Nfc = "android.permission.NFC";
             public const string ReadExternalStorage = "android.permission.READ_EXTERNAL_STORAGE";
@@ -18,7 +18,7 @@ namespace Android
 
     public sealed partial class Resource
     {
-        // Added for part 007 (h007): the framework ids and layouts the app names.
+        // Added for part 007: the framework ids and layouts the app names.
         public sealed partial class Id
         {
             public const int Home = 16908332;

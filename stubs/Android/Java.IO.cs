@@ -22,7 +22,7 @@ namespace Java.IO
 
 	public class File : Java.Lang.Object
 	{
-		// Added for part 007 (h007): the path separator as Java names it.
+		// Added for part 007: the path separator as Java names it.
 		public static readonly string Separator = System.IO.Path.DirectorySeparatorChar.ToString ();
 
 		readonly string path;

@@ -688,7 +688,7 @@ namespace Java.Lang
 
 		public static bool IsDigit (char c) { return char.IsDigit (c); }
 		public static bool IsLetter (char c) { return char.IsLetter (c); }
-		// Added for part 007 (h007): TagParser turns hex digits into text this way.
+		// Added for part 007: TagParser turns hex digits into text this way.
 		public static string ToString (char c) { return c.ToString (); }
 	}
 
@@ -806,7 +806,7 @@ namespace Java.Lang
 		public char CharAt (int index) { return sb [index]; }
 		public int Length () { return sb.Length; }
 		public ICharSequence SubSequenceFormatted (int start, int end) { return new String (sb.ToString (start, end - start)); }
-		// Added for part 007 (h007): Java's substring (begin inclusive, end exclusive).
+		// Added for part 007: Java's substring (begin inclusive, end exclusive).
 		public string Substring (int start) { return sb.ToString (start, sb.Length - start); }
 		public string Substring (int start, int end) { return sb.ToString (start, end - start); }
 		public override string ToString () { return sb.ToString (); }

@@ -342,7 +342,7 @@ namespace MvvmCross.Binding.Droid.Views
 
 namespace MvvmCross.Binding.Droid
 {
-	// Added for part 007 (h007): the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
+	// Added for part 007: the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
 	public partial class Resource
 	{
 		public partial class Attribute

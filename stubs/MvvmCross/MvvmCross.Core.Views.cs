@@ -13,7 +13,7 @@ namespace MvvmCross.Core.Views
         void Close(IMvxViewModel viewModel);
     }
 
-    // Added by h007 (Droid side): the view lookup the setup fills (MvvmCross.Droid.cs holds the implementation).
+    // Added for the Droid side: the view lookup the setup fills (MvvmCross.Droid.cs holds the implementation).
     public interface IMvxViewsContainer
     {
         void AddAll(System.Collections.Generic.IDictionary<System.Type, System.Type> viewModelViewLookup);

@@ -2,7 +2,7 @@
 // designer assigns at start (no resources of the library are used here).
 namespace MvvmCross.Droid.Support.V7.RecyclerView
 {
-	// Added for part 007 (h007): the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
+	// Added for part 007: the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
 	public partial class Resource
 	{
 		public partial class Attribute

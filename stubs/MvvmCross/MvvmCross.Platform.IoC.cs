@@ -237,7 +237,7 @@ namespace MvvmCross.Platform.IoC
         }
     }
 
-    // Added by h007 (Droid side): the linker-keeping class the app's LinkerPleaseInclude names.
+    // Added for the Droid side: the linker-keeping class the app's LinkerPleaseInclude names.
     public class MvxPropertyInjector
     {
     }

@@ -207,7 +207,7 @@ namespace MvvmCross.Plugins.Messenger
         }
     }
 
-    // Added by h007 (Droid side): the plugin loader the app's bootstrap class names; it registers the hub once.
+    // Added for the Droid side: the plugin loader the app's bootstrap class names; it registers the hub once.
     public class PluginLoader
     {
         public static readonly PluginLoader Instance = new PluginLoader();

@@ -100,7 +100,7 @@ namespace Acr.UserDialogs
     {
         public static IUserDialogs Instance { get; set; } = new ConsoleUserDialogs();
 
-        // Added for part 007 (h007): the activity hands itself to the dialogs on start; the console dialogs need nothing of it.
+        // Added for part 007: the activity hands itself to the dialogs on start; the console dialogs need nothing of it.
         public static void Init(Android.App.Activity activity)
         {
         }

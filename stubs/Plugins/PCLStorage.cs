@@ -90,7 +90,7 @@ namespace PCLStorage
 
 namespace PCLStorage
 {
-	// Added for part 007 (h007): the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
+	// Added for part 007: the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
 	public partial class Resource
 	{
 		public partial class String

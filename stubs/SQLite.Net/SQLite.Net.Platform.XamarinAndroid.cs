@@ -18,7 +18,7 @@ namespace SQLite.Net.Platform.XamarinAndroid
 
 namespace SQLite.Net.Platform.XamarinAndroid
 {
-	// Added for part 007 (h007): the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
+	// Added for part 007: the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
 	public partial class Resource
 	{
 		public partial class String
@@ -31,7 +31,7 @@ namespace SQLite.Net.Platform.XamarinAndroid
 
 namespace SQLite.Net.Platform.XamarinAndroidN
 {
-	// Added for part 007 (h007): the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
+	// Added for part 007: the library's generated resource ids, which the app's designer (Resource.designer.cs) assigns at start.
 	public partial class Resource
 	{
 		public partial class String

@@ -1,6 +1,6 @@
 // Stands in for SQLite.Net-PCL's SQLite.Net namespace (SQLiteConnection, TableQuery, SQLiteException).
 // Working replacement over Microsoft.Data.Sqlite: tables are made from the attributed classes, and rows are
-// really inserted, replaced, updated, queried and deleted in the database file. The mapping is ours (see DESIGN.md).
+// really inserted, replaced, updated, queried and deleted in the database file. The mapping is our own.
 using System;
 using System.Collections;
 using System.Collections.Concurrent;

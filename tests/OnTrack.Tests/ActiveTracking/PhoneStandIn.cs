@@ -94,7 +94,7 @@ namespace OnTrack.Tests.ActiveTracking
         /// </summary>
         public static void RadioReports(params string[] advertisements)
         {
-            var file = Path.Combine(Path.GetTempPath(), "h12-ads-" + Guid.NewGuid().ToString("N") + ".jsonl");
+            var file = Path.Combine(Path.GetTempPath(), "ontrack-ads-" + Guid.NewGuid().ToString("N") + ".jsonl");
             File.WriteAllLines(file, advertisements);
             CrossBluetoothLE.AdvertisementsFile = file;
         }
