@@ -391,11 +391,18 @@ namespace SQLite.Net
             var result = new List<object>();
             lock (sync)
             {
-                using (var command = NewCommand(query, args))
-                using (var reader = command.ExecuteReader())
+                try
                 {
-                    while (reader.Read())
-                        result.Add(mapping.CreateObject(reader, StoreDateTimeAsTicks));
+                    using (var command = NewCommand(query, args))
+                    using (var reader = command.ExecuteReader())
+                    {
+                        while (reader.Read())
+                            result.Add(mapping.CreateObject(reader, StoreDateTimeAsTicks));
+                    }
+                }
+                catch (SqliteException ex)
+                {
+                    throw new SQLiteException(ex.Message, ex);
                 }
             }
             return result;

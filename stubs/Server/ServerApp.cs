@@ -59,7 +59,7 @@ namespace Stubs.Server
         /// <summary>Starts a server on a free port of 127.0.0.1; BaseUrl is like "http://127.0.0.1:PORT/".</summary>
         public static async Task<(WebApplication App, string BaseUrl)> StartAsync(string seedFile = null)
         {
-            var app = Build(new[] { "--urls", "http://127.0.0.1:0" }, seedFile);
+            var app = Build(new[] { "--urls", "http://127.0.0.1:0", "--hostBuilder:reloadConfigOnChange=false" }, seedFile);
             await app.StartAsync();
             var address = app.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses.First();
             return (app, address.TrimEnd('/') + "/");
