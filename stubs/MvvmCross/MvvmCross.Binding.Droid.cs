@@ -112,6 +112,7 @@ namespace MvvmCross.Binding.Droid.BindingContext
 					case "Hint" when target is TextView th: th.Hint = value?.ToString(); return true;
 					case "ItemsSource" when target is MvvmCross.Binding.Droid.Views.IMvxWithTemplates list: list.ItemsSource = value as IEnumerable; return true;
 					case "BackgroundColor" when value is Android.Graphics.Color c: v.SetBackgroundColor(c); return true;
+					case "DrawableName" when target is ImageView iv: iv.SetImageResource(string.IsNullOrEmpty(value as string) ? 0 : AndroidHost.GetIdentifier((string)value, "drawable")); return true;
 					case "TextColor" when target is TextView tc && value is Android.Graphics.Color c2: tc.SetTextColor(c2); return true;
 				}
 				return false;
