@@ -29,8 +29,9 @@ namespace OnTrack.Host
 						case "type": AndroidHost.RunOnUiThread(() => ((TextView)Find(words[1])).Type(words.Length > 2 ? words[2] : "")); break;
 						case "back": AndroidHost.RunOnUiThread(Back); break;
 						case "show": Show(); break;
+						case "scan": Scan(line.Trim().Substring(4).Trim()); break;
 						case "": break;
-						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | back | show"); break;
+						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | back | show | scan <code>"); break;
 					}
 				}
 				catch (Exception e) { Console.WriteLine("host: " + e.Message); }
@@ -72,6 +73,13 @@ namespace OnTrack.Host
 					Console.WriteLine("fragment " + f.GetType().Name);
 			foreach (var view in Screens().SelectMany(s => s.Descendants()).Where(v => v.Id > 0 || !string.IsNullOrEmpty(Shows(v))))
 				Console.WriteLine($"  {AndroidHost.GetResourceName(view.Id) ?? "-"} {view.Visibility} {Shows(view)}");
+		}
+
+		// A code held in front of the camera: its decoder reads it, as a Code 128 barcode, on its own thread as on the phone.
+		static void Scan(string code)
+		{
+			if (Com.Codecorp.CortexDecoderLibrary.CortexDecoderLibrary.Current?.Present(code, Com.Codecorp.CortexDecoderLibrary.Symbologies.SymbologyType.Code128) != true)
+				Console.WriteLine("host: the camera is not decoding");
 		}
 
 		// A field's text, else its hint.

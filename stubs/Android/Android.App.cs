@@ -127,6 +127,7 @@ namespace Android.App
 		internal Activity Caller;
 		Window _window;
 		MenuInflater _menuInflater;
+		ActionBar _actionBar;
 
 		public Activity() { }
 		public Activity(IntPtr javaReference, JniHandleOwnership transfer) { }
@@ -144,7 +145,8 @@ namespace Android.App
 		public virtual bool HasWindowFocus => _resumed;
 		public virtual Java.Lang.ICharSequence TitleFormatted { get; set; }
 		public virtual string Title { get; set; }
-		public virtual ActionBar ActionBar => null;
+		/// <summary>The window's action bar, when the activity's theme gives it one (AndroidHost.HasActionBar).</summary>
+		public virtual ActionBar ActionBar => _actionBar ??= AndroidHost.HasActionBar(this) ? new ActionBar() : null;
 		public Activity Parent => null;
 		public virtual Android.Views.IWindowManager WindowManager => (IWindowManager)GetSystemService(WindowService);
 		public Result ResultCode { get; private set; } = Result.Canceled;
@@ -1020,6 +1022,27 @@ namespace Android.App
 						if (n != null) map[e.Name.LocalName + "/" + n] = e.Value;
 					}
 			return values = map;
+		}
+
+		/// <summary>Whether an activity's theme (its own, else the application's in Properties/AndroidManifest.xml) gives its window an
+		/// action bar: a style of values/*.xml has its parent's (named, else the part of its name before the last dot); a platform
+		/// theme has one unless it is a NoActionBar or NoTitleBar theme; an AppCompat theme leaves the window none (the support
+		/// action bar of an AppCompatActivity is its own).</summary>
+		public static bool HasActionBar(Activity activity)
+		{
+			var theme = activity.GetType().GetCustomAttribute<ActivityAttribute>()?.Theme ?? Application?.GetType().GetCustomAttribute<ApplicationAttribute>()?.Theme;
+			var manifest = ResourceDirectory == null ? null : Path.Combine(ResourceDirectory, "..", "Properties", "AndroidManifest.xml");
+			if (theme == null && manifest != null && File.Exists(manifest))
+				theme = (string)System.Xml.Linq.XDocument.Load(manifest).Root.Element("application")?.Attribute(System.Xml.Linq.XName.Get("theme", "http://schemas.android.com/apk/res/android"));
+			var styles = ResourceDirectory == null || !Directory.Exists(Path.Combine(ResourceDirectory, "values")) ? new List<System.Xml.Linq.XElement>()
+				: Directory.GetFiles(Path.Combine(ResourceDirectory, "values"), "*.xml").SelectMany(f => System.Xml.Linq.XDocument.Load(f).Root.Elements("style")).ToList();
+			for (var name = theme?.Split('/', ':').Last(); name != null;)
+			{
+				var style = styles.FirstOrDefault(e => (string)e.Attribute("name") == name);
+				if (style == null) return !name.Contains("AppCompat") && !name.Contains("NoActionBar") && !name.Contains("NoTitleBar");
+				name = ((string)style.Attribute("parent"))?.Split('/', ':').Last() ?? (name.Contains('.') ? name.Substring(0, name.LastIndexOf('.')) : null);
+			}
+			return false;
 		}
 
 		public static string GetValue(string type, string name) => Values().TryGetValue(type + "/" + name, out var v) ? v : null;
