@@ -120,10 +120,18 @@ namespace Android.Support.Design.Widget
 
 	public class FloatingActionButton : Android.Widget.ImageButton
 	{
-		public FloatingActionButton(Context context) : base(context) { }
-		public FloatingActionButton(Context context, IAttributeSet attrs) : base(context, attrs) { }
-		public FloatingActionButton(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
-		public FloatingActionButton(IntPtr javaReference, JniHandleOwnership transfer) : base(null) { }
+		public FloatingActionButton(Context context) : base(context) { Background = DefaultBackground(); }
+		public FloatingActionButton(Context context, IAttributeSet attrs) : base(context, attrs) { Background = DefaultBackground(); }
+		public FloatingActionButton(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { Background = DefaultBackground(); }
+		public FloatingActionButton(IntPtr javaReference, JniHandleOwnership transfer) : base(null) { Background = DefaultBackground(); }
+		/// <summary>The button's own background on the phone: a circle in the theme's accent colour (colorAccent).</summary>
+		static Drawable DefaultBackground()
+		{
+			var circle = new GradientDrawable();
+			circle.SetShape(ShapeType.Oval);
+			circle.SetColor(Android.App.AndroidHost.GetColorResource(Android.App.AndroidHost.GetIdentifier("colorAccent", "color")));
+			return circle;
+		}
 		public Android.Content.Res.ColorStateList BackgroundTintList { get; set; }
 		public int Size { get; set; }
 		public bool UseCompatPadding { get; set; }
