@@ -1,9 +1,11 @@
 // Stands in for Mono.Android's Android.App.Job (JobService, JobInfo, JobScheduler).
-// Plain stand-in of the phone: the scheduler keeps the jobs scheduled (one per id) and gives them back; it does
-// not run them on its own.
+// Plain stand-in of the phone: the scheduler keeps the jobs scheduled (one per id) and gives them back, and runs each
+// as the system does: a periodic job each time its interval has passed, another at once; the job's service is made,
+// handed the job on the main thread (OnStartJob), and ends when OnStartJob returns false or it calls JobFinished.
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using Android.Content;
 
 namespace Android.App.Job
@@ -20,6 +22,7 @@ namespace Android.App.Job
 
         public void JobFinished(JobParameters @params, bool wantsReschedule)
         {
+            OnDestroy();
         }
 
         public override Android.OS.IBinder OnBind(Intent intent)
@@ -98,6 +101,7 @@ namespace Android.App.Job
         public const int ResultFailure = 0;
 
         readonly List<JobInfo> jobs = new List<JobInfo>();
+        readonly Dictionary<int, Timer> timers = new Dictionary<int, Timer>();
 
         public IList<JobInfo> AllPendingJobs
         {
@@ -117,8 +121,9 @@ namespace Android.App.Job
         {
             lock (jobs)
             {
-                jobs.RemoveAll(j => j.Id == job.Id);
+                Cancel(job.Id);
                 jobs.Add(job);
+                timers[job.Id] = new Timer(_ => Run(job), null, job.IsPeriodic ? job.IntervalMillis : 0, job.IsPeriodic ? job.IntervalMillis : Timeout.Infinite);
             }
             return ResultSuccess;
         }
@@ -128,6 +133,11 @@ namespace Android.App.Job
             lock (jobs)
             {
                 jobs.RemoveAll(j => j.Id == jobId);
+                Timer timer;
+                if (timers.Remove(jobId, out timer))
+                {
+                    timer.Dispose();
+                }
             }
         }
 
@@ -136,6 +146,38 @@ namespace Android.App.Job
             lock (jobs)
             {
                 jobs.Clear();
+                foreach (var timer in timers.Values)
+                {
+                    timer.Dispose();
+                }
+                timers.Clear();
+            }
+        }
+
+        /// <summary>
+        /// The job's time has come: the system starts its service and hands it the job; a job that is not periodic is then done.
+        /// </summary>
+        void Run(JobInfo job)
+        {
+            if (!job.IsPeriodic)
+            {
+                Cancel(job.Id);
+            }
+            try
+            {
+                var service = (JobService)Activator.CreateInstance(job.Service.Type);
+                Android.App.AndroidHost.RunOnUiThread(() =>
+                {
+                    service.OnCreate();
+                    if (!service.OnStartJob(new JobParameters(job.Id)))
+                    {
+                        service.OnDestroy();
+                    }
+                });
+            }
+            catch (Exception e)
+            {
+                Android.App.AndroidHost.Output("host: job " + job.Id + ": " + e.Message);
             }
         }
     }
