@@ -1,6 +1,7 @@
 // The Android host's part of the start: creates the application, starts the launcher activity, then hands each
 // line of standard input to the stand-in views as a person's input. The machinery is in stubs/Android.
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Android.App;
@@ -30,8 +31,9 @@ namespace OnTrack.Host
 						case "back": AndroidHost.RunOnUiThread(Back); break;
 						case "show": Show(); break;
 						case "scan": Scan(line.Trim().Substring(4).Trim()); break;
+						case "position": Position(line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries)); break;
 						case "": break;
-						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | back | show | scan <code>"); break;
+						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | back | show | scan <code> | position <latitude> <longitude> [accuracy m]"); break;
 					}
 				}
 				catch (Exception e) { Console.WriteLine("host: " + e.Message); }
@@ -81,6 +83,10 @@ namespace OnTrack.Host
 			if (Com.Codecorp.CortexDecoderLibrary.CortexDecoderLibrary.Current?.Present(code, Com.Codecorp.CortexDecoderLibrary.Symbologies.SymbologyType.Code128) != true)
 				Console.WriteLine("host: the camera is not decoding");
 		}
+
+		// The phone's position (a GPS fix, accuracy 5 m unless given), e.g. "position 51.5072 -0.1276".
+		static void Position(string[] words) => Android.Gms.Location.LocationServices.SetPosition(double.Parse(words[1], CultureInfo.InvariantCulture),
+			double.Parse(words[2], CultureInfo.InvariantCulture), words.Length > 3 ? float.Parse(words[3], CultureInfo.InvariantCulture) : 5);
 
 		// A field's text, else its hint.
 		static string Shows(View view) => view is TextView t ? (string.IsNullOrEmpty(t.Text) ? t.Hint : t.Text) : null;

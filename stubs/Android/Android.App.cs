@@ -426,11 +426,14 @@ namespace Android.App
 		public static PendingIntent GetActivity(Context context, int requestCode, Intent intent, int flags) => new PendingIntent(context, intent, 0);
 		public static PendingIntent GetBroadcast(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(context, intent, 1);
 		public static PendingIntent GetService(Context context, int requestCode, Intent intent, PendingIntentFlags flags) => new PendingIntent(context, intent, 2);
-		public void Send()
+		public void Send() => Send(Context, 0, null);
+		/// <summary>Sends the intent with the extras of fillInIntent added, as the phone fills it in.</summary>
+		public void Send(Context context, int code, Intent fillInIntent)
 		{
-			if (Kind == 0) Context.StartActivity(Intent);
-			else if (Kind == 1) Context.SendBroadcast(Intent);
-			else Context.StartService(Intent);
+			var intent = fillInIntent == null ? Intent : new Intent(Intent).PutExtras(fillInIntent.Extras);
+			if (Kind == 0) Context.StartActivity(intent);
+			else if (Kind == 1) Context.SendBroadcast(intent);
+			else Context.StartService(intent);
 		}
 		public void Cancel() { }
 		public IntentSender IntentSender => new IntentSender();

@@ -1,8 +1,11 @@
 // Stands in for Google Play services' Android.Gms.Location (fused location, location settings, geofencing).
-// Plain stand-in of the phone. There is no GPS here: the phone's position is the one last given with the fused
-// provider's own mock calls (SetMockMode(client, true), then SetMockLocation(client, location)). A request for
-// updates is answered with that position (if there is one), up to the request's number of updates; a new mock
-// position goes to the listeners still registered. The geofencing client keeps the geofences it is given.
+// Plain stand-in of the phone. There is no GPS here: the phone's position is the one last given by the host's input
+// (LocationServices.SetPosition, a fix as GPS gives it) or with the fused provider's own mock calls
+// (SetMockMode(client, true), then SetMockLocation(client, location)). A request for updates is answered with that
+// position (if there is one), up to the request's number of updates; a new position goes to the listeners still
+// registered. The geofencing client keeps the geofences it is given until they expire or are removed; when the
+// position enters or leaves one (or is already inside, or outside, when it is added, as the request's initial
+// trigger asks) and the geofence asks for that transition, its pending intent is sent with the transition a second later.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -57,6 +60,21 @@ namespace Android.Gms.Location
         public static GeofencingClient GetGeofencingClient(Context context)
         {
             return geofencingClient;
+        }
+
+        /// <summary>
+        /// The phone's own fix (the host's input), taken now as GPS gives it: the fused provider's position from now on.
+        /// </summary>
+        public static void SetPosition(double latitude, double longitude, float accuracyMeters)
+        {
+            fusedLocationProvider.Move(new Android.Locations.Location("fused")
+            {
+                Latitude = latitude,
+                Longitude = longitude,
+                Accuracy = accuracyMeters,
+                Time = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
+                ElapsedRealtimeNanos = Android.OS.SystemClock.ElapsedRealtimeNanos()
+            });
         }
 
         class FusedLocationProvider : IFusedLocationProviderApi
@@ -120,21 +138,33 @@ namespace Android.Gms.Location
             /// </summary>
             public Task<Statuses> SetMockLocation(GoogleApiClient client, Android.Locations.Location mockLocation)
             {
-                ILocationListener[] waiting;
                 lock (gate)
                 {
                     if (!mockMode)
                     {
                         return Task.FromResult(new Statuses(8));
                     }
-                    position = mockLocation;
+                }
+                Move(mockLocation);
+                return Task.FromResult(new Statuses(0));
+            }
+
+            /// <summary>
+            /// A new position: handed to the listeners registered, then to the geofences.
+            /// </summary>
+            internal void Move(Android.Locations.Location location)
+            {
+                ILocationListener[] waiting;
+                lock (gate)
+                {
+                    position = location;
                     waiting = listeners.Keys.ToArray();
                 }
                 foreach (var listener in waiting)
                 {
-                    Deliver(listener, mockLocation);
+                    Deliver(listener, location);
                 }
-                return Task.FromResult(new Statuses(0));
+                geofencingClient.Cross(location);
             }
 
             void Deliver(ILocationListener listener, Android.Locations.Location location)
@@ -340,7 +370,7 @@ namespace Android.Gms.Location
             return geofence;
         }
 
-        class CircularGeofence : Java.Lang.Object, IGeofence
+        internal class CircularGeofence : Java.Lang.Object, IGeofence
         {
             public string RequestId { get; set; }
             public double Latitude { get; set; }
@@ -392,11 +422,20 @@ namespace Android.Gms.Location
     }
 
     /// <summary>
-    /// Keeps the geofences added, each with the pending intent that a transition would start.
+    /// Keeps the geofences added, each with the pending intent that a transition starts, and whether the position is inside.
     /// </summary>
     public class GeofencingClient : Java.Lang.Object
     {
-        readonly List<KeyValuePair<IGeofence, Android.App.PendingIntent>> geofences = new List<KeyValuePair<IGeofence, Android.App.PendingIntent>>();
+        readonly List<Fence> geofences = new List<Fence>();
+
+        class Fence
+        {
+            internal GeofenceBuilder.CircularGeofence Geofence;
+            internal Android.App.PendingIntent PendingIntent;
+            internal int InitialTrigger;
+            internal DateTime Expires;
+            internal bool? Inside;
+        }
 
         public IList<IGeofence> Geofences
         {
@@ -404,7 +443,7 @@ namespace Android.Gms.Location
             {
                 lock (geofences)
                 {
-                    return geofences.Select(g => g.Key).ToList();
+                    return geofences.Select(g => (IGeofence)g.Geofence).ToList();
                 }
             }
         }
@@ -413,11 +452,22 @@ namespace Android.Gms.Location
         {
             lock (geofences)
             {
-                foreach (var geofence in geofencingRequest.Geofences)
+                foreach (GeofenceBuilder.CircularGeofence geofence in geofencingRequest.Geofences)
                 {
-                    geofences.RemoveAll(g => g.Key.RequestId == geofence.RequestId);
-                    geofences.Add(new KeyValuePair<IGeofence, Android.App.PendingIntent>(geofence, pendingIntent));
+                    geofences.RemoveAll(g => g.Geofence.RequestId == geofence.RequestId);
+                    geofences.Add(new Fence
+                    {
+                        Geofence = geofence,
+                        PendingIntent = pendingIntent,
+                        InitialTrigger = geofencingRequest.InitialTrigger,
+                        Expires = geofence.ExpirationDurationMillis < 0 ? DateTime.MaxValue : DateTime.UtcNow.AddMilliseconds(geofence.ExpirationDurationMillis)
+                    });
                 }
+            }
+            var position = LocationServices.FusedLocationApi.GetLastLocation(null);
+            if (position != null)
+            {
+                Cross(position);
             }
             return new Android.Gms.Tasks.CompletedTask();
         }
@@ -426,9 +476,39 @@ namespace Android.Gms.Location
         {
             lock (geofences)
             {
-                geofences.RemoveAll(g => g.Value == pendingIntent);
+                geofences.RemoveAll(g => g.PendingIntent == pendingIntent);
             }
             return new Android.Gms.Tasks.CompletedTask();
+        }
+
+        /// <summary>
+        /// The position is at location: each geofence it enters or leaves (or, first placed, is inside or outside of, as the
+        /// request's initial trigger asks) sends its pending intent with that transition, if the geofence asks for it.
+        /// </summary>
+        internal void Cross(Android.Locations.Location location)
+        {
+            var fired = new List<KeyValuePair<Android.App.PendingIntent, int>>();
+            lock (geofences)
+            {
+                geofences.RemoveAll(g => g.Expires <= DateTime.UtcNow);
+                foreach (var fence in geofences)
+                {
+                    var centre = new Android.Locations.Location(null) { Latitude = fence.Geofence.Latitude, Longitude = fence.Geofence.Longitude };
+                    var inside = location.DistanceTo(centre) <= fence.Geofence.Radius;
+                    var transition = inside ? Geofence.GeofenceTransitionEnter : Geofence.GeofenceTransitionExit;
+                    var crossed = fence.Inside.HasValue ? fence.Inside != inside : (fence.InitialTrigger & transition) != 0;
+                    fence.Inside = inside;
+                    if (crossed && (fence.Geofence.TransitionTypes & transition) != 0)
+                    {
+                        fired.Add(new KeyValuePair<Android.App.PendingIntent, int>(fence.PendingIntent, transition));
+                    }
+                }
+            }
+            // Play services alerts a moment later, not within the call that moved or added.
+            foreach (var fire in fired)
+            {
+                Task.Delay(1000).ContinueWith(_ => fire.Key.Send(Android.App.Application.Context, 0, new Intent().PutExtra(GeofencingEvent.TransitionExtra, fire.Value)));
+            }
         }
     }
 
