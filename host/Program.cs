@@ -5,6 +5,7 @@ using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Android.App;
+using Android.Bluetooth;
 using Android.Views;
 using Android.Widget;
 
@@ -32,8 +33,9 @@ namespace OnTrack.Host
 						case "show": Show(); break;
 						case "scan": Scan(line.Trim().Substring(4).Trim()); break;
 						case "position": Position(line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries)); break;
+						case "bluetooth": AndroidHost.RunOnUiThread(() => _ = words[1] == "on" ? BluetoothAdapter.DefaultAdapter.Enable() : BluetoothAdapter.DefaultAdapter.Disable()); break;
 						case "": break;
-						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | back | show | scan <code> | position <latitude> <longitude> [accuracy m]"); break;
+						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | back | show | scan <code> | position <latitude> <longitude> [accuracy m] | bluetooth on|off"); break;
 					}
 				}
 				catch (Exception e) { Console.WriteLine("host: " + e.Message); }

@@ -1,13 +1,15 @@
 // Stands in for Plugin.BLE (namespace Plugin.BLE): a plain stand-in of the phone's Bluetooth LE radio.
-// There is no radio here. The stand-in's state is a settable property (StateChanged fires on change; the first
-// state comes from $ONTRACK_BLE_STATE, e.g. "Off", else On). A scan reports the advertisements listed in the
+// There is no radio here. The stand-in's state is a settable property (StateChanged fires on change); it follows the
+// phone's Bluetooth adapter (Android.Bluetooth) through the adapter's state broadcast, as the plug-in does on Android,
+// and starts as the adapter is (on, else the state $ONTRACK_BLE_STATE names, e.g. "Off" or "Unavailable"). A scan reports the advertisements listed in the
 // file that CrossBluetoothLE.AdvertisementsFile names (default $ONTRACK_BLE_ADVERTISEMENTS), read anew at each
 // scan start, so a scan runs on made input. The file holds one JSON object per line ('#' lines and blank lines
 // are skipped):
 //   {"id":"AA:BB:CC:DD:EE:FF","name":"tag 1","rssi":-60,"afterMs":0,
 //    "records":[{"type":"ManufacturerSpecificData","data":"0c03..."}]}
 // id is a Guid or a MAC address (read as 00000000-0000-0000-0000-aabbccddeeff); type is a record type name
-// or its number (255); data is hex; afterMs (optional) is when in the scan the device is reported.
+// or its number (255); data is hex; afterMs (optional) is when in the scan the device is reported. A scan ends at the
+// adapter's ScanTimeout (ms); a negative one scans until stopped.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -40,8 +42,34 @@ namespace Plugin.BLE
         internal BluetoothLERadio()
         {
             BluetoothState initial;
-            state = Enum.TryParse(Environment.GetEnvironmentVariable("ONTRACK_BLE_STATE"), true, out initial) ? initial : BluetoothState.On;
+            state = Android.Bluetooth.BluetoothAdapter.DefaultAdapter.IsEnabled ? BluetoothState.On
+                : Enum.TryParse(Environment.GetEnvironmentVariable("ONTRACK_BLE_STATE"), true, out initial) ? initial : BluetoothState.Off;
             Adapter = new RadioAdapter(this);
+            Android.App.AndroidHost.RegisterReceiver(new AdapterStateReceiver(this), new Android.Content.IntentFilter(Android.Bluetooth.BluetoothAdapter.ActionStateChanged));
+        }
+
+        /// <summary>
+        /// The adapter's state broadcast, taken up as the radio's state.
+        /// </summary>
+        class AdapterStateReceiver : Android.Content.BroadcastReceiver
+        {
+            readonly BluetoothLERadio radio;
+
+            internal AdapterStateReceiver(BluetoothLERadio radio)
+            {
+                this.radio = radio;
+            }
+
+            public override void OnReceive(Android.Content.Context context, Android.Content.Intent intent)
+            {
+                switch ((Android.Bluetooth.State)intent.GetIntExtra(Android.Bluetooth.BluetoothAdapter.ExtraState, -1))
+                {
+                    case Android.Bluetooth.State.On: radio.State = BluetoothState.On; break;
+                    case Android.Bluetooth.State.Off: radio.State = BluetoothState.Off; break;
+                    case Android.Bluetooth.State.TurningOn: radio.State = BluetoothState.TurningOn; break;
+                    case Android.Bluetooth.State.TurningOff: radio.State = BluetoothState.TurningOff; break;
+                }
+            }
         }
 
         public event EventHandler<BluetoothStateChangedArgs> StateChanged;
@@ -105,7 +133,7 @@ namespace Plugin.BLE
                 foreach (var entry in radio.IsOn ? ReadAdvertisements() : new List<ListedDevice>())
                 {
                     var wait = started.AddMilliseconds(entry.AfterMs) - DateTime.UtcNow;
-                    if (entry.AfterMs >= ScanTimeout)
+                    if (ScanTimeout >= 0 && entry.AfterMs >= ScanTimeout)
                     {
                         continue;
                     }
@@ -123,6 +151,11 @@ namespace Plugin.BLE
                     {
                         DeviceDiscovered?.Invoke(this, new DeviceEventArgs { Device = device });
                     }
+                }
+                // A negative timeout scans until stopped.
+                if (ScanTimeout < 0)
+                {
+                    await Task.Delay(Timeout.Infinite, cts.Token);
                 }
                 var left = started.AddMilliseconds(ScanTimeout) - DateTime.UtcNow;
                 if (left > TimeSpan.Zero)
