@@ -542,7 +542,7 @@ namespace Android.App
 		static readonly Dictionary<string, SharedPreferences> preferences = new Dictionary<string, SharedPreferences>();
 		static readonly Queue<Action> pending = new Queue<Action>();
 		static readonly List<Dialog> dialogs = new List<Dialog>();
-		static int busy;
+		static int busy, uiThread;
 		static string dataDir;
 
 		public static Application Application { get; private set; }
@@ -629,9 +629,26 @@ namespace Android.App
 			{
 				if (busy > 0) { pending.Enqueue(action); return; }
 				busy++;
+				uiThread = System.Environment.CurrentManagedThreadId;
 			}
 			try { action(); }
 			finally { Drain(); }
+		}
+
+		/// <summary>A step the phone takes at once on the UI thread (PopBackStackImmediate …): in place when called there,
+		/// else in turn, waiting for its result.</summary>
+		public static T RunNow<T>(Func<T> step)
+		{
+			bool onUiThread;
+			lock (gate) onUiThread = busy > 0 && uiThread == System.Environment.CurrentManagedThreadId;
+			if (onUiThread) return step();
+			T result = default;
+			using (var done = new System.Threading.ManualResetEventSlim())
+			{
+				RunOnUiThread(() => { try { result = step(); } finally { done.Set(); } });
+				done.Wait();
+			}
+			return result;
 		}
 
 		/// <summary>A finger on a view: the click of the view or of the nearest parent that takes clicks; inside a list row that

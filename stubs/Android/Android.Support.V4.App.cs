@@ -329,9 +329,9 @@ namespace Android.Support.V4.App
 		public void PopBackStack() => AndroidHost.RunOnUiThread(() => PopOne());
 		public void PopBackStack(string name, int flags) => AndroidHost.RunOnUiThread(() => PopTo(name, flags));
 		public void PopBackStack(int id, int flags) => AndroidHost.RunOnUiThread(() => { while (backStack.Count > 0 && PopOne()) { } });
-		public bool PopBackStackImmediate() { bool r = false; AndroidHost.RunOnUiThread(() => r = PopOne()); return r; }
-		public bool PopBackStackImmediate(int id, int flags) { bool r = false; AndroidHost.RunOnUiThread(() => r = PopToId(id, flags)); return r; }
-		public bool PopBackStackImmediate(string name, int flags) { bool r = false; AndroidHost.RunOnUiThread(() => r = PopTo(name, flags)); return r; }
+		public bool PopBackStackImmediate() => AndroidHost.RunNow(PopOne);
+		public bool PopBackStackImmediate(int id, int flags) => AndroidHost.RunNow(() => PopToId(id, flags));
+		public bool PopBackStackImmediate(string name, int flags) => AndroidHost.RunNow(() => PopTo(name, flags));
 
 		bool PopTo(string name, int flags)
 		{
