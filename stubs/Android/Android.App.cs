@@ -325,12 +325,44 @@ namespace Android.App
 	public class AlertDialog : Dialog
 	{
 		internal readonly Dictionary<int, (string text, EventHandler<DialogClickEventArgs> handler)> Buttons = new Dictionary<int, (string, EventHandler<DialogClickEventArgs>)>();
+		string[] items = new string[0];
+		EventHandler<DialogClickEventArgs> itemsHandler;
 		public AlertDialog(Context context) : base(context) { }
 		public string Message { get; private set; }
 		public void SetMessage(string message) { Message = message; }
 		public Android.Widget.Button GetButton(int whichButton) => Buttons.ContainsKey(whichButton) ? new Android.Widget.Button(Context) { Text = Buttons[whichButton].text } : null;
 		/// <summary>The host's input presses a button (-1 positive, -2 negative, -3 neutral).</summary>
 		public void Press(int which) { if (Buttons.TryGetValue(which, out var b)) b.handler?.Invoke(this, new DialogClickEventArgs(which)); Dismiss(); }
+
+		/// <summary>Shows the dialog as the phone lays it out: its message, the app's own view, its choices, then its buttons
+		/// (neutral, negative, positive), each a view a finger can tap; a choice runs the handler with its index, then the dialog goes.</summary>
+		public override void Show()
+		{
+			if (!IsShowing)
+			{
+				var layout = new Android.Widget.LinearLayout(Context) { Orientation = Android.Widget.Orientation.Vertical };
+				if (!string.IsNullOrEmpty(Message)) layout.AddView(new Android.Widget.TextView(Context) { Id = Android.Resource.Id.Message, Text = Message });
+				if (ContentView != null) layout.AddView(ContentView);
+				for (int i = 0; i < items.Length; i++)
+				{
+					var which = i;
+					var choice = new Android.Widget.TextView(Context) { Text = items[i] };
+					choice.Click += (s, e) => { itemsHandler?.Invoke(this, new DialogClickEventArgs(which)); Dismiss(); };
+					layout.AddView(choice);
+				}
+				var buttons = new[] { -3, -2, -1 }.Where(Buttons.ContainsKey).ToList();
+				foreach (var which in buttons)
+				{
+					var button = new Android.Widget.Button(Context) { Text = Buttons[which].text };
+					button.Click += (s, e) => Press(which);
+					layout.AddView(button);
+				}
+				Window.SetContentView(layout);
+				var answers = items.Concat(buttons.Select(w => Buttons[w].text)).Select(t => " [" + t + "]");
+				AndroidHost.Output("[dialog] " + string.Join(": ", new[] { Title, Message }.Where(t => !string.IsNullOrEmpty(t))) + string.Concat(answers));
+			}
+			base.Show();
+		}
 
 		public class Builder : Java.Lang.Object
 		{
@@ -350,6 +382,7 @@ namespace Android.App
 			public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { _dialog.Buttons[-3] = (text, handler); return this; }
 			public Builder SetPositiveButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetPositiveButton(_dialog.Context.GetString(textId), handler);
 			public Builder SetNegativeButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetNegativeButton(_dialog.Context.GetString(textId), handler);
+			public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler) { _dialog.items = items; _dialog.itemsHandler = handler; return this; }
 			public Builder SetOnKeyListener(IDialogInterfaceOnKeyListener listener) { _dialog.SetOnKeyListener(listener); return this; }
 			public AlertDialog Create() => _dialog;
 			public AlertDialog Show() { _dialog.Show(); return _dialog; }

@@ -1,5 +1,6 @@
-// Stands in for Acr.UserDialogs (namespace Acr.UserDialogs): a plain stand-in of the phone's dialogs. Dialogs are
-// written to the console and the host's input answers them.
+// Stands in for Acr.UserDialogs (namespace Acr.UserDialogs): a plain stand-in of the phone's dialogs. Alerts and action
+// sheets are the phone's AlertDialogs on the top activity (the host lists them and a tap answers them); toasts and
+// loading are written to the console.
 namespace Acr.UserDialogs
 {
     public interface IUserDialogs
@@ -108,9 +109,6 @@ namespace Acr.UserDialogs
 
     public class ConsoleUserDialogs : IUserDialogs
     {
-        /// <summary>The action sheet on screen: the host answers it by running one option's Action.</summary>
-        public ActionSheetConfig CurrentActionSheet { get; private set; }
-
         /// <summary>The toast on screen (its action, if any, can be tapped by the host).</summary>
         public ToastConfig CurrentToast { get; private set; }
 
@@ -118,7 +116,7 @@ namespace Acr.UserDialogs
 
         public void Alert(string message, string title = null, string okText = null)
         {
-            System.Console.WriteLine("[alert] " + (title == null ? "" : title + ": ") + message);
+            Show(new Android.App.AlertDialog.Builder(Android.App.AndroidHost.CurrentActivity).SetTitle(title).SetMessage(message).SetPositiveButton(okText ?? "Ok", null));
         }
 
         public System.IDisposable Toast(ToastConfig config)
@@ -138,15 +136,20 @@ namespace Acr.UserDialogs
             return Toast(config);
         }
 
+        /// <summary>The options are the dialog's choices: a tap on one runs its Action.</summary>
         public System.IDisposable ActionSheet(ActionSheetConfig config)
         {
-            CurrentActionSheet = config;
-            System.Console.WriteLine("[action sheet] " + config.Title);
-            for (int i = 0; i < config.Options.Count; i++)
-            {
-                System.Console.WriteLine("  " + i + ": " + config.Options[i].Text);
-            }
-            return new Dismiss(() => { if (CurrentActionSheet == config) CurrentActionSheet = null; });
+            var options = System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Select(config.Options, o => o.Text));
+            var dialog = Show(new Android.App.AlertDialog.Builder(Android.App.AndroidHost.CurrentActivity).SetTitle(config.Title)
+                .SetItems(options, (sender, args) => config.Options[args.Which].Action?.Invoke()));
+            return new Dismiss(() => Android.App.AndroidHost.RunOnUiThread(dialog.Dismiss));
+        }
+
+        static Android.App.AlertDialog Show(Android.App.AlertDialog.Builder builder)
+        {
+            var dialog = builder.Create();
+            Android.App.AndroidHost.RunOnUiThread(dialog.Show);
+            return dialog;
         }
 
         public void ShowLoading(string title = null)
