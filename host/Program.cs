@@ -25,12 +25,13 @@ namespace OnTrack.Host
 				{
 					switch (words[0])
 					{
-						case "tap": AndroidHost.RunOnUiThread(() => AndroidHost.Tap(Find(line.Trim().Substring(4)))); break;
+						case "tap": AndroidHost.RunOnUiThread(() => Tap(line.Trim().Substring(4))); break;
+						case "enter": AndroidHost.RunOnUiThread(() => AndroidHost.Enter((TextView)Find(words[1]))); break;
 						case "type": AndroidHost.RunOnUiThread(() => ((TextView)Find(words[1])).Type(words.Length > 2 ? words[2] : "")); break;
 						case "back": AndroidHost.RunOnUiThread(Back); break;
 						case "show": Show(); break;
 						case "": break;
-						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | back | show"); break;
+						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | enter <id> | back | show"); break;
 					}
 				}
 				catch (Exception e) { Console.WriteLine("host: " + e.Message); }
@@ -42,12 +43,20 @@ namespace OnTrack.Host
 			.Append(AndroidHost.CurrentActivity?.Window.DecorView).Where(v => v != null).ToArray();
 
 		// The shown view with that id, else the shown view showing that text (a row of a list, a field's hint).
-		static View Find(string name)
+		static View Find(string name, bool required = true)
 		{
 			var id = AndroidHost.GetIdentifier(name, "id");
 			return Screens().SelectMany(s => s.Descendants()).Where(v => v.IsShown)
 				.OrderBy(v => v.Id == id && id != 0 ? 0 : 1).FirstOrDefault(v => (v.Id == id && id != 0) || Shows(v) == name)
-				?? throw new ArgumentException("no view shown with id or text " + name);
+				?? (required ? throw new ArgumentException("no view shown with id or text " + name) : null);
+		}
+
+		// A shown view, else an item of the toolbar's options menu.
+		static void Tap(string name)
+		{
+			var view = Find(name, false);
+			if (view != null) AndroidHost.Tap(view);
+			else AndroidHost.SelectOptionsItem(AndroidHost.CurrentActivity, name);
 		}
 
 		static void Back()
@@ -70,7 +79,22 @@ namespace OnTrack.Host
 			if (activity is Android.Support.V4.App.FragmentActivity fa)
 				foreach (var f in fa.SupportFragmentManager.Fragments.Where(f => f.IsAdded))
 					Console.WriteLine("fragment " + f.GetType().Name);
-			foreach (var view in Screens().SelectMany(s => s.Descendants()).Where(v => v.Id > 0 || !string.IsNullOrEmpty(Shows(v))))
+			foreach (var dialog in AndroidHost.Dialogs.Reverse().Where(d => d.Window.DecorView != null))
+			{
+				Console.WriteLine("dialog " + dialog.Title);
+				Views(dialog.Window.DecorView);
+			}
+			Views(activity?.Window.DecorView);
+			foreach (var item in AndroidHost.OptionsItems(activity))
+			{
+				var icon = AndroidHost.GetResourceName(item.Icon?.ResourceId ?? 0);
+				Console.WriteLine($"  menu {AndroidHost.GetResourceName(item.ItemId) ?? item.ItemId.ToString()} {item.Title}{(icon == null ? "" : " (icon " + icon + ")")}");
+			}
+		}
+
+		static void Views(View screen)
+		{
+			foreach (var view in screen?.Descendants().Where(v => v.Id > 0 || !string.IsNullOrEmpty(Shows(v))) ?? Enumerable.Empty<View>())
 				Console.WriteLine($"  {AndroidHost.GetResourceName(view.Id) ?? "-"} {view.Visibility} {Shows(view)}");
 		}
 

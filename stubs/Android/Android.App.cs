@@ -171,6 +171,8 @@ namespace Android.App
 		public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
 		public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
 		public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+		/// <summary>A menu item chosen: the options menu's goes to OnOptionsItemSelected.</summary>
+		public virtual bool OnMenuItemSelected(int featureId, IMenuItem item) => OnOptionsItemSelected(item);
 		public virtual bool OnKeyDown([GeneratedEnum] Keycode keyCode, KeyEvent e) { if (keyCode == Keycode.Back) { OnBackPressed(); return true; } return false; }
 		public virtual bool OnKeyUp([GeneratedEnum] Keycode keyCode, KeyEvent e) => false;
 		public virtual bool DispatchKeyEvent(KeyEvent e) => e.Action == KeyEventActions.Down ? OnKeyDown(e.KeyCode, e) : OnKeyUp(e.KeyCode, e);
@@ -873,6 +875,34 @@ namespace Android.App
 			}
 			catch (Exception e) { Output("host: options menu: " + e.Message); }
 			activity.OptionsMenu = menu;
+		}
+
+		/// <summary>The items of an activity's options menu that its toolbar shows (the visible ones).</summary>
+		public static IEnumerable<IMenuItem> OptionsItems(Activity activity)
+		{
+			var menu = activity?.OptionsMenu;
+			return Enumerable.Range(0, menu?.Size() ?? 0).Select(i => menu.GetItem(i)).Where(i => i.IsVisible);
+		}
+
+		/// <summary>A finger on an options-menu item named by its id (resource name or number) or title: the activity's
+		/// OnMenuItemSelected, which hands it on to the fragments.</summary>
+		public static void SelectOptionsItem(Activity activity, string name)
+		{
+			var id = GetIdentifier(name, "id");
+			var item = OptionsItems(activity).FirstOrDefault(i => (id != 0 && i.ItemId == id) || i.ItemId.ToString() == name || i.Title == name)
+				?? throw new ArgumentException("no view or menu item shown with id or text " + name);
+			activity.OnMenuItemSelected(0, item);
+		}
+
+		/// <summary>The keyboard's action key on a field: the field's ImeOptions action; with none set, Next when another
+		/// field follows in its window, else Done, as the keyboard is told.</summary>
+		public static void Enter(Android.Widget.TextView field)
+		{
+			var action = field.ImeOptions & Android.Views.InputMethods.ImeAction.ImeMaskAction;
+			if (action == Android.Views.InputMethods.ImeAction.Unspecified)
+				action = field.RootView.Descendants().SkipWhile(v => v != field).Skip(1).Any(v => v is Android.Widget.EditText && v.IsShown && v.Enabled)
+					? Android.Views.InputMethods.ImeAction.Next : Android.Views.InputMethods.ImeAction.Done;
+			field.OnEditorAction(action);
 		}
 
 		internal static void ShowDialog(Dialog d) { lock (gate) if (!dialogs.Contains(d)) dialogs.Add(d); }

@@ -398,10 +398,11 @@ namespace Android.Support.V4.App
 			SupportFragmentManager.ForEachAdded(f => { if (f.HasOptionsMenu) f.OnPrepareOptionsMenu(menu); });
 			return true;
 		}
-		public override bool OnOptionsItemSelected(IMenuItem item)
+		/// <summary>An item the activity leaves goes to its shown fragments that have a menu, in turn, until one takes it.</summary>
+		public override bool OnMenuItemSelected(int featureId, IMenuItem item)
 		{
-			bool handled = false;
-			SupportFragmentManager.ForEachAdded(f => { if (!handled && f.HasOptionsMenu) handled = f.OnOptionsItemSelected(item); });
+			bool handled = base.OnMenuItemSelected(featureId, item);
+			SupportFragmentManager.ForEachAdded(f => { if (!handled && f.HasOptionsMenu && !f.IsHidden) handled = f.OnOptionsItemSelected(item); });
 			return handled;
 		}
 		public override void OnBackPressed()
