@@ -86,10 +86,7 @@ namespace OnTrack.Host
 			}
 			Views(activity?.Window.DecorView);
 			foreach (var item in AndroidHost.OptionsItems(activity))
-			{
-				var icon = AndroidHost.GetResourceName(item.Icon?.ResourceId ?? 0);
-				Console.WriteLine($"  menu {AndroidHost.GetResourceName(item.ItemId) ?? item.ItemId.ToString()} {item.Title}{(icon == null ? "" : " (icon " + icon + ")")}");
-			}
+				Console.WriteLine($"  menu {AndroidHost.GetResourceName(item.ItemId) ?? item.ItemId.ToString()} {item.Title}");
 		}
 
 		static void Views(View screen)

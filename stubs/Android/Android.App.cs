@@ -395,7 +395,14 @@ namespace Android.App
 	{
 		EventHandler<DateSetEventArgs> _callBack;
 		public DatePickerDialog(Context context, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth) : base(context)
-		{ _callBack = callBack; Date = new DateTime(year, monthOfYear + 1, dayOfMonth); }
+		{
+			_callBack = callBack;
+			Date = new DateTime(year, monthOfYear + 1, dayOfMonth);
+			DatePicker.UpdateDate(year, monthOfYear, dayOfMonth);
+			// OK hands on the picker's date, as the phone's date dialog does; Cancel closes it.
+			Buttons[-1] = ("OK", (s, e) => _callBack?.Invoke(this, new DateSetEventArgs(DatePicker.DateTime)));
+			Buttons[-2] = ("Cancel", null);
+		}
 		public DateTime Date { get; private set; }
 		public Android.Widget.DatePicker DatePicker { get; } = new Android.Widget.DatePicker(null);
 		public void UpdateDate(int year, int month, int dayOfMonth) { Date = new DateTime(year, month + 1, dayOfMonth); }
