@@ -22,7 +22,7 @@ namespace Stubs.Server
         static readonly Dictionary<string, (string Collection, string Key, string Wrapper)> PagedLists = new Dictionary<string, (string, string, string)>(StringComparer.OrdinalIgnoreCase)
         {
             ["locations"] = ("locations", "locationId", "locations"),
-            ["employees"] = ("employees", "responsibleEmployeeId", null),
+            ["employees"] = ("employees", "employeeId", null),
             ["assetTypes"] = ("assetTypes", "assetTypeId", null),
             ["assetManufacturers"] = ("assetManufacturers", "assetManufacturerId", null),
             ["assetTemplates"] = ("assetTemplates", "assetMasterId", null),
@@ -304,7 +304,7 @@ namespace Stubs.Server
                         ["friendlyName"] = location["locName"],
                         ["locationCategoryCode"] = location["locCategoryCode"],
                         ["locStateCode"] = location["locStateCode"],
-                        ["tenantLocId"] = location["tenantLocationId"],
+                        ["tenantLocId"] = location["tenantLocId"],
                         ["locationTransferSearchVO"] = location
                     });
                 }
@@ -354,7 +354,9 @@ namespace Stubs.Server
             int length = body.Value<int?>("length") ?? 50;
             var found = context.Store().All("assets").Where(a => !Blank(serial)
                 && (S(a, "serialNo") ?? "").IndexOf(serial, StringComparison.OrdinalIgnoreCase) >= 0
-                && (Blank(material) || string.Equals(S(a, "materialId"), material, StringComparison.OrdinalIgnoreCase)));
+                && (Blank(material) || string.Equals(S(a, "materialId"), material, StringComparison.OrdinalIgnoreCase))).ToList();
+            // The app takes the template's model and manufacturer from a serial number only when it is mapped to one.
+            found.ForEach(a => a["templateMapped"] = !Blank(S(a, "assetMasterId")));
             return ServiceHttp.Success(new JObject { ["assetVOs"] = new JArray(found.Take(length <= 0 ? 50 : length)) });
         }
 
@@ -832,7 +834,7 @@ namespace Stubs.Server
             var request = store.Find("toolRequests", "mobileTransactionId", id) ?? store.Find("toolRequests", "transactionId", id);
             if (request == null)
                 return ServiceHttp.Fail("CIR404", "No field request " + id);
-            var employee = store.Find("employees", "responsibleEmployeeId", to);
+            var employee = store.Find("employees", "employeeId", to);
             if (employee == null)
                 return ServiceHttp.Fail("CIR404", "No employee " + to);
             var change = new JObject

@@ -1,10 +1,12 @@
 using System.Linq;
 using System.Threading.Tasks;
+using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
 using OnTrack.Model.BackgroundJobsLayer;
 using OnTrack.Utility;
+using OnTrack.ViewModel;
 using Xunit;
 
 namespace OnTrack.Tests.Sync
@@ -20,9 +22,22 @@ namespace OnTrack.Tests.Sync
 
             await Mvx.Resolve<IOTJobManagerService>().ExecuteAllDeltaJobs();
 
-            Assert.True(await Until(() => db.GetAllRecords<DBLocations>().Count == 4 && db.GetAllRecords<DBResponsibleEmp>().Count == 3
+            Assert.True(await Until(() => db.GetAllRecords<DBLocations>().Count == 4 && db.GetAllRecords<DBResponsibleEmp>().Count(e => e.ResponsibleEmployeeId != null) == 3
                 && db.GetAllRecords<DBTemplates>().Count == 2));
             Assert.Equal(3, db.GetAllRecords<DBCurrency>().Count);
+        }
+
+        [Fact]
+        public async Task SetupLocationPickerListsTheTopLevelLocationsAfterSync()
+        {
+            await Mvx.Resolve<IOTJobManagerService>().ExecuteAllDeltaJobs();
+            Assert.True(await Until(() => Mvx.Resolve<IDBManagerService>().GetAllRecords<DBLocations>().Count == 4));
+
+            // The picker as the initial setup opens it: the top level, the archived location left out.
+            var picker = (LocationSelectionViewModel)new MvxViewModelLoader().LoadViewModel(new MvxViewModelRequest<LocationSelectionViewModel>(
+                new { locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_UserDefaultLocation }), null);
+
+            Assert.True(await Until(() => picker.ListItemSource?.SelectMany(l => l).Count() == 3));
         }
 
         [Fact]

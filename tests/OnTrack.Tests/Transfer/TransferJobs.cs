@@ -31,13 +31,7 @@ namespace OnTrack.Tests.Transfer
             foreach (var location in Store.All("locations"))
                 Db.Insert(location.ToObject<DBLocations>());
             foreach (var employee in Store.All("employees"))
-                Db.Insert(new DBResponsibleEmp
-                {
-                    ResponsibleEmployeeId = (string)employee["responsibleEmployeeId"],
-                    FirstName = (string)employee["firstName"],
-                    LastName = (string)employee["lastName"],
-                    CanConfirmDelivery = (string)employee["canConfirmDelivery"]
-                });
+                Db.Insert(employee.ToObject<DBResponsibleEmp>());
         }
     }
 }
