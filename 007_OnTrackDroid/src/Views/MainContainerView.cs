@@ -1008,7 +1008,7 @@ namespace OnTrack.Droid.Views
 
                 lastFragment = null;
 
-                if (request.ParameterValues != null && request.ParameterValues.ContainsKey("pop"))
+                if (request.ParameterValues != null && (request.ParameterValues.ContainsKey("pop") || request.ParameterValues.Values.Contains("pop")))
                 {
                     DisposeTopFragment();
                     this.SupportFragmentManager.PopBackStack();
