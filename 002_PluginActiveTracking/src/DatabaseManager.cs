@@ -125,26 +125,9 @@ namespace Plugin.ActiveTracking
 
         private DatabaseManager()
         {
-            // Tables are created only after the connection opens; if setup fails the
+            // The connection is handed out only once its tables exist; if setup fails the
             // manager stays without a connection.
-            DatabaseSetup().ContinueWith((task) =>
-            {
-                if (databaseConnection != null)
-                { 
-                    Type[] tables = new Type[]
-                    {
-                        typeof(IoTNetworkBuffer)
-                    };
-
-                    // Create all the required tables
-                    foreach (Type type in tables)
-                    {
-                       // CreateTable also brings an existing table up to the type's current
-                       // schema, so it is run on every start.
-                       databaseConnection.CreateTable(type); 
-                    }
-                }
-            });
+            DatabaseSetup();
         }
 
         private static DatabaseManager CreateDatabaseManager()
@@ -163,10 +146,23 @@ namespace Plugin.ActiveTracking
                 {
                     // FullMutex serialises use of the connection at the SQLite level as well as
                     // through the lock.
-                    databaseConnection = new SQLiteConnection(
+                    var connection = new SQLiteConnection(
                         sqlitePlatform,
                         databasePath,
                         SQLiteOpenFlags.ReadWrite | SQLiteOpenFlags.Create | SQLiteOpenFlags.FullMutex);
+                    Type[] tables = new Type[]
+                    {
+                        typeof(IoTNetworkBuffer)
+                    };
+
+                    // Create all the required tables
+                    foreach (Type type in tables)
+                    {
+                       // CreateTable also brings an existing table up to the type's current
+                       // schema, so it is run on every start.
+                       connection.CreateTable(type); 
+                    }
+                    databaseConnection = connection;
 
                     if (databaseConnection == null)
                     {

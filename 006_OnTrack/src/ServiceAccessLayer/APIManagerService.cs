@@ -49,6 +49,11 @@ namespace OnTrack.ServiceAccessLayer
 		/// </summary>
 		bool ProcessingRequestQueue;
 
+		/// <summary>
+		/// Requests are queued from several threads (the awaits of ProcessRequestQueue resume on any of them), so the queue and
+		/// its flag are read and changed under this lock.
+		/// </summary>
+		readonly object queueLock = new object();
 
 
 		/// <summary>
@@ -56,7 +61,8 @@ namespace OnTrack.ServiceAccessLayer
 		/// </summary>
 		public void ClearApiQueue()
 		{
-			_APIQueue?.Clear();
+			lock (queueLock)
+				_APIQueue?.Clear();
 		}
 
 		/// <summary>
@@ -110,11 +116,13 @@ namespace OnTrack.ServiceAccessLayer
 		/// <param name="request">Request.</param>
 		public void EnqueueRequest(BaseRequest request)
 		{
-			if (CanEnqueueRequest(request))
+			lock (queueLock)
 			{
+				if (!CanEnqueueRequest(request))
+					return;
 				APIQueue.Add(request);
-				ProcessRequestQueue();
 			}
+			ProcessRequestQueue();
 		}
 		/// <summary>
 		/// Determines whether this instance can enqueue request.
@@ -171,25 +179,38 @@ namespace OnTrack.ServiceAccessLayer
 		{
 
 			// if a queue is being processed then return
-			if (ProcessingRequestQueue)
+			lock (queueLock)
 			{
-				return;
-			}
-			ProcessingRequestQueue = true;
-			while (0 < APIQueue.Count)
-			{
-				// Picks the lowest Priority number first, and among equal priorities the highest
-				// Value. The queue is re-sorted on every pass, so requests added during an await
-				// are considered on the next pass.
-				BaseRequest request = APIQueue
-										.OrderBy(req => req.Priority)
-										.ThenByDescending(req => req.Value)
-										.First();
-				try
+				if (ProcessingRequestQueue)
 				{
+					return;
+				}
+				ProcessingRequestQueue = true;
+			}
+			while (true)
+			{
+				BaseRequest request;
+				lock (queueLock)
+				{
+					// The flag is cleared under the lock, so a request queued meanwhile starts a new pass.
+					if (APIQueue.Count == 0)
+					{
+						ProcessingRequestQueue = false;
+						return;
+					}
+					// Picks the lowest Priority number first, and among equal priorities the highest
+					// Value. The queue is re-sorted on every pass, so requests added during an await
+					// are considered on the next pass.
+					request = APIQueue
+											.OrderBy(req => req.Priority)
+											.ThenByDescending(req => req.Value)
+											.First();
 					// Removed before sending, so a request that throws is dropped and not retried
 					// forever.
 					APIQueue.Remove(request);
+				}
+				try
+				{
 					// Offline requests fail straight away and are not kept for later.
 					if (OTUtilities.IsConnected)
 					{
@@ -204,7 +225,6 @@ namespace OnTrack.ServiceAccessLayer
 				{
 				}
 			}
-			ProcessingRequestQueue = false;
 		}
 
 		NativeMessageHandler _handler;
