@@ -526,8 +526,6 @@ namespace OnTrack
 				if (languageChanged)
 				{
 					dbUserSettings.Locale = OTUtilities.GetLanguageCode(DefaultLanguage);
-					// The update call sits inside the language branch only; a location-only change
-					// updates the settings object in memory but never calls Update here.
 					dbService.Update(dbUserSettings);
 					ILocalize loc = Mvx.Resolve<ILocalize>();
 					loc.SetLocale(dbUserSettings.Locale);
@@ -535,6 +533,7 @@ namespace OnTrack
 
 				if (locationChanged)
 				{
+					dbService.Update(dbUserSettings);
 					ToastMessage = AppResources.downloading_assets;
 				}
 			}

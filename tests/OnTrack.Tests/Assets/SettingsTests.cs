@@ -46,5 +46,21 @@ namespace OnTrack.Tests.Assets
                 CultureInfo.CurrentUICulture = uiCulture;
             }
         }
+
+        [Fact]
+        public void SettingsSavesAChangedLocationAlone()
+        {
+            var db = Mvx.Resolve<IDBManagerService>();
+            db.Insert(new DBUsers { EmployeeID = "2001", UserName = "tech1" });
+            db.Insert(new DBSettings { EmployeeID = "2001", UserName = "tech1", LocationID = "3001", Locale = "en-US" });
+            var settings = Load<SettingsViewModel>();
+            settings.ShowLocationsCommand.Execute(null);
+            Mvx.Resolve<IMvxMessenger>().Publish(new LocationSelectedMessage(this,
+                new DBLocations { LocationID = "3002", LocName = "Jobsite Riverside" }, OTConstants.OTLocationSelectionType.OTLST_UserDefaultLocation));
+
+            settings.FloatingButtonClickCommand.Execute(null);
+
+            Assert.Equal("3002", db.GetAllRecords<DBSettings>().Single().LocationID);
+        }
     }
 }
