@@ -173,6 +173,8 @@ namespace Android.App
 		public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
 		public virtual bool OnPrepareOptionsMenu(IMenu menu) => true;
 		public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+		/// <summary>A menu item chosen: the options menu's goes to OnOptionsItemSelected.</summary>
+		public virtual bool OnMenuItemSelected(int featureId, IMenuItem item) => OnOptionsItemSelected(item);
 		public virtual bool OnKeyDown([GeneratedEnum] Keycode keyCode, KeyEvent e) { if (keyCode == Keycode.Back) { OnBackPressed(); return true; } return false; }
 		public virtual bool OnKeyUp([GeneratedEnum] Keycode keyCode, KeyEvent e) => false;
 		public virtual bool DispatchKeyEvent(KeyEvent e) => e.Action == KeyEventActions.Down ? OnKeyDown(e.KeyCode, e) : OnKeyUp(e.KeyCode, e);
@@ -327,12 +329,44 @@ namespace Android.App
 	public class AlertDialog : Dialog
 	{
 		internal readonly Dictionary<int, (string text, EventHandler<DialogClickEventArgs> handler)> Buttons = new Dictionary<int, (string, EventHandler<DialogClickEventArgs>)>();
+		string[] items = new string[0];
+		EventHandler<DialogClickEventArgs> itemsHandler;
 		public AlertDialog(Context context) : base(context) { }
 		public string Message { get; private set; }
 		public void SetMessage(string message) { Message = message; }
 		public Android.Widget.Button GetButton(int whichButton) => Buttons.ContainsKey(whichButton) ? new Android.Widget.Button(Context) { Text = Buttons[whichButton].text } : null;
 		/// <summary>The host's input presses a button (-1 positive, -2 negative, -3 neutral).</summary>
 		public void Press(int which) { if (Buttons.TryGetValue(which, out var b)) b.handler?.Invoke(this, new DialogClickEventArgs(which)); Dismiss(); }
+
+		/// <summary>Shows the dialog as the phone lays it out: its message, the app's own view, its choices, then its buttons
+		/// (neutral, negative, positive), each a view a finger can tap; a choice runs the handler with its index, then the dialog goes.</summary>
+		public override void Show()
+		{
+			if (!IsShowing)
+			{
+				var layout = new Android.Widget.LinearLayout(Context) { Orientation = Android.Widget.Orientation.Vertical };
+				if (!string.IsNullOrEmpty(Message)) layout.AddView(new Android.Widget.TextView(Context) { Id = Android.Resource.Id.Message, Text = Message });
+				if (ContentView != null) layout.AddView(ContentView);
+				for (int i = 0; i < items.Length; i++)
+				{
+					var which = i;
+					var choice = new Android.Widget.TextView(Context) { Text = items[i] };
+					choice.Click += (s, e) => { itemsHandler?.Invoke(this, new DialogClickEventArgs(which)); Dismiss(); };
+					layout.AddView(choice);
+				}
+				var buttons = new[] { -3, -2, -1 }.Where(Buttons.ContainsKey).ToList();
+				foreach (var which in buttons)
+				{
+					var button = new Android.Widget.Button(Context) { Text = Buttons[which].text };
+					button.Click += (s, e) => Press(which);
+					layout.AddView(button);
+				}
+				Window.SetContentView(layout);
+				var answers = items.Concat(buttons.Select(w => Buttons[w].text)).Select(t => " [" + t + "]");
+				AndroidHost.Output("[dialog] " + string.Join(": ", new[] { Title, Message }.Where(t => !string.IsNullOrEmpty(t))) + string.Concat(answers));
+			}
+			base.Show();
+		}
 
 		public class Builder : Java.Lang.Object
 		{
@@ -352,6 +386,7 @@ namespace Android.App
 			public Builder SetNeutralButton(string text, EventHandler<DialogClickEventArgs> handler) { _dialog.Buttons[-3] = (text, handler); return this; }
 			public Builder SetPositiveButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetPositiveButton(_dialog.Context.GetString(textId), handler);
 			public Builder SetNegativeButton(int textId, EventHandler<DialogClickEventArgs> handler) => SetNegativeButton(_dialog.Context.GetString(textId), handler);
+			public Builder SetItems(string[] items, EventHandler<DialogClickEventArgs> handler) { _dialog.items = items; _dialog.itemsHandler = handler; return this; }
 			public Builder SetOnKeyListener(IDialogInterfaceOnKeyListener listener) { _dialog.SetOnKeyListener(listener); return this; }
 			public AlertDialog Create() => _dialog;
 			public AlertDialog Show() { _dialog.Show(); return _dialog; }
@@ -362,7 +397,14 @@ namespace Android.App
 	{
 		EventHandler<DateSetEventArgs> _callBack;
 		public DatePickerDialog(Context context, EventHandler<DateSetEventArgs> callBack, int year, int monthOfYear, int dayOfMonth) : base(context)
-		{ _callBack = callBack; Date = new DateTime(year, monthOfYear + 1, dayOfMonth); }
+		{
+			_callBack = callBack;
+			Date = new DateTime(year, monthOfYear + 1, dayOfMonth);
+			DatePicker.UpdateDate(year, monthOfYear, dayOfMonth);
+			// OK hands on the picker's date, as the phone's date dialog does; Cancel closes it.
+			Buttons[-1] = ("OK", (s, e) => _callBack?.Invoke(this, new DateSetEventArgs(DatePicker.DateTime)));
+			Buttons[-2] = ("Cancel", null);
+		}
 		public DateTime Date { get; private set; }
 		public Android.Widget.DatePicker DatePicker { get; } = new Android.Widget.DatePicker(null);
 		public void UpdateDate(int year, int month, int dayOfMonth) { Date = new DateTime(year, month + 1, dayOfMonth); }
@@ -547,7 +589,7 @@ namespace Android.App
 		static readonly Dictionary<string, SharedPreferences> preferences = new Dictionary<string, SharedPreferences>();
 		static readonly Queue<Action> pending = new Queue<Action>();
 		static readonly List<Dialog> dialogs = new List<Dialog>();
-		static int busy;
+		static int busy, uiThread;
 		static string dataDir;
 
 		public static Application Application { get; private set; }
@@ -634,9 +676,26 @@ namespace Android.App
 			{
 				if (busy > 0) { pending.Enqueue(action); return; }
 				busy++;
+				uiThread = System.Environment.CurrentManagedThreadId;
 			}
 			try { action(); }
 			finally { Drain(); }
+		}
+
+		/// <summary>A step the phone takes at once on the UI thread (PopBackStackImmediate …): in place when called there,
+		/// else in turn, waiting for its result.</summary>
+		public static T RunNow<T>(Func<T> step)
+		{
+			bool onUiThread;
+			lock (gate) onUiThread = busy > 0 && uiThread == System.Environment.CurrentManagedThreadId;
+			if (onUiThread) return step();
+			T result = default;
+			using (var done = new System.Threading.ManualResetEventSlim())
+			{
+				RunOnUiThread(() => { try { result = step(); } finally { done.Set(); } });
+				done.Wait();
+			}
+			return result;
 		}
 
 		/// <summary>A finger on a view: the click of the view or of the nearest parent that takes clicks; inside a list row that
@@ -828,6 +887,34 @@ namespace Android.App
 			}
 			catch (Exception e) { Output("host: options menu: " + e.Message); }
 			activity.OptionsMenu = menu;
+		}
+
+		/// <summary>The items of an activity's options menu that its toolbar shows (the visible ones).</summary>
+		public static IEnumerable<IMenuItem> OptionsItems(Activity activity)
+		{
+			var menu = activity?.OptionsMenu;
+			return Enumerable.Range(0, menu?.Size() ?? 0).Select(i => menu.GetItem(i)).Where(i => i.IsVisible);
+		}
+
+		/// <summary>A finger on an options-menu item named by its id (resource name or number) or title: the activity's
+		/// OnMenuItemSelected, which hands it on to the fragments.</summary>
+		public static void SelectOptionsItem(Activity activity, string name)
+		{
+			var id = GetIdentifier(name, "id");
+			var item = OptionsItems(activity).FirstOrDefault(i => (id != 0 && i.ItemId == id) || i.ItemId.ToString() == name || i.Title == name)
+				?? throw new ArgumentException("no view or menu item shown with id or text " + name);
+			activity.OnMenuItemSelected(0, item);
+		}
+
+		/// <summary>The keyboard's action key on a field: the field's ImeOptions action; with none set, Next when another
+		/// field follows in its window, else Done, as the keyboard is told.</summary>
+		public static void Enter(Android.Widget.TextView field)
+		{
+			var action = field.ImeOptions & Android.Views.InputMethods.ImeAction.ImeMaskAction;
+			if (action == Android.Views.InputMethods.ImeAction.Unspecified)
+				action = field.RootView.Descendants().SkipWhile(v => v != field).Skip(1).Any(v => v is Android.Widget.EditText && v.IsShown && v.Enabled)
+					? Android.Views.InputMethods.ImeAction.Next : Android.Views.InputMethods.ImeAction.Done;
+			field.OnEditorAction(action);
 		}
 
 		internal static void ShowDialog(Dialog d) { lock (gate) if (!dialogs.Contains(d)) dialogs.Add(d); }
