@@ -1,9 +1,11 @@
 // The Android host's part of the start: creates the application, starts the launcher activity, then hands each
 // line of standard input to the stand-in views as a person's input. The machinery is in stubs/Android.
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Reflection;
 using Android.App;
+using Android.Bluetooth;
 using Android.Views;
 using Android.Widget;
 
@@ -30,8 +32,11 @@ namespace OnTrack.Host
 						case "type": AndroidHost.RunOnUiThread(() => ((TextView)Find(words[1])).Type(words.Length > 2 ? words[2] : "")); break;
 						case "back": AndroidHost.RunOnUiThread(Back); break;
 						case "show": Show(); break;
+						case "scan": Scan(line.Trim().Substring(4).Trim()); break;
+						case "position": Position(line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries)); break;
+						case "bluetooth": AndroidHost.RunOnUiThread(() => _ = words[1] == "on" ? BluetoothAdapter.DefaultAdapter.Enable() : BluetoothAdapter.DefaultAdapter.Disable()); break;
 						case "": break;
-						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | enter <id> | back | show"); break;
+						default: Console.WriteLine("commands: tap <id or text> | type <id> <text> | enter <id> | back | show | scan <code> | position <latitude> <longitude> [accuracy m] | bluetooth on|off"); break;
 					}
 				}
 				catch (Exception e) { Console.WriteLine("host: " + e.Message); }
@@ -94,6 +99,17 @@ namespace OnTrack.Host
 			foreach (var view in screen?.Descendants().Where(v => v.Id > 0 || !string.IsNullOrEmpty(Shows(v))) ?? Enumerable.Empty<View>())
 				Console.WriteLine($"  {AndroidHost.GetResourceName(view.Id) ?? "-"} {view.Visibility} {Shows(view)}");
 		}
+
+		// A code held in front of the camera: its decoder reads it, as a Code 128 barcode, on its own thread as on the phone.
+		static void Scan(string code)
+		{
+			if (Com.Codecorp.CortexDecoderLibrary.CortexDecoderLibrary.Current?.Present(code, Com.Codecorp.CortexDecoderLibrary.Symbologies.SymbologyType.Code128) != true)
+				Console.WriteLine("host: the camera is not decoding");
+		}
+
+		// The phone's position (a GPS fix, accuracy 5 m unless given), e.g. "position 51.5072 -0.1276".
+		static void Position(string[] words) => Android.Gms.Location.LocationServices.SetPosition(double.Parse(words[1], CultureInfo.InvariantCulture),
+			double.Parse(words[2], CultureInfo.InvariantCulture), words.Length > 3 ? float.Parse(words[3], CultureInfo.InvariantCulture) : 5);
 
 		// A field's text, else its hint.
 		static string Shows(View view) => view is TextView t ? (string.IsNullOrEmpty(t.Text) ? t.Hint : t.Text) : null;
