@@ -1,3 +1,6 @@
+using Android.Content;
+using Android.OS;
+
 namespace Plugin.ActiveTracking
 {
     /// <summary>
@@ -16,6 +19,31 @@ namespace Plugin.ActiveTracking
             // The location scanner asks the device utility for the permission as soon as it connects.
             IoCContainer.RegisterGeoLocationScanner(CrossGeoLocationScanner.Current);
             IoCContainer.RegisterScanCycleScheduler(ScanCycleScheduler.Instance);
+        }
+
+        /// <summary>
+        /// Scanning runs with the scanner service in the foreground, which shows the sticky notification.
+        /// </summary>
+        public override void StartBackgroundScanning(string cirrusBaseURL, string iotBaseURL, string appId)
+        {
+            base.StartBackgroundScanning(cirrusBaseURL, iotBaseURL, appId);
+            var context = global::Android.App.Application.Context;
+            var intent = new Intent(context, typeof(ScannerService));
+            if (Build.VERSION.SdkInt >= BuildVersionCodes.O)
+            {
+                context.StartForegroundService(intent);
+            }
+            else
+            {
+                context.StartService(intent);
+            }
+        }
+
+        public override void StopBackgroundScanning()
+        {
+            base.StopBackgroundScanning();
+            var context = global::Android.App.Application.Context;
+            context.StopService(new Intent(context, typeof(ScannerService)));
         }
     }
 }

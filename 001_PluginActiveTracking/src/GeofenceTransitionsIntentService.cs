@@ -7,7 +7,8 @@ namespace Plugin.ActiveTracking
 {
     /// <summary>
     /// Started by the geofence drawn around the last location (GeoLocationScanner); it leaves a note of the
-    /// transition in GeoLocationScanner.LastFenceMessage, which the next scan cycle summary takes up.
+    /// transition in GeoLocationScanner.LastFenceMessage, which the next scan cycle summary takes up. Leaving the
+    /// fence means the phone has moved, so the scanner is poked for a cycle at the new place.
     /// </summary>
     [Service]
     public class GeofenceTransitionsIntentService : IntentService
@@ -33,6 +34,11 @@ namespace Plugin.ActiveTracking
             if (transition == Geofence.GeofenceTransitionEnter || transition == Geofence.GeofenceTransitionExit)
             {
                 GeoLocationScanner.LastFenceMessage = (transition == Geofence.GeofenceTransitionEnter ? "FenceEnter " : "FenceExit ") + DateTime.Now.ToString("s");
+            }
+            if (transition == Geofence.GeofenceTransitionExit)
+            {
+                BackgroundScanner.RegisterRequiredServices();
+                CrossBackgroundScanner.Current.Poke(PokeType.LocationUpdate);
             }
         }
     }

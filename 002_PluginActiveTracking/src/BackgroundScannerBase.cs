@@ -54,7 +54,7 @@ namespace Plugin.ActiveTracking
         /// The URLs and app id must be stored before the poke because the triggered cycle reads
         /// them from Utility.
         /// </summary>
-        public void StartBackgroundScanning(string cirrusBaseURL, string iotBaseURL, string appId)
+        public virtual void StartBackgroundScanning(string cirrusBaseURL, string iotBaseURL, string appId)
         {
             Utility.BackgroundServiceEnabled = true;
             Utility.CirrusBaseURL = cirrusBaseURL;

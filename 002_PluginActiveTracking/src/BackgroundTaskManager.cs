@@ -343,10 +343,10 @@ namespace Plugin.ActiveTracking
                 }
                 else
                 {
-                    // The stored timestamp becomes the ScanCycleId. While it is still -1 (never
-                    // set), InitializeScanCycle returns early and currentScanCycleSummary stays
-                    // null.
-                    InitializeScanCycle(LastScanCycleTimestampSeconds, pokeType);
+                    // The cycle's start time becomes its ScanCycleId. A forced cycle leaves the
+                    // stored timestamp as it was, so it still gets an id of its own and its buffers
+                    // do not replace those of the previous cycle.
+                    InitializeScanCycle(timestampSeconds, pokeType);
                     Logger.Trace("ScanCycleStarted : " + currentScanCycleSummary?.ScanCycleId);
 
                     // Start geolocation scanning
@@ -394,7 +394,7 @@ namespace Plugin.ActiveTracking
                 IoCContainer.RegisteredGeoLocationScanner?.CleanUp();
 
                 // Upload results of the current scan cycle to IoT.
-                UploadScanResultsToIoT();
+                await UploadScanResultsToIoT();
             }
             catch (Exception ex)
             {

@@ -25,6 +25,9 @@ namespace IOTConnected
 		BLEManager ()
 		{
 			this.bluetooth = CrossBluetoothLE.Current;
+			// Advertisements of every scan the adapter runs are parsed here too.
+			adapter = bluetooth.Adapter;
+			adapter.DeviceDiscovered += Adapter_DeviceDiscovered;
 			// Intermediate states are ignored, so subscribers only ever see a plain on or off.
 			bluetooth.StateChanged += (s, e) =>
 			{

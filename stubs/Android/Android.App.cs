@@ -540,8 +540,16 @@ namespace Android.App
 	{
 		public Dictionary<int, Notification> Posted { get; } = new Dictionary<int, Notification>();
 		public Dictionary<string, NotificationChannel> Channels { get; } = new Dictionary<string, NotificationChannel>();
-		public void Notify(int id, Notification notification) => Posted[id] = notification;
-		public void Notify(string tag, int id, Notification notification) => Posted[id] = notification;
+		/// <summary>A notification posted shows in the status bar: its title and its text (a custom view's texts), printed as it
+		/// comes; posting the same one again changes nothing.</summary>
+		public void Notify(int id, Notification notification)
+		{
+			if (Posted.TryGetValue(id, out var shown) && shown == notification) return;
+			Posted[id] = notification;
+			var text = notification.ContentText ?? string.Join(" ", notification.ContentView?.Texts.Values ?? Enumerable.Empty<string>());
+			AndroidHost.Output("[notification " + id + "] " + notification.ContentTitle + ": " + text);
+		}
+		public void Notify(string tag, int id, Notification notification) => Notify(id, notification);
 		public void Cancel(int id) => Posted.Remove(id);
 		public void CancelAll() => Posted.Clear();
 		public void CreateNotificationChannel(NotificationChannel channel) => Channels[channel.Id] = channel;
@@ -1137,7 +1145,8 @@ namespace Android.App
 
 		public static string GetValue(string type, string name) => Values().TryGetValue(type + "/" + name, out var v) ? v : null;
 
-		public static string GetStringResource(int id) => GetValue("string", GetResourceName(id) ?? "") ?? GetResourceName(id) ?? "";
+		/// <summary>A string's text; a color read as a string gives its value, as on the phone.</summary>
+		public static string GetStringResource(int id) => GetValue("string", GetResourceName(id) ?? "") ?? GetValue("color", GetResourceName(id) ?? "") ?? GetResourceName(id) ?? "";
 
 		public static Android.Graphics.Color GetColorResource(int id)
 		{
