@@ -229,6 +229,7 @@ namespace OnTrack
             if (CheckEditPermisions())
             {
                 FormMenus.Add(EditAssetMenuItem);
+                FormMenus.Add(new MenuItem { Title = AppResources.replace_tag, ImageName = "bluetooth_white", Command = ReplaceTagCommand });
             }
             RaisePropertyChanged("ResetRightNavigationMenu");
             if (!OTUtilities.IsConnected)
@@ -2047,7 +2048,7 @@ namespace OnTrack
         {
             this.ShowViewModel<ReplaceTagViewModel>(new
             {
-                flow_type = (OTConstants.OTScanFlowType.OTScan_Replace),
+                flowType = (OTConstants.OTScanFlowType.OTScan_Replace),
                 assetId = ""
             });
         }

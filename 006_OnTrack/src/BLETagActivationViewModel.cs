@@ -310,7 +310,7 @@ namespace OnTrack
                 }
                 else
                 {
-                    ShowViewModel<ReplaceTagViewModel>(new { flowTypeId = OTConstants.OTScanFlowType.OTScan_Add, actionsJson = ActionsValue, assetDetails = AssetDetails, skipWorkflow = _skipWorkflow, customErrorMessageToBeShown = AppResources.tag_ids_do_not_match });
+                    ShowViewModel<ReplaceTagViewModel>(new { flowType = OTConstants.OTScanFlowType.OTScan_Add, actions = ActionsValue, assetDetails = AssetDetails, skipWorkflow = _skipWorkflow, toastMessage = AppResources.tag_ids_do_not_match });
                 }
 				return;
 			}			

@@ -252,10 +252,10 @@ namespace OnTrack
             {
                 ShowViewModel<ReplaceTagViewModel>(new
                 {
-                    ScanFlow = OTConstants.OTScanFlowType.OTScan_Add,
-                    Actions = Actions,
-                    AssetDetails = assetHolderAsJSON,
-                    SkipReplaceTag = true
+                    flowType = OTConstants.OTScanFlowType.OTScan_Add,
+                    actions = Actions,
+                    assetDetails = assetHolderAsJSON,
+                    skipWorkflow = true
                 });
             }
             else

@@ -795,7 +795,15 @@ namespace Android.Widget
 		public event EventHandler<GroupExpandEventArgs> GroupExpand;
 		public event EventHandler<GroupCollapseEventArgs> GroupCollapse;
 		public IExpandableListAdapter ExpandableListAdapter => expandableAdapter;
-		public virtual void SetAdapter(IExpandableListAdapter adapter) { expandableAdapter = adapter; Refresh(); }
+		/// <summary>The list lays its rows out again whenever its adapter says the data changed, as on the phone.</summary>
+		public virtual void SetAdapter(IExpandableListAdapter adapter) { expandableAdapter = adapter; adapter?.RegisterDataSetObserver(new AdapterObserver(this)); Refresh(); }
+		class AdapterObserver : Android.Database.DataSetObserver
+		{
+			readonly ExpandableListView list;
+			public AdapterObserver(ExpandableListView list) { this.list = list; }
+			public override void OnChanged() => list.Refresh();
+			public override void OnInvalidated() => list.Refresh();
+		}
 		public void SetOnChildClickListener(IOnChildClickListener l) { childClickListener = l; }
 		public void SetOnGroupClickListener(IOnGroupClickListener l) { groupClickListener = l; }
 		public void SetGroupIndicator(Drawable d) { }

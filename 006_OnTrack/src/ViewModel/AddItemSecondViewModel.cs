@@ -1182,7 +1182,7 @@ namespace OnTrack.ViewModel
                     }
                     {
                         if(OTUtilities.IsBrimetoTheme() || CurrentTextfieldIndex == 0)
-                        ShowViewModel<ReplaceTagViewModel>(new { scanflow = OTConstants.OTScanFlowType.OTScan_Add, actions = actionValue, assetDetails = assetToRegister, idSelectionFor = idSelectionFor });
+                        ShowViewModel<ReplaceTagViewModel>(new { flowType = OTConstants.OTScanFlowType.OTScan_Add, actions = actionValue, assetDetails = assetToRegister, idSelectionFor = idSelectionFor });
                     }
 
                     // Subscribes after navigating so the IdSelectedMessage sent back from the tag

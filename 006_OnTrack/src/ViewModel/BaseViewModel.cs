@@ -323,11 +323,11 @@ namespace OnTrack.ViewModel
         {
             if (index == 1)
             {
-                ShowViewModel<TagsListViewModel>(new { cartPosition = index, comment = assetText, actionsPayload = GetActionsPayload(), });
+                ShowViewModel<TagsListViewModel>(new { rfidFlowIndex = index, assetText = assetText, actions = GetActionsPayload(), });
             }
             else
             {
-                ShowViewModel<TagsListViewModel>(new { cartPosition = index });
+                ShowViewModel<TagsListViewModel>(new { rfidFlowIndex = index });
             }
         }
 

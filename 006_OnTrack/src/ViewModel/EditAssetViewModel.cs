@@ -1441,7 +1441,7 @@ namespace OnTrack.ViewModel
                         if (OTUtilities.IsEltezaTheme() && CurrentTextfieldIndex == AlternateCodeTableViewItem.CellIndex)
                             StartScanningCommand.Execute(this);
                         if (OTUtilities.IsBrimetoTheme() || CurrentTextfieldIndex == ScanCodeTableViewItem.CellIndex)
-                            ShowViewModel<ReplaceTagViewModel>(new { flow = OTConstants.OTScanFlowType.OTScan_Add, jsonActions = jsonActions, jsonAsset = jsonAsset, idSelectionFor = idSelectionFor });
+                            ShowViewModel<ReplaceTagViewModel>(new { flowType = OTConstants.OTScanFlowType.OTScan_Add, actions = jsonActions, assetDetails = jsonAsset, idSelectionFor = idSelectionFor });
                         SubscribeIdSelectedMessage();
                         return;
                     }

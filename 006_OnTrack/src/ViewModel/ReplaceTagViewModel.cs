@@ -166,7 +166,7 @@ namespace OnTrack.ViewModel
             {
                 var deviceManager = Mvx.Resolve<IDeviceManager>();
 
-                if (_flowType == OTConstants.OTScanFlowType.OTScan_NewTag)
+                if (_flowType == OTConstants.OTScanFlowType.OTScan_Add)
                 {
                     AnalyticsManager.Track_App_Event("ADD_ASSET", "ADD_WITH_BLE");
                 }
@@ -237,7 +237,7 @@ namespace OnTrack.ViewModel
             }
             else
             {
-                if (_flowType == OTConstants.OTScanFlowType.OTScan_NewTag)
+                if (_flowType == OTConstants.OTScanFlowType.OTScan_Add)
                 {
                     AnalyticsManager.Track_App_Event("ADD_ASSET", "ADD_WITH_BARCODE");
                 }
@@ -247,24 +247,24 @@ namespace OnTrack.ViewModel
         }
 
         /// <summary>
-        /// Only the new-tag flow continues from a BLE choice; for any other flow type this does
+        /// Only the add flow continues from a BLE choice; for any other flow type this does
         /// nothing.
         /// </summary>
         private void ProceedToNextBLESelection(TagType selectedReplaceAsset)
         {
-            if (_flowType == OTConstants.OTScanFlowType.OTScan_NewTag)
+            if (_flowType == OTConstants.OTScanFlowType.OTScan_Add)
             {
                 ExecuteReplaceTagBarcodeFlow(selectedReplaceAsset);
             }
         }
 
         /// <summary>
-        /// Barcode selection: new-tag flow either skips straight to the add-item form or opens the
+        /// Barcode selection: add flow either skips straight to the add-item form or opens the
         /// camera scanner, while replace flow shows the inline barcode scan.
         /// </summary>
         private void ProceedToNextBarcodeSelection(TagType selectedReplaceAsset)
         {
-            if (_flowType == OTConstants.OTScanFlowType.OTScan_NewTag)
+            if (_flowType == OTConstants.OTScanFlowType.OTScan_Add)
             {
                 if (_skipWorkflow)
                 {
@@ -301,7 +301,7 @@ namespace OnTrack.ViewModel
         }
 
         /// <summary>
-        /// Shared by the replace flow and the new-tag BLE flow. Setting IsBarcodeScan raises a
+        /// Shared by the replace flow and the add flow for BLE types. Setting IsBarcodeScan raises a
         /// change notification, which the view uses to start scanning in place.
         /// </summary>
         private void ExecuteReplaceTagBarcodeFlow(TagType selectedReplaceAsset)
@@ -331,18 +331,18 @@ namespace OnTrack.ViewModel
             }
         }
         /// <summary>
-        /// Only the new-tag flow reacts to a scan here; scans in replace flow are left to the base
+        /// Only the add flow reacts to a scan here; scans in replace flow are left to the base
         /// class.
         /// </summary>
         public override void OnTagScanned(TagScannedMessage obj)
         {
             base.OnTagScanned(obj);
             String barcodeTagNo = obj.Tag;
-            if (_flowType == OTConstants.OTScanFlowType.OTScan_NewTag)
+            if (_flowType == OTConstants.OTScanFlowType.OTScan_Add)
             {
-                // For this app id, BLE types take the scanned barcode on to a BLE search screen,
+                // In the Brimeto theme, BLE types take the scanned barcode on to a BLE search screen,
                 // and only plain barcodes return the id straight away.
-                if (OTConfiguration.APPID.Equals("7b50d059"))
+                if (OTUtilities.IsBrimetoTheme())
                 {
                     if (SelectedTagType.TagSubType == "BARCODE")
                     {
@@ -359,7 +359,7 @@ namespace OnTrack.ViewModel
                     else
                     {
                         ShowViewModel<ReplaceTagViewModel>(new { nav = "pop", isSkipWorkflow = false });
-                        ShowViewModel<BLETagSearchToAddViewModel>(new { flowType = _flowType, actions = ActionsValue, assetDetails = AssetDetails, barcodeTag = barcodeTagNo, tagName = TagName, idSelectionFor = _idSelectionFor, selectedTagType = SelectedTagType.Code });
+                        ShowViewModel<BLETagSearchToAddViewModel>(new { flowType = _flowType, actions = ActionsValue, assetDetails = AssetDetails, alternateCode = barcodeTagNo, tagName = TagName, idSelectionFor = _idSelectionFor, tagTypeCode = SelectedTagType.Code });
                     }
                 }
                 else

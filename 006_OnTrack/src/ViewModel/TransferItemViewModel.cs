@@ -976,7 +976,7 @@ namespace OnTrack.ViewModel
         {
             ShowViewModel<BLETransferListViewModel>(new
             {
-                IsProgressiveMode = false
+                sortOnRSSI = false
             });
         }
 
@@ -984,7 +984,7 @@ namespace OnTrack.ViewModel
         {
             ShowViewModel<BLETransferListViewModel>(new
             {
-                IsProgressiveMode = true
+                sortOnRSSI = true
             });
         }
 

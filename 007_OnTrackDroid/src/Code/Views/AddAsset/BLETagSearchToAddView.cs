@@ -69,7 +69,7 @@ namespace OnTrack.Droid.Code.Views.AddAsset
                 videoViewContainerLayout.Visibility = ViewStates.Visible;
                 videoView.SetVideoURI(GetVideoURI());
             }//VideoPath
-            else if (((BLETagSearchToAddViewModel)this.ViewModel)._flowType .Equals (OTConstants.OTScanFlowType.OTScan_NewTag))
+            else if (((BLETagSearchToAddViewModel)this.ViewModel)._flowType .Equals (OTConstants.OTScanFlowType.OTScan_Add))
             {
                 if (e.PropertyName.Equals("ViewWillAppear"))
                 {
