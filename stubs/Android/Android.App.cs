@@ -246,8 +246,10 @@ namespace Android.App
 		public void StopSelf() => AndroidHost.StopService(this);
 		public void StopSelf(int startId) => StopSelf();
 		public bool StopSelfResult(int startId) { StopSelf(); return true; }
-		public void StartForeground(int id, Notification notification) => AndroidHost.PostNotification(id, notification);
-		public void StopForeground(bool removeNotification) { }
+		// The notification a foreground service shows goes with it when it stops, as on the phone.
+		internal int ForegroundId { get; private set; }
+		public void StartForeground(int id, Notification notification) { ForegroundId = id; AndroidHost.PostNotification(id, notification); }
+		public void StopForeground(bool removeNotification) { if (removeNotification && ForegroundId != 0) AndroidHost.CancelNotification(ForegroundId); }
 		public void StopForeground(StopForegroundFlags flags) { }
 	}
 
@@ -933,6 +935,11 @@ namespace Android.App
 			((NotificationManager)GetSystemService(Application, Context.NotificationService)).Notify(id, notification);
 		}
 
+		public static void CancelNotification(int id)
+		{
+			((NotificationManager)GetSystemService(Application, Context.NotificationService)).Cancel(id);
+		}
+
 		public static ComponentName StartService(Context from, Intent intent)
 		{
 			var type = intent.Component?.Type;
@@ -967,7 +974,7 @@ namespace Android.App
 		public static bool StopService(Service service)
 		{
 			lock (gate) { if (!services.Remove(service.GetType())) return false; }
-			RunOnUiThread(service.OnDestroy);
+			RunOnUiThread(() => { service.OnDestroy(); service.StopForeground(true); });
 			return true;
 		}
 

@@ -83,11 +83,22 @@ namespace OnTrack.Tests.ActiveTracking
                 string.Join(",", records.Select(r => "{\"type\":\"" + r.type + "\",\"data\":\"" + r.hex + "\"}")) + "]}";
         }
 
-        public static string Elteza(string id = "AA:00:00:00:00:01")
+        public static string Elteza(string id = "AA:00:00:00:00:01", int rssi = -60, string data = EltezaData)
         {
             // Elteza tags advertise the service 0x1801, which the plug-in's scan filters on.
-            return Advertisement(id, -60, ("UuidsComplete16Bit", "0118"), ("ManufacturerSpecificData", EltezaData));
+            return Advertisement(id, rssi, ("UuidsComplete16Bit", "0118"), ("ManufacturerSpecificData", data));
         }
+
+        /// <summary>
+        /// The phone's two tags: serial 16909060 (-60 dBm) and 16909061 (-75 dBm, heard first), and a third advertisement
+        /// whose record is cut short.
+        /// </summary>
+        public static string[] TwoTagsAndABrokenOne() => new[]
+        {
+            Elteza("AA:00:00:00:00:02", -75, EltezaData.Replace("04030201", "05030201")),
+            Elteza(),
+            Elteza("AA:00:00:00:00:03", -50, "0c03aa0102")
+        };
 
         /// <summary>
         /// Lists the advertisements the radio stand-in reports at the next scan.
@@ -130,17 +141,26 @@ namespace OnTrack.Tests.ActiveTracking
         /// <summary>
         /// Starts background scanning as the app does and waits for the scan cycle to complete.
         /// </summary>
-        public static async Task<ScanCycleSummary> RunScanCycle(string cirrusBaseURL, string iotBaseURL, string appId)
+        public static Task<ScanCycleSummary> RunScanCycle(string cirrusBaseURL, string iotBaseURL, string appId)
         {
-            var completed = new TaskCompletionSource<ScanCycleSummary>();
             // The last cycle is long past, so the start's poke begins a new one.
             Plugin.Settings.CrossSettings.Current.AddOrUpdateValue("ScanCycleTimestampKey", 1L);
             Plugin.ActiveTracking.Utility.LocalBasToggleStatus = BasToggleStatus.ON;
-            var scanner = CrossBackgroundScanner.Current;
-            scanner.SetBackgroundScanConfiguration(QuickCycle(), summary => completed.TrySetResult(summary));
-            scanner.StartBackgroundScanning(cirrusBaseURL, iotBaseURL, appId);
+            return NextCycle(() => CrossBackgroundScanner.Current.StartBackgroundScanning(cirrusBaseURL, iotBaseURL, appId));
+        }
+
+        /// <summary>
+        /// Waits for the scan cycle that poke begins (a short one unless a configuration is given).
+        /// </summary>
+        public static async Task<ScanCycleSummary> NextCycle(System.Action poke, BackgroundScannerConfiguration configuration = null)
+        {
+            var completed = new TaskCompletionSource<ScanCycleSummary>();
+            CrossBackgroundScanner.Current.SetBackgroundScanConfiguration(configuration ?? QuickCycle(), summary => completed.TrySetResult(summary));
+            poke();
             var finished = await Task.WhenAny(completed.Task, Task.Delay(30000));
             Assert.True(finished == completed.Task, "scan cycle did not complete");
+            // The cycle's task ends just after its completion handler; a poke before that finds it running.
+            await Task.Delay(200);
             return completed.Task.Result;
         }
     }
