@@ -4,6 +4,8 @@ using System.Linq;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using Android.App;
+using Android.Views;
+using Android.Widget;
 using Keystore.Plugin;
 using MvvmCross.Droid.Platform;
 using MvvmCross.Droid.Views;
@@ -46,10 +48,11 @@ namespace OnTrack.Tests.Start
             CrossSettings.Current.AddOrUpdateValue("CirrusAccount", JsonConvert.SerializeObject(new Account { Username = "tech1", AccessToken = "token-1" }));
         }
 
-        /// <summary>The user's set-up as the app keeps it: the employee id in the preferences, locale and location in its settings row.</summary>
+        /// <summary>The user's set-up as the app keeps it: the login, employee and tenant ids in the preferences, locale and location in
+        /// its settings row.</summary>
         public void StoreSetup(string employeeId, string locale, string locationId)
         {
-            AndroidHost.GetSharedPreferences("OTPreferences").Edit().PutString("EmployeeId", employeeId).Commit();
+            AndroidHost.GetSharedPreferences("OTPreferences").Edit().PutString("EmployeeId", employeeId).PutString("LoginId", "tech1").PutString("TenantId", "T100").Commit();
             AndroidHost.Dir("files");
             using (var db = new SQLiteConnection(new SQLitePlatformAndroid(), DatabaseFile))
             {
@@ -67,6 +70,68 @@ namespace OnTrack.Tests.Start
         }
 
         public string DatabaseFile => Path.Combine(folder, "data", "files", "OTSQLite.db3");
+
+        /// <summary>The app's local-server setting pointed at a server (stubs/Server) and the consumer key sign-in needs.</summary>
+        public void UseServer(string baseUrl)
+        {
+            var uri = new Uri(baseUrl);
+            AndroidHost.GetSharedPreferences("OTPreferences").Edit().PutString("LOCAL_IP_KEY", uri.Host).PutString("LOCAL_PORT_KEY", uri.Port.ToString()).Commit();
+            consumerKey = "test-consumer-key";
+        }
+
+        string consumerKey;
+
+        /// <summary>The shown view with that id (any, if 0) and text or hint (any, if null) that a person sees: on the top dialog,
+        /// else on the screen added last or on the activity around the screens.</summary>
+        public View Find(int id, string text = null)
+        {
+            var activity = AndroidHost.CurrentActivity;
+            var dialog = AndroidHost.Dialogs.LastOrDefault();
+            var screens = (activity as Android.Support.V4.App.FragmentActivity)?.SupportFragmentManager.Fragments
+                .Where(f => f.IsAdded && f.View != null && !(f is Android.Support.V4.App.DialogFragment)).Select(f => f.View).ToList();
+            var seen = dialog != null ? dialog.Window.DecorView.Descendants() : activity == null ? Enumerable.Empty<View>()
+                : (screens?.LastOrDefault()?.Descendants() ?? Enumerable.Empty<View>()).Concat(activity.Window.DecorView.Descendants()
+                    .Where(v => screens == null || !screens.Any(s => s.Descendants().Contains(v))));
+            return seen.FirstOrDefault(v => (v.Id == id || id == 0) && v.IsShown && (text == null || Shows(v) == text))
+                ?? throw new ArgumentException("no view shown with id " + AndroidHost.GetResourceName(id) + " " + text);
+        }
+
+        /// <summary>A field's text, else its hint.</summary>
+        static string Shows(View view) => view is TextView t ? (string.IsNullOrEmpty(t.Text) ? t.Hint : t.Text) : null;
+
+        /// <summary>A tap on the view once it shows, as a person waits for it.</summary>
+        public void Tap(int id, string text = null)
+        {
+            Until(() => Find(id, text) != null);
+            AndroidHost.RunOnUiThread(() => AndroidHost.Tap(Find(id, text)));
+        }
+
+        public void Tap(string text) => Tap(0, text);
+
+        public void Type(int id, string text)
+        {
+            Until(() => Find(id) != null);
+            AndroidHost.RunOnUiThread(() => ((TextView)Find(id)).Type(text));
+        }
+
+        /// <summary>Signs in on the login screen as a person does.</summary>
+        public void SignIn(string password = "OnTrack#1")
+        {
+            OTConfiguration.CONSUMER_KEY = consumerKey;
+            Type(OnTrack.Droid.Resource.Id.username_edit_text, "tech1");
+            Type(OnTrack.Droid.Resource.Id.password_edit_text, password);
+            Tap(OnTrack.Droid.Resource.Id.login_button);
+        }
+
+        /// <summary>Waits for the app's background work (or a view to show), at most twenty seconds.</summary>
+        public static bool Until(Func<bool> condition)
+        {
+            // The app makes its views on threads of its own: a view not made yet is not shown yet.
+            Func<bool> holds = () => { try { return condition(); } catch (Exception) { return false; } };
+            for (var i = 0; i < 200 && !holds(); i++)
+                System.Threading.Thread.Sleep(100);
+            return holds();
+        }
 
         static string RepoRoot([CallerFilePath] string here = null) => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", ".."));
 
@@ -86,6 +151,10 @@ namespace OnTrack.Tests.Start
                     (timer.GetValue(main.ViewModel) as IDisposable)?.Dispose();
             CirrusAuthenticator.Logout();
             ForgetUser();
+            // The active-tracking plug-in opens its store once a process.
+            typeof(Plugin.ActiveTracking.DatabaseManager).GetField("databaseManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null,
+                new Lazy<Plugin.ActiveTracking.DatabaseManager>(() => (Plugin.ActiveTracking.DatabaseManager)typeof(Plugin.ActiveTracking.DatabaseManager)
+                    .GetMethod("CreateDatabaseManager", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null)));
             AndroidHost.Reset();
             MvxAndroidSetupSingleton.Reset();
             MvxSplashScreenActivity.Reset();
