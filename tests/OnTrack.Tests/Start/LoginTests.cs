@@ -57,20 +57,25 @@ namespace OnTrack.Tests.Start
         }
 
         [Fact]
-        public void LegalOpensTheLicence()
+        public void LegalOpensTheLicenceAndBackReturns()
         {
             using (var phone = new Phone())
             {
-                phone.Start();
+                var login = (LoginView)phone.Start();
 
                 phone.Tap(Id.legal_text);
                 phone.Tap(Id.label_textview, AppResources.licenses);
+                Assert.Equal(new[] { typeof(LegalView), typeof(LicenceWebView) }, Shown(login));
+                phone.Back();
+                Assert.Equal(new[] { typeof(LegalView) }, Shown(login));
+                phone.Back();
 
-                var shown = ((LoginView)AndroidHost.CurrentActivity).SupportFragmentManager.Fragments.Where(f => f.IsAdded).ToList();
-                Assert.IsType<LegalView>(shown[0]);
-                Assert.IsType<LicenceWebView>(shown[1]);
+                Assert.Empty(Shown(login));
+                Assert.Same(login, AndroidHost.CurrentActivity);
             }
         }
+
+        static System.Type[] Shown(LoginView login) => login.SupportFragmentManager.Fragments.Where(f => f.IsAdded).Select(f => f.GetType()).ToArray();
 
         /// <summary>The toast the action shows.</summary>
         static string Toast(System.Action action)

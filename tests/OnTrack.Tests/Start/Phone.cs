@@ -108,6 +108,9 @@ namespace OnTrack.Tests.Start
 
         public void Tap(string text) => Tap(0, text);
 
+        /// <summary>The Back key on a screen without a dialog.</summary>
+        public void Back() => AndroidHost.RunOnUiThread(() => AndroidHost.CurrentActivity.OnBackPressed());
+
         public void Type(int id, string text)
         {
             Until(() => Find(id) != null);
@@ -149,9 +152,14 @@ namespace OnTrack.Tests.Start
             if (AndroidHost.CurrentActivity is MainContainerView main && main.ViewModel != null)
                 foreach (var timer in main.ViewModel.GetType().GetProperties(BindingFlags.NonPublic | BindingFlags.Instance).Where(p => p.PropertyType.Name == "OTTimer"))
                     (timer.GetValue(main.ViewModel) as IDisposable)?.Dispose();
+            // Its work under way (the sync, jobs a screen started) is let finish: a thread of it left running would write
+            // into the next start's phone.
+            var sync = typeof(OnTrack.ViewModel.MainContainerViewModel).GetProperty("DeltaInProgress", BindingFlags.NonPublic | BindingFlags.Static);
+            Until(() => !(bool)sync.GetValue(null) && DateTime.UtcNow - File.GetLastWriteTimeUtc(DatabaseFile) > TimeSpan.FromSeconds(1));
             CirrusAuthenticator.Logout();
             ForgetUser();
-            // The active-tracking plug-in opens its store once a process.
+            // The app's upgrade check and the active-tracking plug-in's store are made once a process.
+            typeof(UpgradeManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             typeof(Plugin.ActiveTracking.DatabaseManager).GetField("databaseManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null,
                 new Lazy<Plugin.ActiveTracking.DatabaseManager>(() => (Plugin.ActiveTracking.DatabaseManager)typeof(Plugin.ActiveTracking.DatabaseManager)
                     .GetMethod("CreateDatabaseManager", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null)));
