@@ -729,7 +729,7 @@ namespace Android.Widget
 		public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 		public ListView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
 		public ListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-		public virtual IListAdapter Adapter { get => adapter; set { adapter = value; Refresh(); } }
+		public virtual IListAdapter Adapter { get => adapter; set { adapter = value; value?.RegisterDataSetObserver(new Redraw(this)); Refresh(); } }
 		public override int Count => adapter?.Count ?? 0;
 		public int HeaderViewsCount => headers.Count;
 		public int FooterViewsCount => footers.Count;
@@ -756,6 +756,14 @@ namespace Android.Widget
 					if (v != null) AddView(v);
 				}
 			foreach (var f in footers) AddView(f);
+		}
+
+		/// <summary>The list lays its items out again when its adapter's data changes, as the phone's list does.</summary>
+		protected sealed class Redraw : Android.Database.DataSetObserver
+		{
+			readonly ListView list;
+			public Redraw(ListView list) { this.list = list; }
+			public override void OnChanged() => AndroidHost.RunOnUiThread(list.Refresh);
 		}
 	}
 
@@ -795,7 +803,7 @@ namespace Android.Widget
 		public event EventHandler<GroupExpandEventArgs> GroupExpand;
 		public event EventHandler<GroupCollapseEventArgs> GroupCollapse;
 		public IExpandableListAdapter ExpandableListAdapter => expandableAdapter;
-		public virtual void SetAdapter(IExpandableListAdapter adapter) { expandableAdapter = adapter; Refresh(); }
+		public virtual void SetAdapter(IExpandableListAdapter adapter) { expandableAdapter = adapter; adapter?.RegisterDataSetObserver(new Redraw(this)); Refresh(); }
 		public void SetOnChildClickListener(IOnChildClickListener l) { childClickListener = l; }
 		public void SetOnGroupClickListener(IOnGroupClickListener l) { groupClickListener = l; }
 		public void SetGroupIndicator(Drawable d) { }
