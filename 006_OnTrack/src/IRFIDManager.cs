@@ -11,17 +11,7 @@ namespace OnTrack
 		None =-1,
 		Barcode,
 		RFID,
-		BLE,
-		Camera,
-		DRADERIO,
-		Zebra,
-		Internal,
-		NFC,
-		AR_Embedded,
-		AR_Bluetooth5,
-		CipherLab8001,
-		CipherLab8600,
-		BLUETOOTH_RFID
+		BLE
 	}
 }
 

@@ -10,7 +10,7 @@ namespace OnTrack {
         /// The device's own reader.
         /// </summary>
         public static class SupportedReader {
-            public const ScannerType Builtin = ScannerType.Internal;
+            public const ScannerType Builtin = ScannerType.Barcode;
         }
 
         public static ScannerType Type {

@@ -391,11 +391,11 @@ namespace OnTrack.Droid
 			{
 				switch (userSettings.ScanMode)
 				{
-					// Scan modes other than NFC, RFID and BARCODE leave the current scanner type
+					// Scan modes other than BLE, RFID and Barcode leave the current scanner type
 					// unchanged.
-					case (int)ScannerType.NFC:
+					case (int)ScannerType.BLE:
 
-						ScannerManager.Type = ScannerType.NFC;
+						ScannerManager.Type = ScannerType.BLE;
 						break;
 					case (int)ScannerType.RFID:
 						ScannerManager.Type = ScannerType.RFID;

@@ -171,13 +171,13 @@ namespace OnTrack.Droid
             var settings = OTUtilities.LoggedInUserSettings;
             if (settings != null)
             {
-                // Scan modes 0, 1 and 2 map to laser, RFID and camera; any other value leaves the
+                // Scan modes 0, 1 and 2 map to barcode, RFID and BLE; any other value leaves the
                 // scanner type unchanged.
                 switch (settings.ScanMode)
                 {
                     case 0: ScannerManager.Type = ScannerType.Barcode; break;
                     case 1: ScannerManager.Type = ScannerType.RFID; break;
-                    case 2: ScannerManager.Type = ScannerType.Camera; break;
+                    case 2: ScannerManager.Type = ScannerType.BLE; break;
                 }
             }
         }

@@ -82,14 +82,14 @@ namespace OnTrack.Droid
             {
                 switch (OTUtilities.LoggedInUserSettings.ScanMode)
                 {
-                    case (int)ScannerType.DRADERIO:
-                        ScannerManager.Type = ScannerType.DRADERIO;
+                    case (int)ScannerType.RFID:
+                        ScannerManager.Type = ScannerType.RFID;
                         break;
-                    case (int)ScannerType.Zebra:
-                        ScannerManager.Type = ScannerType.Zebra;
+                    case (int)ScannerType.Barcode:
+                        ScannerManager.Type = ScannerType.Barcode;
                         break;
-                    case (int)ScannerType.Internal:
-                        ScannerManager.Type = ScannerType.Internal;
+                    case (int)ScannerType.BLE:
+                        ScannerManager.Type = ScannerType.BLE;
                         break;
                     default:
                         break;
@@ -106,20 +106,20 @@ namespace OnTrack.Droid
         }
 
         /// <summary>
-        /// DRADERIO is accepted only on an AT reader. Any other unmatched mode leaves the type and icon
+        /// RFID is accepted only on an AT reader. Any other unmatched mode leaves the type and icon
         /// unchanged.
         /// </summary>
         public void SetScanMode(int ScanMode)
         {
-            if (OTUtilities.IsATReader() && ScanMode == (int)ScannerType.DRADERIO)
+            if (OTUtilities.IsATReader() && ScanMode == (int)ScannerType.RFID)
             {
                 mMenuItem?.SetIcon(Resource.Drawable.ic_draderio);
-                ScannerManager.Type = ScannerType.DRADERIO;
+                ScannerManager.Type = ScannerType.RFID;
             }
-            else if (ScanMode == (int)ScannerType.Zebra)
+            else if (ScanMode == (int)ScannerType.Barcode)
             {
                 mMenuItem?.SetIcon(Resource.Drawable.ic_camera);
-                ScannerManager.Type = ScannerType.Zebra;
+                ScannerManager.Type = ScannerType.Barcode;
             }
             if (mMenuItem != null)
             {
@@ -143,9 +143,9 @@ namespace OnTrack.Droid
                 case Keycode.ShiftRight:
                     if (OTUtilities.IsATReader())
                     {
-                        // On an DRADERIO scanner with the tag list enabled, the tag list opens before
+                        // With the RFID reader and the tag list enabled, the tag list opens before
                         // the scan starts.
-                        if (ScannerType.DRADERIO == ScannerManager.Type && DisplayTagsList)
+                        if (ScannerType.RFID == ScannerManager.Type && DisplayTagsList)
                             ((BaseViewModel)ViewModel).TagsListCommand.Execute(mCurrentRfidFlow);
 
                         (ViewModel as ScannerBaseViewModel).StartScanningCommand.Execute(this);
@@ -167,10 +167,10 @@ namespace OnTrack.Droid
                 case Keycode.ShiftRight:
                     if (OTUtilities.IsATReader())
                     {
-                        // For Zebra, stopping is held back by 500 ms after the trigger is
+                        // For the barcode reader, stopping is held back by 500 ms after the trigger is
                         // released. Because this method is async void, any exception after the
                         // await escapes to the UI thread.
-                        if (ScannerManager.Type == ScannerType.Zebra)
+                        if (ScannerManager.Type == ScannerType.Barcode)
                         {
                             await Task.Delay(500);
                         }
@@ -205,11 +205,11 @@ namespace OnTrack.Droid
                     if (-1 == type && OTUtilities.LoggedInUserSettings != null)
                         type = OTUtilities.LoggedInUserSettings.ScanMode;
 
-                    if (type == (int)ScannerType.Zebra)
+                    if (type == (int)ScannerType.Barcode)
                     {
                         mMenuItem?.SetIcon(Resource.Drawable.ic_camera);
                     }
-                    else if ((int)ScannerType.DRADERIO == type)
+                    else if ((int)ScannerType.RFID == type)
                     {
                         mMenuItem?.SetIcon(Resource.Drawable.ic_draderio);
                     }

@@ -213,14 +213,14 @@ namespace OnTrack.Droid
         }
 
         /// <summary>
-        /// Both CipherLab models are disconnected whichever one is in use. This runs from crash
+        /// Both readers, barcode and RFID, are disconnected whichever one is in use. This runs from crash
         /// handlers, so it resolves the reader manager on each call.
         /// </summary>
         private void DeInitializeScanners()
         {
             IReaderManager readerManager = Mvx.Resolve<IReaderManager>();
-			readerManager.Disconnect(ScannerType.CipherLab8001);
-			readerManager.Disconnect(ScannerType.CipherLab8600);
+			readerManager.Disconnect(ScannerType.Barcode);
+			readerManager.Disconnect(ScannerType.RFID);
         }
 
         void RegisterNetworkReceiver()

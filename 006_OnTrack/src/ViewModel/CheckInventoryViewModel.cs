@@ -404,9 +404,9 @@ namespace OnTrack.ViewModel
 						OTUtilities.RunAsync(this.ProcessTagQueue()); // do not wait.
 					}
 				}
-				else if(ScannerManager.Type == ScannerType.DRADERIO)
+				else if(ScannerManager.Type == ScannerType.Barcode)
 				{
-                    // On AT readers each code is handled after a one-second wait instead of going
+                    // A barcode is handled after a one-second wait instead of going
                     // through the queue.
                     await Task.Delay(TimeSpan.FromSeconds(1));
                     this.PerformInventoryCheckForCode(obj.Tag); 

@@ -62,7 +62,7 @@ namespace OnTrack.ViewModel
         public override void OnTagScanned(TagScannedMessage obj)
         {
             // Handles only the first camera scan; once CleanUp has run, later scans are ignored.
-            if (ScannerManager.Type == ScannerType.Camera && !string.IsNullOrEmpty(obj.Tag) && !isCleanedUp)
+            if (ScannerManager.Type == ScannerType.Barcode && !string.IsNullOrEmpty(obj.Tag) && !isCleanedUp)
             {
                 if (!OTUtilities.IsATReader())
                 {

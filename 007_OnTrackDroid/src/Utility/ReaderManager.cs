@@ -162,7 +162,7 @@ namespace OnTrack.Droid.Utility
                     break;
 
                 //handle the bluebooth Readers
-                case ScannerType.BLUETOOTH_RFID:
+                case ScannerType.BLE:
 
                     if (OTUtilities.IsATReader() != true)
                     {

@@ -252,7 +252,7 @@ namespace OnTrack.Droid.Views
             }
 
             _readerManager = Mvx.Resolve<IReaderManager>();
-            _readerManager.Connect(ScannerType.AR_Embedded);
+            _readerManager.Connect(ScannerType.RFID);
 
             // The click id is consumed once: it is reset before publishing, so a later recreation
             // publishes 0.
@@ -2000,8 +2000,8 @@ namespace OnTrack.Droid.Views
         {
             if (_readerManager != null)
             {
-                _readerManager.Disconnect(ScannerType.AR_Embedded);
-                _readerManager.Disconnect(ScannerType.AR_Bluetooth5);
+                _readerManager.Disconnect(ScannerType.RFID);
+                _readerManager.Disconnect(ScannerType.BLE);
             }
             if (OTUtilities.IsATReader())
             {
@@ -2198,7 +2198,7 @@ namespace OnTrack.Droid.Views
                 if(OTUtilities.IsATReader())
                 {
                     _readerManager = Mvx.Resolve<IReaderManager>();
-                    _readerManager.Connect(ScannerType.AR_Embedded);
+                    _readerManager.Connect(ScannerType.RFID);
                 }
 
                 EnableForeGroundDispatch();
@@ -2229,8 +2229,8 @@ namespace OnTrack.Droid.Views
             if(OTUtilities.IsATReader())
             {
                 _readerManager = Mvx.Resolve<IReaderManager>();
-                _readerManager.Disconnect(ScannerType.AR_Embedded);
-                _readerManager.Disconnect(ScannerType.AR_Bluetooth5);
+                _readerManager.Disconnect(ScannerType.RFID);
+                _readerManager.Disconnect(ScannerType.BLE);
             }
 
 
