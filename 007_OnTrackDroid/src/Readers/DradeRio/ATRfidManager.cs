@@ -8,6 +8,7 @@ using DRADERIO.Util.Util;
 using MvvmCross.Plugins.Messenger;
 using OnTrack.Droid.Utility;
 using OnTrack.Utility;
+using Plugin.CurrentActivity;
 using System;
 using System.Collections.Generic;
 using System.Timers;
@@ -107,8 +108,9 @@ namespace OnTrack.Droid.Readers.DradeRio
         {
             if (!TagFound)
             {
-                var vModel = (OnTrack.ViewModel.BaseViewModel)((OnTrack.Droid.Views.MainContainerView)m_CalledActivity).ViewModel;
-                m_CalledActivity.RunOnUiThread(() => vModel.ToastMessage = AppResources.rfid_tag_not_found);
+                var calledActivity = m_CalledActivity ?? CrossCurrentActivity.Current.Activity;
+                var vModel = (OnTrack.ViewModel.BaseViewModel)((OnTrack.Droid.Views.MainContainerView)calledActivity).ViewModel;
+                calledActivity.RunOnUiThread(() => vModel.ToastMessage = AppResources.rfid_tag_not_found);
 
                 StopTimers();
             }
@@ -449,7 +451,6 @@ namespace OnTrack.Droid.Readers.DradeRio
                 m_Reader.AddReadListener(this);
                 m_Reader.AddStatusListener(this);
                 m_Reader.AddReadExceptionListener(this);
-                m_Reader.AddReadListener(this);
 
                 SetReadPlan();
 
