@@ -1,6 +1,7 @@
 // The Android host's part of the start: creates the application, starts the launcher activity, then hands each
 // line of standard input to the stand-in views as a person's input. The machinery is in stubs/Android.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -51,9 +52,18 @@ namespace OnTrack.Host
 		static View Find(string name, bool required = true)
 		{
 			var id = AndroidHost.GetIdentifier(name, "id");
-			return Screens().SelectMany(s => s.Descendants()).Where(v => v.IsShown)
+			var covered = Covered();
+			return Screens().SelectMany(s => s.Descendants()).Where(v => v.IsShown && !covered.Contains(v))
 				.OrderBy(v => v.Id == id && id != 0 ? 0 : 1).FirstOrDefault(v => (v.Id == id && id != 0) || Shows(v) == name)
 				?? (required ? throw new ArgumentException("no view shown with id or text " + name) : null);
+		}
+
+		// The views of a screen that a later screen in the same container covers (screens are added on top of each other).
+		static HashSet<View> Covered()
+		{
+			var fragments = (AndroidHost.CurrentActivity as Android.Support.V4.App.FragmentActivity)?.SupportFragmentManager.Fragments
+				.Where(f => f.IsAdded && f.Id != 0 && f.View != null).ToList() ?? new List<Android.Support.V4.App.Fragment>();
+			return fragments.Where((f, i) => fragments.Skip(i + 1).Any(g => g.Id == f.Id)).SelectMany(f => f.View.Descendants()).ToHashSet();
 		}
 
 		// A shown view, else an item of the toolbar's options menu.
