@@ -912,6 +912,9 @@ namespace OnTrack.Droid
 			
 			// aapt resource value: 0x7F0A011A
 			public const int WebViewLayout = 2131362074;
+			
+			// aapt resource value: 0x7F0A011B
+			public const int scan_mode_item = 2131362075;
 		}
 		
 		public partial class Menu
