@@ -19,6 +19,8 @@ namespace OnTrack.Tests.Readers
         /// <summary>The phone's camera: a code held in front of it once the camera screen decodes.</summary>
         static async Task Scan(ScannerBaseViewModel screen, string code)
         {
+            // As a person does: the camera screen of the last scan has closed before the next.
+            Assert.True(await Until(() => !Mvx.Resolve<IReaderManager>().IsReading(ScannerType.Barcode)));
             screen.StartScanningCommand.Execute(null);
             Assert.True(await Until(() => CortexDecoderLibrary.Current?.IsDecoding == true));
             Assert.True(CortexDecoderLibrary.Current.Present(code, SymbologyType.Code128));
