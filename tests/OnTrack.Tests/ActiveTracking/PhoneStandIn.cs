@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Gms.Location;
+using MvvmCross.Platform;
+using MvvmCross.Plugins.Messenger;
 using Plugin.ActiveTracking;
 using Plugin.BLE;
 using Xunit;
@@ -38,6 +40,9 @@ namespace OnTrack.Tests.ActiveTracking
 
         public static void RegisterServices()
         {
+            // The app's messenger, to which the BLE helper publishes what it parses and the Bluetooth state.
+            if (!Mvx.CanResolve<IMvxMessenger>())
+                Mvx.RegisterSingleton<IMvxMessenger>(new MvxMessengerHub());
             lock (started)
             {
                 if (!servicesRegistered)
@@ -77,26 +82,29 @@ namespace OnTrack.Tests.ActiveTracking
             }
         }
 
-        public static string Advertisement(string id, int rssi, params (string type, string hex)[] records)
+        public static string Advertisement(string id, int rssi, params (string type, string hex)[] records) => Advertisement(id, rssi, 0, records);
+
+        /// <summary>An advertisement heard afterMs into the scan.</summary>
+        public static string Advertisement(string id, int rssi, int afterMs, params (string type, string hex)[] records)
         {
-            return "{\"id\":\"" + id + "\",\"name\":\"tag\",\"rssi\":" + rssi + ",\"records\":[" +
+            return "{\"id\":\"" + id + "\",\"name\":\"tag\",\"rssi\":" + rssi + ",\"afterMs\":" + afterMs + ",\"records\":[" +
                 string.Join(",", records.Select(r => "{\"type\":\"" + r.type + "\",\"data\":\"" + r.hex + "\"}")) + "]}";
         }
 
-        public static string Elteza(string id = "AA:00:00:00:00:01", int rssi = -60, string data = EltezaData)
+        public static string Elteza(string id = "AA:00:00:00:00:01", int rssi = -60, string data = EltezaData, int afterMs = 0)
         {
             // Elteza tags advertise the service 0x1801, which the plug-in's scan filters on.
-            return Advertisement(id, rssi, ("UuidsComplete16Bit", "0118"), ("ManufacturerSpecificData", data));
+            return Advertisement(id, rssi, afterMs, ("UuidsComplete16Bit", "0118"), ("ManufacturerSpecificData", data));
         }
 
         /// <summary>
-        /// The phone's two tags: serial 16909060 (-60 dBm) and 16909061 (-75 dBm, heard first), and a third advertisement
-        /// whose record is cut short.
+        /// The phone's two tags: serial 16909060 (-60 dBm, heard after a second) and 16909061 (-75 dBm, heard first), and a
+        /// third advertisement whose record is cut short.
         /// </summary>
         public static string[] TwoTagsAndABrokenOne() => new[]
         {
             Elteza("AA:00:00:00:00:02", -75, EltezaData.Replace("04030201", "05030201")),
-            Elteza(),
+            Elteza(afterMs: 1000),
             Elteza("AA:00:00:00:00:03", -50, "0c03aa0102")
         };
 

@@ -23,12 +23,12 @@ namespace OnTrack.Tests.Ble
     [Collection("Core")]
     public class BleScreenTests : AssetJobs
     {
-        /// <summary>The app in a flavour (the hidden configuration's APPID, which the plug-in is handed too).</summary>
+        /// <summary>The app in a flavour (the hidden configuration's APPID, which the plug-in is handed too); none puts it back.</summary>
         static void AppIs(string appId)
         {
             OTConfiguration.APPID = appId;
             Plugin.ActiveTracking.Utility.AppId = appId;
-            OTConstants.ShowBLEFeatures = OTConstants.BLEOptions.BLE_ON;
+            OTConstants.ShowBLEFeatures = string.IsNullOrEmpty(appId) ? OTConstants.BLEOptions.BLE_OFF : OTConstants.BLEOptions.BLE_ON;
             // The company the BLE helper listens for, as the side menu sets it for these app ids: none.
             IOTConnected.BLEManager.Instance.ScanForCompanyIdentifier("");
             Mvx.RegisterSingleton<IMediaPermissions>(new OnTrack.Droid.MediaPermissions());
