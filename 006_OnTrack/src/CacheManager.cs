@@ -82,22 +82,26 @@ namespace OnTrack
 				return null;
 
 			DBLocations locations;
-			bool found = LocationsCache.TryGetValue(id, out locations);
-			if (found)
+			// Screens and background jobs read the app's location from their own threads: one at a time.
+			lock (LocationsCache)
 			{
-				locations.CacheTimeStamp = DateTime.Now.Ticks;
-			}
-			else
-			{
-				locations = _dbManagerService.GetLocationByID(id);
-				if (locations != null)
+				bool found = LocationsCache.TryGetValue(id, out locations);
+				if (found)
 				{
-					if (LocationsCache.Count >= CacheCapacity)
-					{
-						LocationsCache.Remove(LocationsCache.Values.OrderBy(i => i.CacheTimeStamp).FirstOrDefault().LocationID);
-					}
 					locations.CacheTimeStamp = DateTime.Now.Ticks;
-					LocationsCache.Add(id, locations);
+				}
+				else
+				{
+					locations = _dbManagerService.GetLocationByID(id);
+					if (locations != null)
+					{
+						if (LocationsCache.Count >= CacheCapacity)
+						{
+							LocationsCache.Remove(LocationsCache.Values.OrderBy(i => i.CacheTimeStamp).FirstOrDefault().LocationID);
+						}
+						locations.CacheTimeStamp = DateTime.Now.Ticks;
+						LocationsCache.Add(id, locations);
+					}
 				}
 			}
 			return locations;
