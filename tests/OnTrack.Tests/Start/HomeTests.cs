@@ -91,9 +91,9 @@ namespace OnTrack.Tests.Start
         /// <summary>A tap on a side-menu entry.</summary>
         static void Menu(Phone phone, string entry)
         {
-            View item = null;
-            Assert.True(Phone.Until(() => (item = phone.Find(Id.elvSideMenu).Descendants().FirstOrDefault(v => v.Id == Id.title && ((TextView)v).Text == entry)) != null));
-            AndroidHost.RunOnUiThread(() => AndroidHost.Tap(item));
+            System.Func<View> item = () => phone.Find(Id.elvSideMenu).Descendants().First(v => v.Id == Id.title && ((TextView)v).Text == entry);
+            Assert.True(Phone.Until(() => item() != null));
+            AndroidHost.RunOnUiThread(() => AndroidHost.Tap(item()));
         }
     }
 }

@@ -131,9 +131,10 @@ namespace OnTrack.Tests.Start
         {
             // The app makes its views on threads of its own: a view not made yet is not shown yet.
             Func<bool> holds = () => { try { return condition(); } catch (Exception) { return false; } };
-            for (var i = 0; i < 200 && !holds(); i++)
-                System.Threading.Thread.Sleep(100);
-            return holds();
+            for (var i = 0; i < 200; i++, System.Threading.Thread.Sleep(100))
+                if (holds())
+                    return true;
+            return false;
         }
 
         static string RepoRoot([CallerFilePath] string here = null) => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", ".."));

@@ -54,6 +54,8 @@ namespace OnTrack.Tests.Start
                 phone.StoreSetup("2001", "en-US", "3002");
                 phone.Start();
                 phone.SignIn();
+                phone.Tap(Id.nexttextview, AppResources.next);
+                phone.Tap(Id.nexttextview, AppResources.done);
                 // The first sync brings the locations.
                 Assert.True(Phone.Until(() => Database(phone, db => db.Table<DataLayer.DBLocations>().Count()) > 0));
 
