@@ -1003,12 +1003,15 @@ namespace Stubs.Server
                 });
             }
 
+            // The bulk upload names a tag TID-<FFE>-<serial>, the asset the serial alone.
+            Func<JToken, bool> isTag = i => tagIds.Any(t => string.Equals(S(i, "id"), t, StringComparison.OrdinalIgnoreCase)
+                || (S(i, "id") ?? "").EndsWith("-" + t, StringComparison.OrdinalIgnoreCase));
             var message = store.All("iotMessages").LastOrDefault(m => S(m, "topic")?.EndsWith("/geolocation") == true
-                && (m["ids"] as JArray)?.Any(i => tagIds.Any(t => string.Equals(S(i, "id"), t, StringComparison.OrdinalIgnoreCase))) == true);
+                && (m["ids"] as JArray)?.Any(isTag) == true);
             if (message == null)
                 return ServiceHttp.Success(null);
             var payload = message["payload"] as JObject ?? new JObject();
-            var seen = (message["ids"] as JArray).First(i => tagIds.Any(t => string.Equals(S(i, "id"), t, StringComparison.OrdinalIgnoreCase)));
+            var seen = (message["ids"] as JArray).First(isTag);
             return ServiceHttp.Success(new JObject
             {
                 ["id"] = seen["id"],

@@ -150,7 +150,7 @@ namespace OnTrack.Tests.Start
         public void Dispose()
         {
             // The process ends: the sync timers the main screen started end with it.
-            if (AndroidHost.CurrentActivity is MainContainerView main && main.ViewModel != null)
+            foreach (var main in AndroidHost.Activities.OfType<MainContainerView>().Where(m => m.ViewModel != null))
                 foreach (var timer in main.ViewModel.GetType().GetProperties(BindingFlags.NonPublic | BindingFlags.Instance).Where(p => p.PropertyType.Name == "OTTimer"))
                     (timer.GetValue(main.ViewModel) as IDisposable)?.Dispose();
             // Its work under way (the sync, jobs a screen started) is let finish: a thread of it left running would write
