@@ -735,10 +735,10 @@ namespace OnTrack.ViewModel
 
 											ShowViewModel<SystemUpgradeViewModel>(new 
 											{
-											        DearUserMessage = AppResources.dear_user + "\n\n" + AppResources.system_upgrade_in_progress_label_one,
-											        ClickLink = AppResources.system_upgrade_in_progress_click_here,
-											        TeamMessage = AppResources.your_elteza_ontrack_team,
-											        IntentRsourceValue = AppResources.system_upgrade_in_progress
+											        labelOne = AppResources.dear_user + "\n\n" + AppResources.system_upgrade_in_progress_label_one,
+											        buttonText = AppResources.system_upgrade_in_progress_click_here,
+											        labelTwo = AppResources.your_elteza_ontrack_team,
+											        _NavigationTitle = AppResources.system_upgrade_in_progress
 											});
 										}
 										else if (dbMigration.MigrationStatus != null && dbMigration.MigrationStatus.Equals("SUCCESS"))
@@ -798,10 +798,10 @@ namespace OnTrack.ViewModel
 
 									ShowViewModel<SystemUpgradeViewModel>(new 
 											{
-											        DearUserMessage = AppResources.dear_user + "\n\n" + AppResources.system_upgrade_in_progress_label_one,
-											        ClickLink = AppResources.system_upgrade_in_progress_click_here,
-											        TeamMessage = AppResources.your_elteza_ontrack_team,
-											        IntentRsourceValue = AppResources.system_upgrade_in_progress
+											        labelOne = AppResources.dear_user + "\n\n" + AppResources.system_upgrade_in_progress_label_one,
+											        buttonText = AppResources.system_upgrade_in_progress_click_here,
+											        labelTwo = AppResources.your_elteza_ontrack_team,
+											        _NavigationTitle = AppResources.system_upgrade_in_progress
 											});
 								} 
 								else 

@@ -691,11 +691,11 @@ namespace OnTrack.ViewModel
                 }
                 ShowViewModel<MigrationScheduleViewModel>(new
                 {
-                    migrationDesc1 = email,
-                    migrationDesc2 = AppResources.migration_schedule_desc_1 + " " + formattedMigrationStartTime +" - "+ formattedMigrationEndTime,
-                    migrationDesc3 = AppResources.check_out_new_feature,
-                    migrationDesc4 = AppResources.your_elteza_ontrack_team,
-                    migrationHeader = AppResources.migration_schedule,
+                    labelZero = email,
+                    labelOne = AppResources.migration_schedule_desc_1 + " " + formattedMigrationStartTime +" - "+ formattedMigrationEndTime,
+                    buttonText = AppResources.check_out_new_feature,
+                    labelTwo = AppResources.your_elteza_ontrack_team,
+                    _NavigationTitle = AppResources.migration_schedule,
                 });
             }
         }
@@ -1192,7 +1192,7 @@ namespace OnTrack.ViewModel
                 {
 
                     case 100:
-                        ShowViewModel<UnsyncViewModel>(new { forceSync = 1 });
+                        ShowViewModel<UnsyncViewModel>(new { ShowScreenIdx = 1 });
                         break;
                     case 101:
                         ShowMaintenanceScreen();
