@@ -719,14 +719,17 @@ namespace Android.App
 			}
 		}
 
-		/// <summary>Tells every view of the current activity (and its dialogs) that a layout pass is done (ViewTreeObserver.GlobalLayout).</summary>
+		/// <summary>A layout pass over the current activity (and its dialogs): each view not yet laid out is laid out (its
+		/// LayoutChange fires), then every view is told the pass is done (ViewTreeObserver.GlobalLayout).</summary>
 		public static void DispatchGlobalLayout()
 		{
 			var roots = new List<View>();
 			var top = CurrentActivity;
 			if (top?.Window.DecorView != null) roots.Add(top.Window.DecorView);
 			roots.AddRange(Dialogs.Select(d => d.Window.DecorView).Where(v => v != null));
-			foreach (var v in roots.SelectMany(r => r.Descendants()).ToList()) v.ViewTreeObserver.DispatchOnGlobalLayout();
+			var views = roots.SelectMany(r => r.Descendants()).ToList();
+			foreach (var v in views.Where(v => !v.IsLaidOut)) v.Layout(v.Left, v.Top, v.Right, v.Bottom);
+			foreach (var v in views) v.ViewTreeObserver.DispatchOnGlobalLayout();
 		}
 
 		static void Drain()

@@ -1,6 +1,6 @@
 // Stand-in for the support design library's Android.Support.Design.Widget (TabLayout, FloatingActionButton, Snackbar,
-// CoordinatorLayout). Plain stand-in of the phone: tabs keep their text, custom view and selection; a snackbar is
-// written to the host's output.
+// CoordinatorLayout). Plain stand-in of the phone: tabs keep their text, custom view and selection and show them as the
+// layout's children (a tap selects the tab); a snackbar is written to the host's output.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -34,8 +34,8 @@ namespace Android.Support.Design.Widget
 		public Tab NewTab() => new Tab(this);
 		public Tab GetTabAt(int index) => index >= 0 && index < tabs.Count ? tabs[index] : null;
 		public void AddTab(Tab tab) => AddTab(tab, tabs.Count == 0);
-		public void AddTab(Tab tab, bool setSelected) { tab.Position = tabs.Count; tabs.Add(tab); if (setSelected) SelectTab(tab); }
-		public void RemoveAllTabs() => tabs.Clear();
+		public void AddTab(Tab tab, bool setSelected) { tab.Position = tabs.Count; tabs.Add(tab); AddView(tab.View); if (setSelected) SelectTab(tab); }
+		public void RemoveAllTabs() { tabs.Clear(); RemoveAllViews(); }
 		public void AddOnTabSelectedListener(IOnTabSelectedListener listener) => listeners.Add(listener);
 		public void RemoveOnTabSelectedListener(IOnTabSelectedListener listener) => listeners.Remove(listener);
 		public void SetOnTabSelectedListener(IOnTabSelectedListener listener) { listeners.Clear(); if (listener != null) listeners.Add(listener); }
@@ -47,7 +47,7 @@ namespace Android.Support.Design.Widget
 		public void SetupWithViewPager(Android.Support.V4.View.ViewPager viewPager)
 		{
 			pager = viewPager;
-			tabs.Clear();
+			RemoveAllTabs();
 			var adapter = viewPager?.Adapter;
 			if (adapter == null) return;
 			for (int i = 0; i < adapter.Count; i++) AddTab(NewTab().SetText(adapter.GetPageTitleFormatted(i)?.ToString()), i == viewPager.CurrentItem);
@@ -78,7 +78,9 @@ namespace Android.Support.Design.Widget
 		public class Tab : Java.Lang.Object
 		{
 			readonly TabLayout parent;
-			internal Tab(TabLayout parent) { this.parent = parent; }
+			internal Tab(TabLayout parent) { this.parent = parent; View = new TabView(parent.Context, this); }
+			/// <summary>What the tab shows in the tab layout: its custom view, else its text; a tap on it selects the tab.</summary>
+			public TabView View { get; }
 			public string Text { get; private set; }
 			public Java.Lang.ICharSequence TextFormatted => Text == null ? null : new Java.Lang.String(Text);
 			public View CustomView { get; private set; }
@@ -87,14 +89,26 @@ namespace Android.Support.Design.Widget
 			public bool IsSelected { get; internal set; }
 			public Java.Lang.Object Tag { get; set; }
 			public string ContentDescription { get; set; }
-			public Tab SetText(string text) { Text = text; return this; }
-			public Tab SetText(int resId) { Text = Android.App.AndroidHost.GetStringResource(resId); return this; }
-			public Tab SetCustomView(View view) { CustomView = view; return this; }
-			public Tab SetCustomView(int layoutResId) { CustomView = LayoutInflater.From(parent.Context).Inflate(layoutResId, null); return this; }
+			public Tab SetText(string text) { Text = text; View.Show(); return this; }
+			public Tab SetText(int resId) => SetText(Android.App.AndroidHost.GetStringResource(resId));
+			public Tab SetCustomView(View view) { CustomView = view; View.Show(); return this; }
+			public Tab SetCustomView(int layoutResId) => SetCustomView(LayoutInflater.From(parent.Context).Inflate(layoutResId, null));
 			public Tab SetIcon(int resId) { Icon = new Drawable { ResourceId = resId }; return this; }
 			public Tab SetIcon(Drawable icon) { Icon = icon; return this; }
 			public Tab SetTag(Java.Lang.Object tag) { Tag = tag; return this; }
 			public void Select() => parent.SelectTab(this);
+		}
+
+		public class TabView : Android.Widget.LinearLayout
+		{
+			readonly Tab tab;
+			internal TabView(Context context, Tab tab) : base(context) { this.tab = tab; Click += (s, e) => tab.Select(); }
+			internal void Show()
+			{
+				RemoveAllViews();
+				if (tab.CustomView != null) AddView(tab.CustomView);
+				else if (tab.Text != null) AddView(new Android.Widget.TextView(Context) { Text = tab.Text });
+			}
 		}
 
 		public interface IOnTabSelectedListener : IJavaObject

@@ -240,7 +240,8 @@ namespace Android.Views
 		public bool VerticalScrollBarEnabled { get; set; } = true;
 		public bool HorizontalScrollBarEnabled { get; set; } = true;
 		public bool IsAttachedToWindow => Parent != null;
-		public bool IsLaidOut => true;
+		/// <summary>Whether a layout pass (the host's, after a screen change) has placed the view since it was made.</summary>
+		public bool IsLaidOut { get; private set; }
 		public IBinder WindowToken { get; } = new Android.OS.Binder();
 		public ViewTreeObserver ViewTreeObserver { get; } = new ViewTreeObserver();
 		public Resources Resources => Context?.Resources ?? AndroidHost.Resources;
@@ -366,7 +367,7 @@ namespace Android.Views
 		public void Measure(int widthMeasureSpec, int heightMeasureSpec) { MeasuredWidth = Math.Max(0, MeasureSpec.GetSize(widthMeasureSpec)); MeasuredHeight = Math.Max(MinimumHeight, MeasureSpec.GetSize(heightMeasureSpec)); }
 		protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) => SetMeasuredDimension(MeasureSpec.GetSize(widthMeasureSpec), MeasureSpec.GetSize(heightMeasureSpec));
 		protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) { MeasuredWidth = measuredWidth; MeasuredHeight = measuredHeight; }
-		public void Layout(int l, int t, int r, int b) { Left = l; Top = t; Right = r; Bottom = b; LayoutChange?.Invoke(this, new LayoutChangeEventArgs(l, t, r, b, l, t, r, b)); }
+		public void Layout(int l, int t, int r, int b) { Left = l; Top = t; Right = r; Bottom = b; IsLaidOut = true; LayoutChange?.Invoke(this, new LayoutChangeEventArgs(l, t, r, b, l, t, r, b)); }
 		protected virtual void OnLayout(bool changed, int left, int top, int right, int bottom) { }
 		protected virtual void OnSizeChanged(int w, int h, int oldw, int oldh) { }
 		protected virtual void OnDraw(Canvas canvas) { }
