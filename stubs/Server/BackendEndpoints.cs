@@ -36,6 +36,7 @@ namespace Stubs.Server
             var api = service.MapGroup("");
             api.AddEndpointFilter(async (context, next) =>
             {
+                MigrationHeaders(context.HttpContext);
                 if (context.HttpContext.BearerUser() == null)
                     return ServiceHttp.Unauthorized();
                 return await next(context);
@@ -51,7 +52,7 @@ namespace Stubs.Server
             api.MapGet("mobile/asset/services/id", (Func<HttpContext, IResult>)ServiceById);
             api.MapGet("mobile/asset/open/services/id", (Func<HttpContext, IResult>)ServiceById);
             api.MapGet("mobile/asset/status", (Func<HttpContext, IResult>)(c => ServiceHttp.Success(new JArray(c.Store().All("assetStatuses")))));
-            api.MapGet("mobile/get/notification", (Func<HttpContext, IResult>)(c => ServiceHttp.Success(new JObject { ["mobileNotificationVOs"] = new JArray(c.Store().All("notifications")) })));
+            api.MapGet("mobile/get/notification", (Func<HttpContext, IResult>)Notifications);
             api.MapPut("mobile/transfer", (Delegate)Transfer);
             api.MapGet("mobile/transfer/{cartId}", (Func<HttpContext, string, IResult>)TransferStatus);
             api.MapPost("mobile/asset/edit", (Delegate)EditAsset);
@@ -168,6 +169,65 @@ namespace Stubs.Server
                 if (string.Equals(S(asset, field), code, StringComparison.OrdinalIgnoreCase))
                     return true;
             return false;
+        }
+
+        /// <summary>
+        /// The tenant's migration state (seed "migration": status; startDate, endDate and logoutAt in epoch ms), sent as the back end
+        /// does with every response: MIGRATION_STATUS, with the dates while it is READY_FOR_EXECUTION and the milliseconds left
+        /// before the forced logout while it is IN_PROGRESS.
+        /// </summary>
+        static void MigrationHeaders(HttpContext context)
+        {
+            var migration = context.Store().Setting("migration");
+            string status = S(migration, "status");
+            if (Blank(status))
+                return;
+            var headers = context.Response.Headers;
+            headers["MIGRATION_STATUS"] = status;
+            if (status == "READY_FOR_EXECUTION")
+            {
+                headers["MIGRATION_START_DATE"] = S(migration, "startDate");
+                headers["MIGRATION_END_DATE"] = S(migration, "endDate");
+            }
+            else if (status == "IN_PROGRESS")
+            {
+                headers["MIG_LOGOUT_REMAINING_TIME_HEADER"] = Math.Max(0, (migration.Value<long?>("logoutAt") ?? 0) - NowMs()).ToString(CultureInfo.InvariantCulture);
+            }
+        }
+
+        // ---------------------------------------------------------------- notifications
+
+        /// <summary>
+        /// The notices kept on the outcome of what was sent (a refused transfer …), those without a loginId for every user: each is
+        /// handed once to each device that asks (the request's imeiNumber).
+        /// </summary>
+        static IResult Notifications(HttpContext context)
+        {
+            string user = context.BearerUser();
+            string device = S(context.QueryJson(), "imeiNumber") ?? user;
+            var notices = context.Store().Change("notifications",
+                n => string.Equals(S(n, "loginId") ?? user, user, StringComparison.OrdinalIgnoreCase) && !(n["deliveredTo"] is JArray to && to.Any(d => d.ToString() == device)),
+                n => { if (!(n["deliveredTo"] is JArray to)) n["deliveredTo"] = to = new JArray(); to.Add(device); });
+            foreach (var notice in notices)
+            {
+                notice.Remove("loginId");
+                notice.Remove("deliveredTo");
+            }
+            return ServiceHttp.Success(new JObject { ["mobileNotificationVOs"] = new JArray(notices) });
+        }
+
+        /// <summary>Keeps a notice for the user that something they sent was refused, with the refusal's error code.</summary>
+        static void NotifyRefused(ServerStore store, string loginId, string action, string code, string errorCode)
+        {
+            store.Add("notifications", new JObject
+            {
+                ["mobileNotificationId"] = store.NewId().ToString(),
+                ["loginId"] = loginId,
+                ["action"] = action,
+                ["code"] = code,
+                ["status"] = "Fail",
+                ["errorCode"] = errorCode
+            });
         }
 
         // ---------------------------------------------------------------- paged lists
@@ -562,6 +622,7 @@ namespace Stubs.Server
                     errorCode = "CIR1003";
                 if (errorCode != null)
                 {
+                    NotifyRefused(store, context.BearerUser(), "TRANSFER", code, errorCode);
                     errors.Add(new JObject
                     {
                         ["assetId"] = assetId,

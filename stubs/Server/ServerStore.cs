@@ -107,6 +107,19 @@ namespace Stubs.Server
             }
         }
 
+        /// <summary>Changes in place each item the predicate picks; returns copies of them as changed.</summary>
+        public List<JObject> Change(string collection, Func<JObject, bool> predicate, Action<JObject> change)
+        {
+            lock (gate)
+            {
+                if (!collections.TryGetValue(collection, out var list))
+                    return new List<JObject>();
+                var picked = list.Where(predicate).ToList();
+                picked.ForEach(change);
+                return picked.Select(o => (JObject)o.DeepClone()).ToList();
+            }
+        }
+
         public int Remove(string collection, Func<JObject, bool> predicate)
         {
             lock (gate)
