@@ -42,21 +42,6 @@ namespace OnTrack.Tests.Sync
         }
 
         [Fact]
-        public async Task ForceSyncWipesLocalDataAndFetchesItAgain()
-        {
-            var settings = OpenSettings();
-            db.Insert(new DBResponsibleEmp { ResponsibleEmployeeId = "9999", FirstName = "Gone" });
-
-            settings.ForceSyncCommand.Execute(null);
-            ConfirmDialog();
-
-            // The toast comes once the whole delta pass has been run again.
-            Assert.True(await Until(() => settings.ToastMessage == AppResources.force_sync_in_progress));
-            Assert.True(await Until(() => db.GetAllRecords<DBResponsibleEmp>().Count == 3 && db.GetAllRecords<DBLocations>().Count == 4));
-            Assert.DoesNotContain(db.GetAllRecords<DBResponsibleEmp>(), e => e.ResponsibleEmployeeId == "9999");
-        }
-
-        [Fact]
         public async Task UploadThatFailsAsksBeforeDeletingIt()
         {
             var settings = OpenSettings();

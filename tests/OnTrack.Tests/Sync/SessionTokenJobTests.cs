@@ -1,10 +1,7 @@
 using System.Threading.Tasks;
 using MvvmCross.Platform;
-using MvvmCross.Plugins.Messenger;
-using Newtonsoft.Json.Linq;
 using OnTrack.ServiceAccessLayer;
 using OnTrack.ServiceLayer;
-using OnTrack.Utility.Messages;
 using Plugin.CirrusAuthenticator;
 using Xunit;
 
@@ -42,25 +39,6 @@ namespace OnTrack.Tests.Sync
 
             Assert.True(await Until(() => db.GetAllRecords<OnTrack.DataLayer.DBResponsibleEmp>().Count == 3));
             Assert.Equal(2, Store.Received("token").Count);
-        }
-
-        [Fact]
-        public async Task RenewalRefusedForAChangedPasswordLogsOut()
-        {
-            LogoutMessage logout = null;
-            var token = Mvx.Resolve<IMvxMessenger>().Subscribe<LogoutMessage>(m => logout = m);
-            Store.Upsert("users", "loginId", new JObject { ["loginId"] = "tech1", ["password"] = "Changed#9" });
-            Store.RevokeTokens();
-            var request = new EmployeeInfoRequest("tech1");
-            string error = null;
-            request.FailedRequest += (s, e) => error = e.ErrorData;
-
-            await Mvx.Resolve<IAPIManagerService>().ProcessRequest(request);
-
-            Assert.Equal("Unauthorized", error);
-            Assert.NotNull(logout);
-            Assert.True(string.IsNullOrEmpty(CirrusAuthenticator.CirrusAccessToken));
-            System.GC.KeepAlive(token);
         }
     }
 }

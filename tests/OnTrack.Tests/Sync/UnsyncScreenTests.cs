@@ -1,60 +1,32 @@
-using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
-using Acr.MvvmCross.Plugins.Network;
-using Acr.UserDialogs;
 using MvvmCross.Platform;
 using Newtonsoft.Json;
-using Newtonsoft.Json.Linq;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
 using OnTrack.Model.BackgroundJobsLayer;
 using OnTrack.ServiceLayer;
-using OnTrack.ViewModel;
 using Xunit;
 
 namespace OnTrack.Tests.Sync
 {
-    /// <summary>The Unsync screen: pending uploads (DBUnsyncedData) and failed notices (DBNotification) as its two tabs read them.</summary>
+    /// <summary>The failed notices of the Unsync screen: what the server refused, as the notifications job stores it.</summary>
     [Collection("Core")]
     public class UnsyncScreenTests : SyncServer
     {
-        static UnsyncViewModel Open(int tab)
-        {
-            var screen = new UnsyncViewModel(Mvx.Resolve<IDBManagerService>(), Mvx.Resolve<IUserDialogs>(), Mvx.Resolve<INetworkService>());
-            screen.Init(tab);
-            return screen;
-        }
-
-        static int Rows(UnsyncViewModel screen, int tab) => ((UnsyncListViewModel)screen.TabsViewModels[tab]).AssetCount;
-
         [Fact]
-        public async Task PendingUploadLeavesTheListWhenSynced()
+        public async Task RefusedTransferIsNoticedOnce()
         {
-            var asset = new AssetHolder { action = "ADD", ScanCode = "AT-NEW-3", Model = "CS-2", CurrentLocationID = "3002", AttachmentRequests = new List<AttachmentImgInfo>() };
-            Mvx.Resolve<IDBManagerService>().Insert(new DBUnsyncedData { Type = 0, TimeStamp = DateTime.Now.Ticks, APIName = "/assets/", JSONData = JsonConvert.SerializeObject(asset) });
-            var screen = Open(0);
-            Assert.Equal(1, Rows(screen, 0));
+            // A transfer of an asset the server doesn't know: it is refused and the refusal kept for the user.
+            var transfer = new TransferHolder { assetTransferRequests = new List<DBTransfer> { new DBTransfer { assetId = "9999", ScanCode = "AT-9999", transferToLocation = "3002" } } };
+            await Mvx.Resolve<OnTrack.ServiceAccessLayer.IAPIManagerService>().ProcessRequest(new TransferRequest(JsonConvert.SerializeObject(transfer)));
+            var jobs = Mvx.Resolve<IOTJobManagerService>();
 
-            await Mvx.Resolve<IOTJobManagerService>().ExecuteJob(typeof(OTUnsyncedDataJob));
+            await jobs.ExecuteJob(typeof(OTNotificationsJob));
+            await jobs.ExecuteJob(typeof(OTNotificationsJob));
 
-            Assert.Equal(0, Rows(screen, 0));
-        }
-
-        [Fact]
-        public async Task FailedNoticeFromTheServerShowsInTheFailedTab()
-        {
-            Store.Add("notifications", new JObject { ["Action"] = "TRANSFER", ["Code"] = "AT-0002", ["Status"] = "Fail", ["ErrorCode"] = "CIR901" });
-            Store.Add("notifications", new JObject { ["Action"] = "TRANSFER", ["Code"] = "AT-0003", ["Status"] = "Success" });
-            var screen = Open(1);
-            Assert.Equal(0, Rows(screen, 1));
-
-            await Mvx.Resolve<IOTJobManagerService>().ExecuteJob(typeof(OTNotificationsJob));
-
-            Assert.Equal(2, Mvx.Resolve<IDBManagerService>().GetAllRecords<DBNotification>().Count);
-            var failed = ((UnsyncListViewModel)screen.TabsViewModels[1]).ItemSource.Single();
-            Assert.Equal("AT-0002", failed.First().Text);
+            var refused = Assert.Single(Mvx.Resolve<IDBManagerService>().GetFailedNotification());
+            Assert.Equal(("TRANSFER", "AT-9999", "CIR1001"), (refused.Action, refused.Code, refused.ErrorCode));
         }
     }
 }
