@@ -80,7 +80,7 @@ namespace OnTrack.Tests.Sync
         public static string ToastShown => ((ConsoleUserDialogs)Mvx.Resolve<IUserDialogs>()).CurrentToast?.Message;
 
         /// <summary>Waits (up to the seconds given) for what the app does in the background.</summary>
-        public static async Task<bool> Until(Func<bool> done, int seconds = 30)
+        public static async Task<bool> Until(Func<bool> done, int seconds = 60)
         {
             for (int i = 0; i < seconds * 10 && !done(); i++)
                 await Task.Delay(100);

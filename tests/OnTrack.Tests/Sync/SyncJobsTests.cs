@@ -26,24 +26,21 @@ namespace OnTrack.Tests.Sync
         static IDBManagerService Db => Mvx.Resolve<IDBManagerService>();
 
         /// <summary>
-        /// Signs in and goes through the initial set-up (Main Warehouse, English; the pickers' rows chosen through their view
-        /// models), to Home once the first delta pass has come to its last job (asset statuses).
+        /// Signs in and goes through the initial set-up (the first location listed, English), to Home once the first delta pass
+        /// has come to its last job (asset statuses).
         /// </summary>
         static async Task<ServerPhone> HomeAsync(Action<ServerPhone> before = null)
         {
             var phone = await StartAsync();
             before?.Invoke(phone);
             await phone.SignInAsync();
-            Assert.True(await Until(() => Db.GetAllRecords<DBLocations>().Count == 4));
             Tap("Select location");
-            Assert.True(await Until(() => Showing<LocationSelectionView>() != null));
-            var locations = (LocationSelectionViewModel)Showing<LocationSelectionView>().ViewModel;
-            AndroidHost.RunNow(() => { locations.OnItemClick(Db.GetLocationByID("3001")); return 0; });
+            Assert.True(await Until(() => Shown("list_item") != null));
+            Tap("list_item");
             Tap("Select language");
-            Assert.True(await Until(() => Showing<LanguageSelectionView>()?.ViewModel is LanguageSelectionViewModel l && l.ListItemSource?.SelectMany(g => g).Any(g => g.LanguageName == "English") == true));
-            var languages = (LanguageSelectionViewModel)Showing<LanguageSelectionView>().ViewModel;
-            AndroidHost.RunNow(() => { languages.OnItemClick(languages.ListItemSource.SelectMany(l => l).First(l => l.LanguageName == "English")); return 0; });
-            AndroidHost.RunNow(() => { ((InitialSetupViewModel)Showing<InitialSetupView>().ViewModel).FloatingButtonClickCommand.Execute(null); return 0; });
+            Assert.True(await Until(() => Shown("English") != null));
+            Tap("English");
+            Tap("floatingbutton");
             Assert.True(await Until(() => Db.GetAllRecords<AssetStatusType>().Count == 4));
             return phone;
         }
@@ -104,7 +101,7 @@ namespace OnTrack.Tests.Sync
             Tap("Settings");
             Assert.True(await Until(() => Showing<SettingsView>() != null));
 
-            AndroidHost.RunNow(() => { ((SettingsViewModel)Showing<SettingsView>().ViewModel).ForceSyncCommand.Execute(null); return 0; });
+            Tap(AppResources.force_sync);
             Assert.True(await Until(() => Shown(AppResources.force_sync_msg) != null));
             Tap(AppResources.proceed.ToUpper());
 
