@@ -63,7 +63,14 @@ namespace OnTrack.Tests.Sync
 
         public static void Tap(View view) => AndroidHost.RunNow(() => { AndroidHost.Tap(view); return true; });
 
-        public static void Tap(string name) => Tap(Shown(name) ?? throw new InvalidOperationException("nothing shown as " + name));
+        /// <summary>A tap on what is shown as name, once the screen shows it (within ten seconds).</summary>
+        public static void Tap(string name)
+        {
+            View view = null;
+            for (int i = 0; i < 100 && (view = Shown(name)) == null; i++)
+                System.Threading.Thread.Sleep(100);
+            Tap(view ?? throw new InvalidOperationException("nothing shown as " + name));
+        }
 
         public static void Type(string name, string text)
         {

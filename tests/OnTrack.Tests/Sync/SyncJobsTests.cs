@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Support.Design.Widget;
@@ -35,10 +34,8 @@ namespace OnTrack.Tests.Sync
             before?.Invoke(phone);
             await phone.SignInAsync();
             Tap("Select location");
-            Assert.True(await Until(() => Shown("list_item") != null));
             Tap("list_item");
             Tap("Select language");
-            Assert.True(await Until(() => Shown("English") != null));
             Tap("English");
             Tap("floatingbutton");
             Assert.True(await Until(() => Db.GetAllRecords<AssetStatusType>().Count == 4));
@@ -84,7 +81,6 @@ namespace OnTrack.Tests.Sync
 
             Assert.True(await TimerTicksUntil(() => Count(0) == "0" && Count(1) == "1"));
             Tap(tabs.GetTabAt(1).View);
-            Assert.True(await Until(() => Shown(AppResources.transfer_failed) != null));
             Tap(AppResources.transfer_failed);
             Assert.NotNull(Shown("AT-0002"));
             Assert.NotNull(Shown(AppResources.CIR1001));
@@ -99,7 +95,6 @@ namespace OnTrack.Tests.Sync
             await using var phone = await HomeAsync();
             Db.Insert(new DBResponsibleEmp { ResponsibleEmployeeId = "9999", FirstName = "Gone" });
             Tap("Settings");
-            Assert.True(await Until(() => Showing<SettingsView>() != null));
 
             Tap(AppResources.force_sync);
             Assert.True(await Until(() => Shown(AppResources.force_sync_msg) != null));
