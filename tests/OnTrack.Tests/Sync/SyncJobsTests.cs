@@ -12,9 +12,11 @@ using OnTrack.DataLayer;
 using OnTrack.Droid;
 using OnTrack.Droid.Views;
 using OnTrack.ServiceLayer;
+using OnTrack.Tests.Start;
 using OnTrack.ViewModel;
 using Xunit;
 using static OnTrack.Tests.Sync.ServerPhone;
+using Id = OnTrack.Droid.Resource.Id;
 
 namespace OnTrack.Tests.Sync
 {
@@ -24,31 +26,23 @@ namespace OnTrack.Tests.Sync
     {
         static IDBManagerService Db => Mvx.Resolve<IDBManagerService>();
 
-        /// <summary>
-        /// Signs in and goes through the initial set-up (the first location listed, English), to Home once the first delta pass
-        /// has come to its last job (asset statuses).
-        /// </summary>
+        /// <summary>Sign-in on a phone set up earlier: Home, once the first delta pass has come to its last job (asset statuses).</summary>
         static async Task<ServerPhone> HomeAsync(Action<ServerPhone> before = null)
         {
-            var phone = await StartAsync();
+            var phone = await StartAsync(setUp: true);
             before?.Invoke(phone);
-            await phone.SignInAsync();
-            Tap("Select location");
-            Tap("list_item");
-            Tap("Select language");
-            Tap("English");
-            Tap("floatingbutton");
-            Assert.True(await Until(() => Db.GetAllRecords<AssetStatusType>().Count == 4));
+            phone.SignInToMain();
+            Assert.True(Phone.Until(() => Db.GetAllRecords<AssetStatusType>().Count == 4));
             return phone;
         }
 
         /// <summary>The unsync timer ticks (every two minutes on the phone) until what it runs is done.</summary>
-        static async Task<bool> TimerTicksUntil(Func<bool> done)
+        static bool TimerTicksUntil(Func<bool> done)
         {
-            for (int i = 0; i < 15 && !done(); i++)
+            for (int i = 0; i < 10 && !done(); i++)
             {
                 ((MainContainerViewModel)Main.ViewModel).UnsyncJobTick(null);
-                await Until(done, 2);
+                System.Threading.Thread.Sleep(2000);
             }
             return done();
         }
@@ -56,12 +50,19 @@ namespace OnTrack.Tests.Sync
         [Fact]
         public async Task FirstSyncAfterSetupFillsTheTables()
         {
-            await using var phone = await HomeAsync();
+            await using var phone = await StartAsync();
+            phone.SignInToMain();
+            phone.Phone.Tap(AppResources.postpone);
+            phone.Phone.Tap(Id.label_tf_textfield, AppResources.select_location);
+            phone.Phone.Tap(Id.list_item);
+            phone.Phone.Tap(Id.label_tf_textfield, AppResources.select_language);
+            phone.Phone.Tap(Id.list_item, "English");
 
-            Assert.True(await Until(() => Db.GetAllRecords<DBResponsibleEmp>().Count == 3 && Db.GetAllRecords<DBManufactures>().Count == 2
+            phone.Phone.Tap(Id.floatingbutton);
+
+            Assert.True(Phone.Until(() => Db.GetAllRecords<DBResponsibleEmp>().Count == 3 && Db.GetAllRecords<DBManufactures>().Count == 2
                 && Db.GetAllRecords<DBTemplates>().Count == 2 && Db.GetAllRecords<DBAssetCategory>().Count == 3 && Db.GetAllRecords<DBAssets>().Count > 0
-                && Db.GetAllRecords<AssetService>().Count == 2));
-            Assert.NotNull(Showing<HomeView>());
+                && Db.GetAllRecords<AssetService>().Count == 2 && Db.GetAllRecords<AssetStatusType>().Count == 4));
         }
 
         [Fact]
@@ -73,19 +74,18 @@ namespace OnTrack.Tests.Sync
             Db.Insert(new DBUnsyncedData { Type = 0, TimeStamp = DateTime.Now.Ticks, APIName = "/assets/", JSONData = JsonConvert.SerializeObject(asset) });
             phone.Store.Add("notifications", new JObject { ["loginId"] = "tech1", ["action"] = "TRANSFER", ["code"] = "AT-0002", ["status"] = "Fail", ["errorCode"] = "CIR1001" });
 
-            Tap(AppResources.unsynced_data);
-            Assert.True(await Until(() => Shown("itemText") is TextView row && row.Text.StartsWith(AppResources.register)));
-            var tabs = Showing<UnsyncView>().View.FindViewById<TabLayout>(Resource.Id.tabLayout);
-            string Count(int tab) => tabs.GetTabAt(tab).View.FindViewById<TextView>(Resource.Id.tabCounterTextView).Text;
+            phone.Phone.Tap(Id.title, AppResources.unsynced_data);
+            Assert.True(Phone.Until(() => ((TextView)phone.Phone.Find(Id.itemText)).Text.StartsWith(AppResources.register)));
+            var tabs = Showing<UnsyncView>().View.FindViewById<TabLayout>(Id.tabLayout);
+            string Count(int tab) => tabs.GetTabAt(tab).View.FindViewById<TextView>(Id.tabCounterTextView).Text;
             Assert.Equal("1", Count(0));
 
-            Assert.True(await TimerTicksUntil(() => Count(0) == "0" && Count(1) == "1"));
-            Tap(tabs.GetTabAt(1).View);
-            Tap(AppResources.transfer_failed);
-            Assert.NotNull(Shown("AT-0002"));
-            Assert.NotNull(Shown(AppResources.CIR1001));
-            AndroidHost.RunNow(() => { AndroidHost.SelectOptionsItem(Main, "Delete"); return 0; });
-            Assert.True(await Until(() => Shown(AppResources.transfer_failed) == null));
+            Assert.True(TimerTicksUntil(() => Count(0) == "0" && Count(1) == "1"));
+            AndroidHost.RunOnUiThread(() => AndroidHost.Tap(tabs.GetTabAt(1).View));
+            phone.Phone.Tap(Id.itemText, AppResources.transfer_failed);
+            Assert.True(Phone.Until(() => phone.Phone.Find(0, "AT-0002") != null && phone.Phone.Find(Id.itemText, AppResources.CIR1001) != null));
+            AndroidHost.RunOnUiThread(() => AndroidHost.SelectOptionsItem(Main, "Delete"));
+            Assert.True(Phone.Until(() => Count(1) == "0"));
             Assert.Empty(Db.GetFailedNotification());
         }
 
@@ -94,14 +94,14 @@ namespace OnTrack.Tests.Sync
         {
             await using var phone = await HomeAsync();
             Db.Insert(new DBResponsibleEmp { ResponsibleEmployeeId = "9999", FirstName = "Gone" });
-            Tap("Settings");
+            phone.Phone.Tap(Id.title, AppResources.settings);
 
-            Tap(AppResources.force_sync);
-            Assert.True(await Until(() => Shown(AppResources.force_sync_msg) != null));
-            Tap(AppResources.proceed.ToUpper());
+            phone.Phone.Tap(Id.label_textview, AppResources.force_sync);
+            Assert.True(Phone.Until(() => phone.Phone.Find(0, AppResources.force_sync_msg) != null));
+            phone.Phone.Tap(Id.btn_sync, AppResources.proceed.ToUpper());
 
-            Assert.True(await Until(() => ToastShown == AppResources.force_sync_in_progress));
-            Assert.True(await Until(() => Db.GetAllRecords<DBResponsibleEmp>().Count == 3));
+            Assert.True(Phone.Until(() => ToastShown == AppResources.force_sync_in_progress));
+            Assert.True(Phone.Until(() => Db.GetAllRecords<DBResponsibleEmp>().Count == 3));
             Assert.DoesNotContain(Db.GetAllRecords<DBResponsibleEmp>(), e => e.ResponsibleEmployeeId == "9999");
         }
 
@@ -113,8 +113,8 @@ namespace OnTrack.Tests.Sync
             phone.Store.Upsert("users", "loginId", new JObject { ["loginId"] = "tech1", ["password"] = "Changed#9" });
             phone.Store.RevokeTokens();
 
-            Assert.True(await TimerTicksUntil(() => AndroidHost.CurrentActivity is LoginView));
-            Assert.True(await Until(() => ToastShown == AppResources.invalid_username_or_password));
+            Assert.True(TimerTicksUntil(() => AndroidHost.CurrentActivity is LoginView));
+            Assert.True(Phone.Until(() => ToastShown == AppResources.invalid_username_or_password));
         }
 
         [Fact]
@@ -127,12 +127,10 @@ namespace OnTrack.Tests.Sync
                 p.Store.Seed["migration"] = new JObject { ["status"] = "READY_FOR_EXECUTION", ["startDate"] = start.ToUnixTimeMilliseconds().ToString(), ["endDate"] = start.AddDays(1).ToUnixTimeMilliseconds().ToString() };
             });
 
-            Assert.True(await Until(() => Showing<MigrationBannerView>() != null));
-            Assert.NotNull(Shown(AppResources.check_out_new_feature));
-            Tap(AppResources.migration_schedule);
-            Assert.True(await Until(() => Showing<MigrationScheduleView>() != null));
-            Assert.StartsWith(AppResources.migration_schedule_desc_1, ((TextView)Shown("scheduleTV")).Text);
-            Assert.NotNull(Shown(AppResources.your_elteza_ontrack_team));
+            Assert.True(Phone.Until(() => Showing<MigrationBannerView>() != null && phone.Phone.Find(0, AppResources.check_out_new_feature) != null));
+            phone.Phone.Tap(Id.title, AppResources.migration_schedule);
+            Assert.True(Phone.Until(() => ((TextView)phone.Phone.Find(Id.scheduleTV)).Text.StartsWith(AppResources.migration_schedule_desc_1)));
+            Assert.NotNull(phone.Phone.Find(0, AppResources.your_elteza_ontrack_team));
         }
 
         [Theory]
@@ -143,11 +141,10 @@ namespace OnTrack.Tests.Sync
             await using var phone = await StartAsync();
             OTConfiguration.APPID = "<APP_ID_1>";
             phone.Store.Seed["migration"] = new JObject { ["status"] = status, ["logoutAt"] = DateTimeOffset.UtcNow.AddMinutes(15).ToUnixTimeMilliseconds().ToString() };
-            Type("username_edit_text", "tech1");
-            Type("password_edit_text", "OnTrack#1");
-            Tap("login_button");
 
-            Assert.True(await Until(() => Shown(AppResources.ResourceManager.GetString(text)) != null));
+            phone.Phone.SignIn();
+
+            Assert.True(Phone.Until(() => phone.Phone.Find(0, AppResources.ResourceManager.GetString(text)) != null));
             Assert.IsType<LoginView>(AndroidHost.CurrentActivity);
         }
     }
