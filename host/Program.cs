@@ -1,6 +1,7 @@
 // The Android host's part of the start: creates the application, starts the launcher activity, then hands each
 // line of standard input to the stand-in views as a person's input. The machinery is in stubs/Android.
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -47,13 +48,27 @@ namespace OnTrack.Host
 		static View[] Screens() => AndroidHost.Dialogs.Reverse().Select(d => d.Window.DecorView)
 			.Append(AndroidHost.CurrentActivity?.Window.DecorView).Where(v => v != null).ToArray();
 
-		// The shown view with that id, else the shown view showing that text (a row of a list, a field's hint).
+		// The shown view with that id, else the shown view showing that text (a row of a list, a field's hint); where views
+		// overlap, the one on top.
 		static View Find(string name, bool required = true)
 		{
 			var id = AndroidHost.GetIdentifier(name, "id");
-			return Screens().SelectMany(s => s.Descendants()).Where(v => v.IsShown)
+			return Screens().SelectMany(TopFirst).Where(v => v.IsShown)
 				.OrderBy(v => v.Id == id && id != 0 ? 0 : 1).FirstOrDefault(v => (v.Id == id && id != 0) || Shows(v) == name)
 				?? (required ? throw new ArgumentException("no view shown with id or text " + name) : null);
+		}
+
+		// A view and the views inside it, those on top first: a frame's later child (a screen added over another) covers
+		// its earlier ones.
+		static IEnumerable<View> TopFirst(View view)
+		{
+			yield return view;
+			if (!(view is ViewGroup group))
+				yield break;
+			var children = Enumerable.Range(0, group.ChildCount).Select(group.GetChildAt);
+			foreach (var child in group is FrameLayout ? children.Reverse() : children)
+				foreach (var inner in TopFirst(child))
+					yield return inner;
 		}
 
 		// A shown view, else an item of the toolbar's options menu.

@@ -729,7 +729,10 @@ namespace Android.Widget
 		public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 		public ListView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
 		public ListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-		public virtual IListAdapter Adapter { get => adapter; set { adapter = value; Refresh(); } }
+		Android.Database.DataSetObserver changes;
+		/// <summary>The list follows its adapter: a change of the adapter's data lays the items out again, as the phone does.</summary>
+		protected Android.Database.DataSetObserver Changes => changes ?? (changes = new RefreshOnChange(this));
+		public virtual IListAdapter Adapter { get => adapter; set { adapter?.UnregisterDataSetObserver(Changes); adapter = value; adapter?.RegisterDataSetObserver(Changes); Refresh(); } }
 		public override int Count => adapter?.Count ?? 0;
 		public int HeaderViewsCount => headers.Count;
 		public int FooterViewsCount => footers.Count;
@@ -756,6 +759,14 @@ namespace Android.Widget
 					if (v != null) AddView(v);
 				}
 			foreach (var f in footers) AddView(f);
+		}
+
+		class RefreshOnChange : Android.Database.DataSetObserver
+		{
+			readonly ListView list;
+			public RefreshOnChange(ListView list) { this.list = list; }
+			public override void OnChanged() => list.Refresh();
+			public override void OnInvalidated() => list.Refresh();
 		}
 	}
 
@@ -795,7 +806,7 @@ namespace Android.Widget
 		public event EventHandler<GroupExpandEventArgs> GroupExpand;
 		public event EventHandler<GroupCollapseEventArgs> GroupCollapse;
 		public IExpandableListAdapter ExpandableListAdapter => expandableAdapter;
-		public virtual void SetAdapter(IExpandableListAdapter adapter) { expandableAdapter = adapter; Refresh(); }
+		public virtual void SetAdapter(IExpandableListAdapter adapter) { expandableAdapter?.UnregisterDataSetObserver(Changes); expandableAdapter = adapter; adapter?.RegisterDataSetObserver(Changes); Refresh(); }
 		public void SetOnChildClickListener(IOnChildClickListener l) { childClickListener = l; }
 		public void SetOnGroupClickListener(IOnGroupClickListener l) { groupClickListener = l; }
 		public void SetGroupIndicator(Drawable d) { }

@@ -360,9 +360,10 @@ namespace Stubs.Server
             return ServiceHttp.Success(new JObject { ["assetVOs"] = new JArray(found.Take(length <= 0 ? 50 : length)) });
         }
 
+        /// <summary>Where a quantity asset is, one row per item; the app asks by the code it was given, else by the asset's id.</summary>
         static IResult QuantityAtLocations(HttpContext context, string assetId)
         {
-            var asset = context.Store().Find("assets", "assetId", assetId);
+            var asset = context.Store().All("assets").FirstOrDefault(a => MatchesCode(a, assetId));
             if (asset == null)
                 return ServiceHttp.Fail("CIR404", "No asset " + assetId);
             var rows = new JArray();
@@ -636,6 +637,8 @@ namespace Stubs.Server
                 moved.Remove("assetItems");
                 foreach (var property in target.Properties())
                     moved[property.Name] = property.Value;
+                // What is delivered is the quantity sent, not what the receiver holds with it.
+                moved["measuredQty"] = Qty(want);
             }
             else
             {

@@ -476,7 +476,7 @@ namespace OnTrack.ViewModel
                     // Check Inventory has no permission check. The tile is always accessible.
                     Mvx.Resolve<IMvxMessenger>().Publish<SideMenuSelectionMessage>(new SideMenuSelectionMessage(this, ViewSection.CheckInventory));
                     // Navigation to LocationSelectionViewModel
-                    ShowViewModel<LocationSelectionViewModel>(new { fromAssetTransfers = true, locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_CheckInventoryLocation });
+                    ShowViewModel<LocationSelectionViewModel>(new { fromAssetTransfers = true, LocationSelectionType = OTConstants.OTLocationSelectionType.OTLST_CheckInventoryLocation });
                     break;
                 case 4:
                     // View Asset
@@ -520,16 +520,16 @@ namespace OnTrack.ViewModel
         }
 
         /// <summary>
-        /// Opens the transfer queue. Its query argument is the string "true" when at least one cart
-        /// is in a state other than Open, and "false" otherwise.
+        /// Opens the transfer queue as reached from Home, whether or not a cart is in a state other
+        /// than Open: an empty queue then opens the cart.
         /// </summary>
         private void HandleTransfer()
         {
             int cartCount = Mvx.Resolve<IDBManagerService>().GetRecordsCount<DBTransferCart>(null, "TransferCartState != '" + OTConstants.TransferCartState.Open + "'", null);
             if (cartCount > 0)
-                ShowViewModel<TransferQueueViewModel>(new { query = "true", toDismissBackgroundJob = true });
+                ShowViewModel<TransferQueueViewModel>(new { fromHomeScreen = "true", toDismissBackgroundJob = true });
             else
-                ShowViewModel<TransferQueueViewModel>(new { query = "false", toDismissBackgroundJob = true });
+                ShowViewModel<TransferQueueViewModel>(new { fromHomeScreen = "true", toDismissBackgroundJob = true });
         }
 
         /// <summary>
@@ -553,7 +553,7 @@ namespace OnTrack.ViewModel
             }
             else
             {
-                ShowViewModel<LocationSelectionViewModel>(new { fromAssetTransfers = true, locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_ConfirmDeliveryLocation });
+                ShowViewModel<LocationSelectionViewModel>(new { fromAssetTransfers = true, LocationSelectionType = OTConstants.OTLocationSelectionType.OTLST_ConfirmDeliveryLocation });
             }
         }
 

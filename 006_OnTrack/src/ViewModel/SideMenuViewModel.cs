@@ -608,15 +608,15 @@ namespace OnTrack.ViewModel
 
         void HandleTransfer()
         {
-            // Counts carts in any state other than Open. When such carts exist the queue opens
-            // with viewtitle "true", otherwise with "false".
+            // Counts carts in any state other than Open; either way the queue opens as reached from
+            // Home, so an empty queue opens the cart.
             if (Mvx.Resolve<IDBManagerService>().GetRecordsCount<DBTransferCart>(null, "TransferCartState != '" + OTConstants.TransferCartState.Open + "'") > 0)
             {
-                ShowViewModel<TransferQueueViewModel>(new { viewtitle = "true", clearSeach = true });
+                ShowViewModel<TransferQueueViewModel>(new { fromHomeScreen = "true", clearSeach = true });
             }
             else
             {
-                ShowViewModel<TransferQueueViewModel>(new { viewtitle = "false", clearSeach = true });
+                ShowViewModel<TransferQueueViewModel>(new { fromHomeScreen = "true", clearSeach = true });
             }
         }
         void HandleConfirmDelivery()

@@ -599,7 +599,7 @@ namespace OnTrack.ViewModel
             {
                 if (cartCount > 0)
                 {
-                    ShowViewModel<TransferQueueViewModel>(new { parameter = typeof(TransferQueueViewModel).ToString() });
+                    ShowViewModel<TransferQueueViewModel>(new { popToViewModel = typeof(TransferQueueViewModel).ToString() });
                 }
                 else
                 {

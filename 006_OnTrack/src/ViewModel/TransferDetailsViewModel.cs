@@ -1016,7 +1016,7 @@ namespace OnTrack.ViewModel
                 IsBusy = false;
                 if (status.Equals("SUCCESS"))
                 {
-                    ShowViewModel<TransferQueueViewModel>(new { viewModel = typeof(TransferQueueViewModel).ToString() });
+                    ShowViewModel<TransferQueueViewModel>(new { popToViewModel = typeof(TransferQueueViewModel).ToString() });
                     InvokeOnMainThread(() =>
                     {
                         ToastMessage = AppResources.transfer_successfully_completed;
@@ -1028,7 +1028,7 @@ namespace OnTrack.ViewModel
                     // error, this screen again for a generic error, home for "CIR901".
                     if (string.IsNullOrEmpty(newTransferCartId))
                     {
-                        ShowViewModel<TransferQueueViewModel>(new { viewModel = typeof(TransferQueueViewModel).ToString() });
+                        ShowViewModel<TransferQueueViewModel>(new { popToViewModel = typeof(TransferQueueViewModel).ToString() });
                     }
                     if (errorType.Equals("ASSET"))
                     {
@@ -1047,7 +1047,7 @@ namespace OnTrack.ViewModel
                 }
                 else
                 {
-                    ShowViewModel<TransferQueueViewModel>(new { viewModel = typeof(TransferQueueViewModel).ToString() });
+                    ShowViewModel<TransferQueueViewModel>(new { popToViewModel = typeof(TransferQueueViewModel).ToString() });
                     InvokeOnMainThread(() =>
                     {
                         ToastMessage = AppResources.transfer_executed;
@@ -1089,7 +1089,7 @@ namespace OnTrack.ViewModel
                 // Deletes the failed cart, then returns to the transfer queue.
                 mDBManagerService?.DeleteTransferCart(TransferCartId);
                 Task.Delay(100);
-                ShowViewModel<TransferQueueViewModel>(new { viewModel = typeof(TransferQueueViewModel).ToString() });
+                ShowViewModel<TransferQueueViewModel>(new { popToViewModel = typeof(TransferQueueViewModel).ToString() });
             }
         }
         #endregion

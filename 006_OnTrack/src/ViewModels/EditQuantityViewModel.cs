@@ -60,6 +60,8 @@ namespace OnTrack.ViewModels
             mDBManagerService = _dbManagerService;
             iDeviceManager = _iDeviceManager;
             mUserPreferences = _userPreferences;
+            // The floating button saves the quantities; it is enabled once one is typed.
+            IsFloatingButtonVisible = true;
         }
 
         /// <summary>
@@ -89,6 +91,9 @@ namespace OnTrack.ViewModels
             Code = code;
             TransferCartId = transferCartId;
             AssetCategoryId = assetCategoryId;
+            // The location rows read their stock for this asset and cart.
+            DBLocations.AssetId = assetId;
+            DBLocations.TransferCartId = transferCartId;
 
             // The code is used when one was given. If it is empty, the asset ID is used, and that
             // same key goes to the server request.
@@ -525,7 +530,10 @@ namespace OnTrack.ViewModels
 						{
                             fromLocationIds = new List<string>();
 						}
+                        IsOnline = true;
+                        DBLocations.IsOnlineEditQuantity = true;
                         SynchWithServerData(comConResponse);//comConResponse is the available assetsItems from server matched for the given assetId
+                        IsBusy = false;
                     }
                     else
                     {
@@ -546,8 +554,7 @@ namespace OnTrack.ViewModels
                 await ResetSelectedQuantitiesOffline();
             };
             await Mvx.Resolve<IAPIManagerService>().ProcessRequest(assetRequest);
-            // The list is refreshed after the request finishes. Note that IsBusy is only cleared
-            // inside the offline handler.
+            // The list is refreshed after the request finishes, online or offline.
             RefreshAllTabs();
         }
 		/// <summary>

@@ -27,7 +27,7 @@ namespace OnTrack.Droid.Code.Views.Transfer
     {
         public override int GetChildTemplateId()
         {
-            return Resource.Layout.select_asset_item;
+            return Resource.Layout.CheckListCellView;
         }
 
         public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
