@@ -595,6 +595,18 @@ namespace Stubs.Server
         /// <summary>Moves one asset (or a quantity of a quantity asset's item) to a location and/or employee.</summary>
         static void Move(ServerStore store, JObject asset, JObject request, string toLocation, string toEmployee, string userEmployee, string transactionId)
         {
+            // The app sends a quantity asset's quantities by the location each is taken from.
+            if (IsQuantityAsset(asset) && request["assetItemTransferRequests"] is JArray parts)
+            {
+                foreach (var part in parts.OfType<JObject>())
+                {
+                    var one = (JObject)request.DeepClone();
+                    one.Remove("assetItemTransferRequests");
+                    one.Merge(part);
+                    Move(store, asset, one, toLocation, toEmployee, userEmployee, transactionId);
+                }
+                return;
+            }
             string assetId = S(asset, "assetId");
             JObject moved;
             if (IsQuantityAsset(asset) && asset["assetItems"] is JArray items)

@@ -39,9 +39,8 @@ namespace OnTrack.Droid.Views
             {
                 (this.ViewModel as BaseViewModel).PropertyChanged += OnPropertyChanged;
 
-                // The container is looked up on the hosting activity, so this fragment only works
-                // inside MainContainerView.
-                fLayout = ((MainContainerView)Activity).FindViewById<FrameLayout>(Resource.Id.transferListContainer);
+                // The container is part of this fragment's own layout.
+                fLayout = _BindingView.FindViewById<FrameLayout>(Resource.Id.transferListContainer);
 
                 listView = _BindingView.FindViewById<MvxListView>(Resource.Id.transferListSourceListView);
                 // Row height is fixed here from the container height and item count at creation;

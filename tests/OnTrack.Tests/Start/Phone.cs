@@ -70,12 +70,13 @@ namespace OnTrack.Tests.Start
 
         static string RepoRoot([CallerFilePath] string here = null) => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", ".."));
 
-        /// <summary>The core keeps the user's ids once read.</summary>
+        /// <summary>The core keeps the user's ids once read, and the features the sign-in turned on.</summary>
         static void ForgetUser()
         {
             OTUtilities.UserName = null;
             OTUtilities.EmployeeId = null;
             OTUtilities.TenantId = null;
+            OnTrack.Utility.OTConstants.ShowBLEFeatures = OnTrack.Utility.OTConstants.BLEOptions.BLE_OFF;
         }
 
         public void Dispose()
@@ -87,6 +88,10 @@ namespace OnTrack.Tests.Start
             CirrusAuthenticator.Logout();
             ForgetUser();
             AndroidHost.Reset();
+            // The active-tracking plug-in's database goes with the process (it is opened again in the next one's folder).
+            var database = typeof(Plugin.ActiveTracking.DatabaseManager);
+            database.GetField("databaseManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, new Lazy<Plugin.ActiveTracking.DatabaseManager>(
+                () => (Plugin.ActiveTracking.DatabaseManager)database.GetMethod("CreateDatabaseManager", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null)));
             MvxAndroidSetupSingleton.Reset();
             MvxSplashScreenActivity.Reset();
             MvxSimpleIoCContainer.Initialize();
