@@ -48,27 +48,22 @@ namespace OnTrack.Host
 		static View[] Screens() => AndroidHost.Dialogs.Reverse().Select(d => d.Window.DecorView)
 			.Append(AndroidHost.CurrentActivity?.Window.DecorView).Where(v => v != null).ToArray();
 
-		// The shown view with that id, else the shown view showing that text (a row of a list, a field's hint); where views
-		// overlap, the one on top.
+		// The shown view with that id, else the shown view showing that text (a row of a list, a field's hint).
 		static View Find(string name, bool required = true)
 		{
 			var id = AndroidHost.GetIdentifier(name, "id");
-			return Screens().SelectMany(TopFirst).Where(v => v.IsShown)
+			var covered = Covered();
+			return Screens().SelectMany(s => s.Descendants()).Where(v => v.IsShown && !covered.Contains(v))
 				.OrderBy(v => v.Id == id && id != 0 ? 0 : 1).FirstOrDefault(v => (v.Id == id && id != 0) || Shows(v) == name)
 				?? (required ? throw new ArgumentException("no view shown with id or text " + name) : null);
 		}
 
-		// A view and the views inside it, those on top first: a frame's later child (a screen added over another) covers
-		// its earlier ones.
-		static IEnumerable<View> TopFirst(View view)
+		// The views of a screen that a later screen in the same container covers (screens are added on top of each other).
+		static HashSet<View> Covered()
 		{
-			yield return view;
-			if (!(view is ViewGroup group))
-				yield break;
-			var children = Enumerable.Range(0, group.ChildCount).Select(group.GetChildAt);
-			foreach (var child in group is FrameLayout ? children.Reverse() : children)
-				foreach (var inner in TopFirst(child))
-					yield return inner;
+			var fragments = (AndroidHost.CurrentActivity as Android.Support.V4.App.FragmentActivity)?.SupportFragmentManager.Fragments
+				.Where(f => f.IsAdded && f.Id != 0 && f.View != null).ToList() ?? new List<Android.Support.V4.App.Fragment>();
+			return fragments.Where((f, i) => fragments.Skip(i + 1).Any(g => g.Id == f.Id)).SelectMany(f => f.View.Descendants()).ToHashSet();
 		}
 
 		// A shown view, else an item of the toolbar's options menu.

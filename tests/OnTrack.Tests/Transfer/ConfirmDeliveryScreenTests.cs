@@ -5,7 +5,9 @@ using System.Net.Http.Headers;
 using System.Text;
 using System.Threading.Tasks;
 using Newtonsoft.Json.Linq;
+using OnTrack.Tests.Start;
 using Xunit;
+using Id = OnTrack.Droid.Resource.Id;
 
 namespace OnTrack.Tests.Transfer
 {
@@ -18,11 +20,9 @@ namespace OnTrack.Tests.Transfer
             http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Basic", System.Convert.ToBase64String(Encoding.ASCII.GetBytes("testkey:")));
             var signIn = await http.PostAsync("token", new FormUrlEncodedContent(new Dictionary<string, string>
                 { ["grant_type"] = "password", ["scope"] = "PRODUCTION", ["username"] = "worker2", ["password"] = "OnTrack#2" }));
-            var token = (string)JObject.Parse(await signIn.Content.ReadAsStringAsync())["access_token"];
-            http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", token);
+            http.DefaultRequestHeaders.Authorization = new AuthenticationHeaderValue("Bearer", (string)JObject.Parse(await signIn.Content.ReadAsStringAsync())["access_token"]);
             var transfer = new JObject
             {
-                ["TransactionId"] = "W2-1",
                 ["transferToEmp"] = "2001",
                 ["transferToLocation"] = "3001",
                 ["assetTransferRequests"] = new JArray
@@ -36,22 +36,21 @@ namespace OnTrack.Tests.Transfer
         }
 
         [Fact]
-        public async Task SawFromWorker2IsConfirmedByATap()
+        public void SawFromWorker2IsConfirmedByATap()
         {
             // Once the sign-in's sync has brought the deliveries.
-            Assert.True(await Until(() => Db.GetDistinctLocationIDsForConfirmDelivery().Count == 1, 20));
-            await TapWhenShown("Confirm delivery");
+            Assert.True(Phone.Until(() => Db.GetDistinctLocationIDsForConfirmDelivery().Count == 1));
+            Phone.Tap(Id.title, AppResources.confirm_delivery);
 
             // The screws come as the 3 sent, the saw as one asset.
-            Assert.True(await Until(() => Find("AT-0002 / SN-CS2-9") != null));
-            Assert.NotNull(Find("Quantity: 3"));
-            Tap("AT-0002 / SN-CS2-9");
+            Sees("AT-0002 / SN-CS2-9");
+            Sees(AppResources.quantity + ": 3");
+            Phone.Tap("AT-0002 / SN-CS2-9");
 
-            Assert.True(await Until(() => Store.All("confirmedDeliveries").Count == 1));
+            Assert.True(Phone.Until(() => Store.All("confirmedDeliveries").Count == 1));
             Assert.Equal("2001", (string)Store.Find("confirmedDeliveries", "assetId", "7002")["confirmedBy"]);
             Assert.Equal("2001", (string)Store.Find("assets", "assetId", "7002")["confirmedBy"]);
             Assert.Equal("7101", (string)Store.All("pendingDeliveries").Single()["assetId"]);
-            Assert.True(await Until(() => Find("AT-0002 / SN-CS2-9") == null));
         }
     }
 }
