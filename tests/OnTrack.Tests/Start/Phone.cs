@@ -139,12 +139,13 @@ namespace OnTrack.Tests.Start
 
         static string RepoRoot([CallerFilePath] string here = null) => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(here), "..", "..", ".."));
 
-        /// <summary>The core keeps the user's ids once read.</summary>
+        /// <summary>The core keeps the user's ids once read, and the features the sign-in turned on.</summary>
         static void ForgetUser()
         {
             OTUtilities.UserName = null;
             OTUtilities.EmployeeId = null;
             OTUtilities.TenantId = null;
+            OnTrack.Utility.OTConstants.ShowBLEFeatures = OnTrack.Utility.OTConstants.BLEOptions.BLE_OFF;
         }
 
         public void Dispose()
