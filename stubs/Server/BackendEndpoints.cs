@@ -420,9 +420,10 @@ namespace Stubs.Server
             return ServiceHttp.Success(new JObject { ["assetVOs"] = new JArray(found.Take(length <= 0 ? 50 : length)) });
         }
 
+        /// <summary>Where a quantity asset is, one row per item; the app asks by the code it was given, else by the asset's id.</summary>
         static IResult QuantityAtLocations(HttpContext context, string assetId)
         {
-            var asset = context.Store().Find("assets", "assetId", assetId);
+            var asset = context.Store().All("assets").FirstOrDefault(a => MatchesCode(a, assetId));
             if (asset == null)
                 return ServiceHttp.Fail("CIR404", "No asset " + assetId);
             var rows = new JArray();
@@ -655,6 +656,18 @@ namespace Stubs.Server
         /// <summary>Moves one asset (or a quantity of a quantity asset's item) to a location and/or employee.</summary>
         static void Move(ServerStore store, JObject asset, JObject request, string toLocation, string toEmployee, string userEmployee, string transactionId)
         {
+            // The app sends a quantity asset's quantities by the location each is taken from.
+            if (IsQuantityAsset(asset) && request["assetItemTransferRequests"] is JArray parts)
+            {
+                foreach (var part in parts.OfType<JObject>())
+                {
+                    var one = (JObject)request.DeepClone();
+                    one.Remove("assetItemTransferRequests");
+                    one.Merge(part);
+                    Move(store, asset, one, toLocation, toEmployee, userEmployee, transactionId);
+                }
+                return;
+            }
             string assetId = S(asset, "assetId");
             JObject moved;
             if (IsQuantityAsset(asset) && asset["assetItems"] is JArray items)
@@ -697,6 +710,8 @@ namespace Stubs.Server
                 moved.Remove("assetItems");
                 foreach (var property in target.Properties())
                     moved[property.Name] = property.Value;
+                // What is delivered is the quantity sent, not what the receiver holds with it.
+                moved["measuredQty"] = Qty(want);
             }
             else
             {
