@@ -63,8 +63,6 @@ namespace OnTrack.Tests.Sync
             Phone.Dispose();
             OTConfiguration.CONSUMER_KEY = string.Empty;
             OTConfiguration.APPID = string.Empty;
-            // So do the BLE features the signed-in user's modules switched on.
-            OnTrack.Utility.OTConstants.ShowBLEFeatures = default;
         }
     }
 }
