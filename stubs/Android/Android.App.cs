@@ -246,8 +246,10 @@ namespace Android.App
 		public void StopSelf() => AndroidHost.StopService(this);
 		public void StopSelf(int startId) => StopSelf();
 		public bool StopSelfResult(int startId) { StopSelf(); return true; }
-		public void StartForeground(int id, Notification notification) => AndroidHost.PostNotification(id, notification);
-		public void StopForeground(bool removeNotification) { }
+		// The notification a foreground service shows goes with it when it stops, as on the phone.
+		internal int ForegroundId { get; private set; }
+		public void StartForeground(int id, Notification notification) { ForegroundId = id; AndroidHost.PostNotification(id, notification); }
+		public void StopForeground(bool removeNotification) { if (removeNotification && ForegroundId != 0) AndroidHost.CancelNotification(ForegroundId); }
 		public void StopForeground(StopForegroundFlags flags) { }
 	}
 
@@ -540,8 +542,16 @@ namespace Android.App
 	{
 		public Dictionary<int, Notification> Posted { get; } = new Dictionary<int, Notification>();
 		public Dictionary<string, NotificationChannel> Channels { get; } = new Dictionary<string, NotificationChannel>();
-		public void Notify(int id, Notification notification) => Posted[id] = notification;
-		public void Notify(string tag, int id, Notification notification) => Posted[id] = notification;
+		/// <summary>A notification posted shows in the status bar: its title and its text (a custom view's texts), printed as it
+		/// comes; posting the same one again changes nothing.</summary>
+		public void Notify(int id, Notification notification)
+		{
+			if (Posted.TryGetValue(id, out var shown) && shown == notification) return;
+			Posted[id] = notification;
+			var text = notification.ContentText ?? string.Join(" ", notification.ContentView?.Texts.Values ?? Enumerable.Empty<string>());
+			AndroidHost.Output("[notification " + id + "] " + notification.ContentTitle + ": " + text);
+		}
+		public void Notify(string tag, int id, Notification notification) => Notify(id, notification);
 		public void Cancel(int id) => Posted.Remove(id);
 		public void CancelAll() => Posted.Clear();
 		public void CreateNotificationChannel(NotificationChannel channel) => Channels[channel.Id] = channel;
@@ -928,6 +938,11 @@ namespace Android.App
 			((NotificationManager)GetSystemService(Application, Context.NotificationService)).Notify(id, notification);
 		}
 
+		public static void CancelNotification(int id)
+		{
+			((NotificationManager)GetSystemService(Application, Context.NotificationService)).Cancel(id);
+		}
+
 		public static ComponentName StartService(Context from, Intent intent)
 		{
 			var type = intent.Component?.Type;
@@ -962,7 +977,7 @@ namespace Android.App
 		public static bool StopService(Service service)
 		{
 			lock (gate) { if (!services.Remove(service.GetType())) return false; }
-			RunOnUiThread(service.OnDestroy);
+			RunOnUiThread(() => { service.OnDestroy(); service.StopForeground(true); });
 			return true;
 		}
 
@@ -1140,7 +1155,8 @@ namespace Android.App
 
 		public static string GetValue(string type, string name) => Values().TryGetValue(type + "/" + name, out var v) ? v : null;
 
-		public static string GetStringResource(int id) => GetValue("string", GetResourceName(id) ?? "") ?? GetResourceName(id) ?? "";
+		/// <summary>A string's text; a color read as a string gives its value, as on the phone.</summary>
+		public static string GetStringResource(int id) => GetValue("string", GetResourceName(id) ?? "") ?? GetValue("color", GetResourceName(id) ?? "") ?? GetResourceName(id) ?? "";
 
 		public static Android.Graphics.Color GetColorResource(int id)
 		{

@@ -3,6 +3,8 @@ using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.Gms.Location;
+using MvvmCross.Platform;
+using MvvmCross.Plugins.Messenger;
 using Plugin.ActiveTracking;
 using Plugin.BLE;
 using Xunit;
@@ -38,6 +40,9 @@ namespace OnTrack.Tests.ActiveTracking
 
         public static void RegisterServices()
         {
+            // The app's messenger, to which the BLE helper publishes what it parses and the Bluetooth state.
+            if (!Mvx.CanResolve<IMvxMessenger>())
+                Mvx.RegisterSingleton<IMvxMessenger>(new MvxMessengerHub());
             lock (started)
             {
                 if (!servicesRegistered)
@@ -77,17 +82,31 @@ namespace OnTrack.Tests.ActiveTracking
             }
         }
 
-        public static string Advertisement(string id, int rssi, params (string type, string hex)[] records)
+        public static string Advertisement(string id, int rssi, params (string type, string hex)[] records) => Advertisement(id, rssi, 0, records);
+
+        /// <summary>An advertisement heard afterMs into the scan.</summary>
+        public static string Advertisement(string id, int rssi, int afterMs, params (string type, string hex)[] records)
         {
-            return "{\"id\":\"" + id + "\",\"name\":\"tag\",\"rssi\":" + rssi + ",\"records\":[" +
+            return "{\"id\":\"" + id + "\",\"name\":\"tag\",\"rssi\":" + rssi + ",\"afterMs\":" + afterMs + ",\"records\":[" +
                 string.Join(",", records.Select(r => "{\"type\":\"" + r.type + "\",\"data\":\"" + r.hex + "\"}")) + "]}";
         }
 
-        public static string Elteza(string id = "AA:00:00:00:00:01")
+        public static string Elteza(string id = "AA:00:00:00:00:01", int rssi = -60, string data = EltezaData, int afterMs = 0)
         {
             // Elteza tags advertise the service 0x1801, which the plug-in's scan filters on.
-            return Advertisement(id, -60, ("UuidsComplete16Bit", "0118"), ("ManufacturerSpecificData", EltezaData));
+            return Advertisement(id, rssi, afterMs, ("UuidsComplete16Bit", "0118"), ("ManufacturerSpecificData", data));
         }
+
+        /// <summary>
+        /// The phone's two tags: serial 16909060 (-60 dBm, heard after a second) and 16909061 (-75 dBm, heard first), and a
+        /// third advertisement whose record is cut short.
+        /// </summary>
+        public static string[] TwoTagsAndABrokenOne() => new[]
+        {
+            Elteza("AA:00:00:00:00:02", -75, EltezaData.Replace("04030201", "05030201")),
+            Elteza(afterMs: 1000),
+            Elteza("AA:00:00:00:00:03", -50, "0c03aa0102")
+        };
 
         /// <summary>
         /// Lists the advertisements the radio stand-in reports at the next scan.
@@ -130,17 +149,26 @@ namespace OnTrack.Tests.ActiveTracking
         /// <summary>
         /// Starts background scanning as the app does and waits for the scan cycle to complete.
         /// </summary>
-        public static async Task<ScanCycleSummary> RunScanCycle(string cirrusBaseURL, string iotBaseURL, string appId)
+        public static Task<ScanCycleSummary> RunScanCycle(string cirrusBaseURL, string iotBaseURL, string appId)
         {
-            var completed = new TaskCompletionSource<ScanCycleSummary>();
             // The last cycle is long past, so the start's poke begins a new one.
             Plugin.Settings.CrossSettings.Current.AddOrUpdateValue("ScanCycleTimestampKey", 1L);
             Plugin.ActiveTracking.Utility.LocalBasToggleStatus = BasToggleStatus.ON;
-            var scanner = CrossBackgroundScanner.Current;
-            scanner.SetBackgroundScanConfiguration(QuickCycle(), summary => completed.TrySetResult(summary));
-            scanner.StartBackgroundScanning(cirrusBaseURL, iotBaseURL, appId);
+            return NextCycle(() => CrossBackgroundScanner.Current.StartBackgroundScanning(cirrusBaseURL, iotBaseURL, appId));
+        }
+
+        /// <summary>
+        /// Waits for the scan cycle that poke begins (a short one unless a configuration is given).
+        /// </summary>
+        public static async Task<ScanCycleSummary> NextCycle(System.Action poke, BackgroundScannerConfiguration configuration = null)
+        {
+            var completed = new TaskCompletionSource<ScanCycleSummary>();
+            CrossBackgroundScanner.Current.SetBackgroundScanConfiguration(configuration ?? QuickCycle(), summary => completed.TrySetResult(summary));
+            poke();
             var finished = await Task.WhenAny(completed.Task, Task.Delay(30000));
             Assert.True(finished == completed.Task, "scan cycle did not complete");
+            // The cycle's task ends just after its completion handler; a poke before that finds it running.
+            await Task.Delay(200);
             return completed.Task.Result;
         }
     }
