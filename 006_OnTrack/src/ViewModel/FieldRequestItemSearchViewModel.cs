@@ -175,9 +175,8 @@ namespace OnTrack.ViewModel
 
         public override void OnFloatingButtonClick()
         {
-            // This opens FieldRequestItemSearchViewModel with viewModelType set to the review
-            // screen's type name, not FieldRequestItemsViewModel directly.
-            ShowViewModel<FieldRequestItemSearchViewModel>(new { viewModelType = typeof(FieldRequestItemsViewModel).ToString() });
+            // Pops back to the review screen, which is already on the stack under this search.
+            ShowViewModel<FieldRequestItemSearchViewModel>(new { popToViewModel = typeof(FieldRequestItemsViewModel).ToString() });
         }
 
         /// <summary>

@@ -655,7 +655,7 @@ namespace OnTrack.ViewModel
             if (userPreferences.GetString("DisplayMaintenance") == "Y" && announcement != null)
             {
                 string jsonData = JsonConvert.SerializeObject(announcement);
-                ShowViewModel<MaintenanceViewModel>(new { jData = jsonData });
+                ShowViewModel<MaintenanceViewModel>(new { item = jsonData });
                 FireNotificationIconStatusAs(false);
             }
         }
