@@ -795,7 +795,14 @@ namespace Android.Widget
 		public event EventHandler<GroupExpandEventArgs> GroupExpand;
 		public event EventHandler<GroupCollapseEventArgs> GroupCollapse;
 		public IExpandableListAdapter ExpandableListAdapter => expandableAdapter;
-		public virtual void SetAdapter(IExpandableListAdapter adapter) { expandableAdapter = adapter; Refresh(); }
+		/// <summary>The list lays its rows out again whenever the adapter says its data changed, as the phone's does.</summary>
+		public virtual void SetAdapter(IExpandableListAdapter adapter) { expandableAdapter = adapter; adapter?.RegisterDataSetObserver(new Relayout(this)); Refresh(); }
+		sealed class Relayout : Android.Database.DataSetObserver
+		{
+			readonly ExpandableListView list;
+			public Relayout(ExpandableListView list) { this.list = list; }
+			public override void OnChanged() { if (list.expandableAdapter != null) list.Refresh(); }
+		}
 		public void SetOnChildClickListener(IOnChildClickListener l) { childClickListener = l; }
 		public void SetOnGroupClickListener(IOnGroupClickListener l) { groupClickListener = l; }
 		public void SetGroupIndicator(Drawable d) { }
