@@ -866,7 +866,8 @@ namespace Stubs.Server
             {
                 if (!DateTimeOffset.TryParse(toDate, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out var date))
                     return ServiceHttp.Fail("CIR400", "toDate is not a date: " + toDate);
-                until = date.ToUnixTimeMilliseconds();
+                // A date takes in the whole day, as the app deletes the requests submitted on it too.
+                until = date.AddDays(1).ToUnixTimeMilliseconds() - 1;
             }
             int count = 0;
             foreach (var request in store.All("toolRequests").Where(r => S(r, "rowStatus") != "D" && (r.Value<long?>("createdDate") ?? 0) <= until))
