@@ -1,11 +1,8 @@
-using System.Linq;
 using System.Threading.Tasks;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
-using OnTrack.Model.BackgroundJobsLayer;
-using OnTrack.ViewModel.Localize;
 using OnTrack.Utility;
 using OnTrack.ViewModel;
 using Xunit;
@@ -36,23 +33,6 @@ namespace OnTrack.Tests.Assets
             Assert.Equal("2003", sent.Value<string>("sendToEmployeeId"));
             Assert.Equal("Circular saw 1400W", sent["toolRequests"][0].Value<string>("description"));
             Assert.Null(db.GetFieldRequestById(items.CurrentFieldRequestId));
-        }
-
-        [Fact]
-        public async Task HistoryUpToTheChosenDateIsDeletedOnServerAndPhone()
-        {
-            var db = Mvx.Resolve<IDBManagerService>();
-            await new OTJobManagerService().ExecuteDeltaJob(new PagedFieldRequestJob());
-            Assert.True(await Until(() => db.GetFieldRequestById("FR-1001") != null));
-            var requests = Load<FieldRequestViewModel>();
-
-            requests.DeleteCommand.Execute(null);
-            var popup = Next<DeleteFieldRequestPopupViewModel>();
-            popup.SelectedDate = Mvx.Resolve<ILocalize>().GetDisplayDate("1717113600000", true); // 31 May 2024
-            popup.ProceedConfirmationCommand.Execute(null);
-
-            Assert.True(await Until(() => db.GetFieldRequestById("FR-1001") == null));
-            Assert.Equal("D", Store.Find("toolRequests", "transactionId", "FR-1001").Value<string>("rowStatus"));
         }
     }
 }

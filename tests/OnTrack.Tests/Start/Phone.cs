@@ -12,6 +12,7 @@ using Newtonsoft.Json;
 using OnTrack.DataLayer;
 using OnTrack.Droid;
 using OnTrack.Droid.Views;
+using Plugin.ActiveTracking;
 using Plugin.CirrusAuthenticator;
 using Plugin.Settings;
 using SQLite.Net;
@@ -86,6 +87,9 @@ namespace OnTrack.Tests.Start
                     (timer.GetValue(main.ViewModel) as IDisposable)?.Dispose();
             CirrusAuthenticator.Logout();
             ForgetUser();
+            // The active-tracking plug-in's database ends with the process, as its folder does.
+            typeof(DatabaseManager).GetField("databaseManager", BindingFlags.NonPublic | BindingFlags.Static)
+                .SetValue(null, new Lazy<DatabaseManager>(() => (DatabaseManager)Activator.CreateInstance(typeof(DatabaseManager), true)));
             AndroidHost.Reset();
             MvxAndroidSetupSingleton.Reset();
             MvxSplashScreenActivity.Reset();

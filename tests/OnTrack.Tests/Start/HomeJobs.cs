@@ -1,0 +1,71 @@
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Android.App;
+using Microsoft.AspNetCore.Builder;
+using MvvmCross.Platform;
+using OnTrack.DataAccessLayer;
+using OnTrack.Droid;
+using OnTrack.Droid.Views;
+using OnTrack.ViewModel;
+using Stubs.Server;
+using static OnTrack.Tests.Start.Person;
+
+namespace OnTrack.Tests.Start
+{
+    /// <summary>
+    /// Jobs a person starts on Home: stubs/Server in-process, the Phone pointed at it, tech1 signed in on the login screen,
+    /// background scanning postponed and the set-up done (Main Depot, English).
+    /// </summary>
+    public abstract class HomeJobs : Xunit.IAsyncLifetime
+    {
+        protected WebApplication Server;
+        private protected Phone Phone;
+
+        protected ServerStore Store => ServerApp.StoreOf(Server);
+
+        public async Task InitializeAsync()
+        {
+            var started = await ServerApp.StartAsync();
+            Server = started.App;
+            Prepare(Store);
+            var uri = new Uri(started.BaseUrl);
+            Phone = new Phone();
+            AndroidHost.GetSharedPreferences("OTPreferences").Edit().PutString("LOCAL_IP_KEY", uri.Host).PutString("LOCAL_PORT_KEY", uri.Port.ToString()).Commit();
+            Phone.Start();
+            // The consumer key only the hidden configuration holds, as a try's key line gives it.
+            OTConfiguration.CONSUMER_KEY = "testkey";
+            Type("username_edit_text", "tech1");
+            Type("password_edit_text", "OnTrack#1");
+            Tap("login_button");
+            await Sees("Postpone");
+            Tap("Postpone");
+            await Until(() => Fragment<InitialSetupView>() != null);
+            var setup = (InitialSetupViewModel)Fragment<InitialSetupView>().ViewModel;
+            await Until(() => Mvx.Resolve<IDBManagerService>().GetLocationByID("3001") != null);
+            AndroidHost.RunNow(() =>
+            {
+                setup.DefaultLocation = Mvx.Resolve<IDBManagerService>().GetLocationByID("3001");
+                setup.DefaultLanguage = "English";
+                setup.OnFloatingButtonClick();
+                return 0;
+            });
+            await Until(() => Fragment<HomeView>() != null);
+        }
+
+        /// <summary>What the server holds before the person signs in.</summary>
+        protected virtual void Prepare(ServerStore store)
+        {
+        }
+
+        public async Task DisposeAsync()
+        {
+            Phone.Dispose();
+            await Server.StopAsync();
+        }
+
+        /// <summary>The fragment of type T shown on top of the main screen, if any.</summary>
+        protected static T Fragment<T>() where T : Android.Support.V4.App.Fragment => AndroidHost.RunNow(() =>
+            (AndroidHost.CurrentActivity as MainContainerView)?.SupportFragmentManager.Fragments.OfType<T>().LastOrDefault(f => f.IsAdded));
+    }
+}
