@@ -234,12 +234,12 @@ namespace OnTrack.ViewModel
                 ShowViewModel<TransferItemQtyViewModel>(new
                 {
                     viewModelType = "ShowDialoug",
-                    assetCategoryId = item.AssetCategoryId,
+                    AssetCategory = item.AssetCategoryId,
                     quantityCriteria = QuantityCriteria.FIELD_REQUEST_QUANTITY,
-                    quantity =1,
-                    manufacturerModel = item.ManufacturerAndModelString,
-                    descriptions =  item.Descriptions,
-                    measuredUnit = item.MeasuredUnit
+                    Quantity =1,
+                    manufactureModel = item.ManufacturerAndModelString,
+                    description =  item.Descriptions,
+                    unit = item.MeasuredUnit
                 });
                 IsQuantityPopupAlradyOpen = true;
             }

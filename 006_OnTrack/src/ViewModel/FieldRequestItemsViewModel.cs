@@ -283,13 +283,13 @@ namespace OnTrack.ViewModel
                     ShowViewModel<TransferItemQtyViewModel>(new
                     {
                         viewModelType = "ShowDialoug",
-                        showEdit = true,
-                        assetCategoryId = currentSelectedItem.AssetCategoryId,
+                        isEditing = true,
+                        AssetCategory = currentSelectedItem.AssetCategoryId,
                         quantityCriteria = QuantityCriteria.FIELD_REQUEST_QUANTITY,
-                        quantity = currentSelectedItem.Quantity,
-                        manufacturerModel = currentSelectedItem.ManufacturerAndModelString,
-                        descriptions = currentSelectedItem.Descriptions,
-                        measuredUnit = currentSelectedItem.MeasuredUnit
+                        Quantity = currentSelectedItem.Quantity,
+                        manufactureModel = currentSelectedItem.ManufacturerAndModelString,
+                        description = currentSelectedItem.Descriptions,
+                        unit = currentSelectedItem.MeasuredUnit
                     });
                 }
             }
