@@ -47,13 +47,24 @@ namespace OnTrack.Host
 		static View[] Screens() => AndroidHost.Dialogs.Reverse().Select(d => d.Window.DecorView)
 			.Append(AndroidHost.CurrentActivity?.Window.DecorView).Where(v => v != null).ToArray();
 
-		// The shown view with that id, else the shown view showing that text (a row of a list, a field's hint).
+		// The shown view with that id, else the shown view showing that text (a row of a list, a field's hint); of the screens
+		// stacked in a frame (the main screen's fragments), the one added last lies on top.
 		static View Find(string name, bool required = true)
 		{
 			var id = AndroidHost.GetIdentifier(name, "id");
 			return Screens().SelectMany(s => s.Descendants()).Where(v => v.IsShown)
-				.OrderBy(v => v.Id == id && id != 0 ? 0 : 1).FirstOrDefault(v => (v.Id == id && id != 0) || Shows(v) == name)
+				.OrderBy(v => v.Id == id && id != 0 ? 0 : 1).ThenBy(Covered).FirstOrDefault(v => (v.Id == id && id != 0) || Shows(v) == name)
 				?? (required ? throw new ArgumentException("no view shown with id or text " + name) : null);
+		}
+
+		// How many screens lie over the view: the later children of each frame it is in.
+		static int Covered(View view)
+		{
+			int covered = 0;
+			for (var child = view; child.Parent is ViewGroup parent; child = parent)
+				if (parent is FrameLayout)
+					covered += parent.ChildCount - 1 - parent.IndexOfChild(child);
+			return covered;
 		}
 
 		// A shown view, else an item of the toolbar's options menu.
