@@ -88,7 +88,7 @@ namespace Stubs.Server
             api.MapGet("attachments/downloadFile", (Func<HttpContext, IResult>)DownloadFile);
             api.MapGet("featuretoggle/features/getFeatures", (Func<HttpContext, IResult>)(c => ServiceHttp.Success(c.Store().Setting("featureToggles") ?? new JObject())));
             api.MapGet("release/country/document", (Func<HttpContext, IResult>)(c => ServiceHttp.Success(c.Store().Setting("helpDocumentation"))));
-            api.MapGet("announcements/get", (Func<HttpContext, IResult>)(c => ServiceHttp.Success(c.Store().Setting("announcement"))));
+            api.MapGet("announcements/get", (Func<HttpContext, IResult>)Announcement);
             api.MapPost("activetracking/1.0/tag/status/change", (Delegate)TagStatusChange);
             api.MapGet("activetracking/1.0/tag/current/details", (Func<HttpContext, IResult>)TagCurrentDetails);
         }
@@ -795,6 +795,13 @@ namespace Stubs.Server
                 ["scheduleServiceCount"] = services.Count(s => !IsCompleted(s)),
                 ["serviceHistoryCount"] = services.Count(IsCompleted)
             });
+        }
+
+        /// <summary>The planned maintenance announcement while it is on ("Y"); none (an empty one) while it is off.</summary>
+        static IResult Announcement(HttpContext context)
+        {
+            var announcement = context.Store().Setting("announcement") as JObject;
+            return ServiceHttp.Success(S(announcement, "AnnouncementDisplayStatus") == "Y" ? announcement : new JObject());
         }
 
         // ---------------------------------------------------------------- field requests
