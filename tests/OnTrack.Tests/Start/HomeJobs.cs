@@ -2,12 +2,10 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using Android.App;
+using Android.Widget;
 using Microsoft.AspNetCore.Builder;
-using MvvmCross.Platform;
-using OnTrack.DataAccessLayer;
 using OnTrack.Droid;
 using OnTrack.Droid.Views;
-using OnTrack.ViewModel;
 using Stubs.Server;
 using static OnTrack.Tests.Start.Person;
 
@@ -15,7 +13,7 @@ namespace OnTrack.Tests.Start
 {
     /// <summary>
     /// Jobs a person starts on Home: stubs/Server in-process, the Phone pointed at it, tech1 signed in on the login screen,
-    /// background scanning postponed and the set-up done (Main Depot, English).
+    /// background scanning postponed and the set-up done (Main Warehouse, English).
     /// </summary>
     public abstract class HomeJobs : Xunit.IAsyncLifetime
     {
@@ -40,16 +38,14 @@ namespace OnTrack.Tests.Start
             Tap("login_button");
             await Sees("Postpone");
             Tap("Postpone");
-            await Until(() => Fragment<InitialSetupView>() != null);
-            var setup = (InitialSetupViewModel)Fragment<InitialSetupView>().ViewModel;
-            await Until(() => Mvx.Resolve<IDBManagerService>().GetLocationByID("3001") != null);
-            AndroidHost.RunNow(() =>
-            {
-                setup.DefaultLocation = Mvx.Resolve<IDBManagerService>().GetLocationByID("3001");
-                setup.DefaultLanguage = "English";
-                setup.OnFloatingButtonClick();
-                return 0;
-            });
+            await Sees("Select location");
+            Tap("Select location");
+            Type("CiSearchSelectEditText_baseListFragmentSearchBar", "Main");
+            await Until(() => (Find("list_item", false) as TextView)?.Text.StartsWith("Main Warehouse") == true);
+            Tap("list_item");
+            Tap("Select language");
+            Tap("English");
+            Tap("floatingbutton");
             await Until(() => Fragment<HomeView>() != null);
         }
 
