@@ -1,11 +1,8 @@
 using System;
-using System.Linq;
 using System.Threading.Tasks;
-using Android.App;
 using OnTrack.Droid;
 using OnTrack.Droid.Views;
 using OnTrack.Tests.Start;
-using OnTrack.ViewModel;
 using Stubs.Server;
 using Xunit;
 using static OnTrack.Tests.Start.Person;
@@ -28,14 +25,13 @@ namespace OnTrack.Tests.FieldRequests
         [Fact]
         public async Task AnnouncedMaintenanceShowsOnHome()
         {
-            // Two minutes on, the main screen's continuous jobs run.
-            ((MainContainerViewModel)((MainContainerView)AndroidHost.CurrentActivity).ViewModel).UnsyncJobTick(null);
-
+            // The sync after the set-up brings the announcement.
             Assert.True(await Sees("ic_maintainance"));
             Tap("ic_maintainance");
             Assert.True(await Until(() => Fragment<MaintenanceView>() != null));
             var maintenance = (MaintenanceViewModel)Fragment<MaintenanceView>().ViewModel;
             Assert.Contains(maintenance.FormItemSource[0], row => row.Title == AppResources.startTime && !string.IsNullOrEmpty(row.Text));
+            Assert.True(await Sees(AppResources.startTime));
         }
     }
 }
