@@ -4,7 +4,11 @@ using System.Threading.Tasks;
 using Android.App;
 using Android.Widget;
 using Microsoft.AspNetCore.Builder;
+using MvvmCross.Platform;
+using OnTrack.DataAccessLayer;
+using OnTrack.DataLayer;
 using OnTrack.Droid;
+using OnTrack.Droid.Code.Views.General.Walkthrough;
 using OnTrack.Droid.Views;
 using Stubs.Server;
 using static OnTrack.Tests.Start.Person;
@@ -13,7 +17,7 @@ namespace OnTrack.Tests.Start
 {
     /// <summary>
     /// Jobs a person starts on Home: stubs/Server in-process, the Phone pointed at it, tech1 signed in on the login screen,
-    /// background scanning postponed and the set-up done (Main Warehouse, English).
+    /// background scanning postponed, the set-up done (Main Warehouse, English), the release notes read and the sync done.
     /// </summary>
     public abstract class HomeJobs : Xunit.IAsyncLifetime
     {
@@ -47,6 +51,12 @@ namespace OnTrack.Tests.Start
             Tap("English");
             Tap("floatingbutton");
             await Until(() => Fragment<HomeView>() != null);
+            // The release notes over Home (after the first sign-in), read to their end.
+            await Until(() => Fragment<WalkthroughView>() != null, 2);
+            for (var page = 0; page < 5 && Fragment<WalkthroughView>() != null; page++)
+                Tap("nexttextview");
+            // The sync after the set-up is done once its last job has stored the asset statuses.
+            await Until(() => Mvx.Resolve<IDBManagerService>().GetRecordsCount<AssetStatusType>(null, null, null) > 0);
         }
 
         /// <summary>What the server holds before the person signs in.</summary>
@@ -56,6 +66,8 @@ namespace OnTrack.Tests.Start
 
         public async Task DisposeAsync()
         {
+            // The app's last messages after its jobs (a second after each) go out before its process ends.
+            await Task.Delay(1500);
             Phone.Dispose();
             await Server.StopAsync();
         }
