@@ -1,41 +1,40 @@
-using System.Threading.Tasks;
+using Android.App;
 using OnTrack.Tests.Start;
 using Xunit;
-using static OnTrack.Tests.Start.Person;
+using Id = OnTrack.Droid.Resource.Id;
 
 namespace OnTrack.Tests.FieldRequests
 {
     public class FieldRequestScreenTests : HomeJobs
     {
         [Fact]
-        public async Task SeededRequestListsItsItems()
+        public void SeededRequestListsItsItems()
         {
-            Tap("Field request");
-            Assert.True(await Sees("Riverside saws"));
+            Phone.Tap(Id.title, AppResources.field_request);
+            Assert.True(Sees("Riverside saws"));
 
-            Tap("right_icon");
-            Tap("View requested items");
+            Phone.Tap(Id.right_icon);
+            Phone.Tap(AppResources.view_requested_items);
 
-            Assert.True(await Sees("Circular saw 1400W"));
-            Assert.True(await Sees("Boreman CS-2"));
+            Assert.True(Sees("Circular saw 1400W"));
+            Assert.True(Sees("Boreman CS-2"));
         }
 
         [Fact]
-        public async Task HistoryIsDeletedUpToTheDateChosenInThePopup()
+        public void HistoryIsDeletedUpToTheDateChosenInThePopup()
         {
-            Tap("Field request");
-            Assert.True(await Sees("Riverside saws"));
+            Phone.Tap(Id.title, AppResources.field_request);
+            Assert.True(Sees("Riverside saws"));
 
-            Tap("0");
-            Assert.True(await Sees("selecteddate"));
-            Assert.False(Find("ok").Enabled);
-            Tap("selecteddate");
-            Tap("OK");
-            Assert.True(Find("ok").Enabled);
-            Tap("ok");
+            TapMenu(0);
+            Assert.False(Phone.Find(Id.ok).Enabled);
+            Phone.Tap(Id.selecteddate);
+            Phone.Tap("OK");
+            Assert.True(Phone.Until(() => Phone.Find(Id.ok).Enabled));
+            Phone.Tap(Id.ok);
 
-            Assert.True(await Until(() => Store.Find("toolRequests", "transactionId", "FR-1001").Value<string>("rowStatus") == "D"));
-            Assert.True(await Until(() => Find("Riverside saws", false) == null));
+            Assert.True(Phone.Until(() => Store.Find("toolRequests", "transactionId", "FR-1001").Value<string>("rowStatus") == "D"));
+            Assert.True(Phone.Until(() => !Shows("Riverside saws") && Shows(AppResources.field_request_history_empty)));
         }
     }
 }

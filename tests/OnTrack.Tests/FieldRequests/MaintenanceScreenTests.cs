@@ -1,11 +1,9 @@
 using System;
-using System.Threading.Tasks;
 using OnTrack.Droid;
-using OnTrack.Droid.Views;
 using OnTrack.Tests.Start;
 using Stubs.Server;
 using Xunit;
-using static OnTrack.Tests.Start.Person;
+using Id = OnTrack.Droid.Resource.Id;
 
 namespace OnTrack.Tests.FieldRequests
 {
@@ -23,15 +21,15 @@ namespace OnTrack.Tests.FieldRequests
         }
 
         [Fact]
-        public async Task AnnouncedMaintenanceShowsOnHome()
+        public void AnnouncedMaintenanceShowsOnHome()
         {
-            // The sync after the set-up brings the announcement.
-            Assert.True(await Sees("ic_maintainance"));
-            Tap("ic_maintainance");
-            Assert.True(await Until(() => Fragment<MaintenanceView>() != null));
+            // The sync after the set-up brought the announcement.
+            Phone.Tap(Id.ic_maintainance);
+
+            Assert.True(Phone.Until(() => Fragment<MaintenanceView>() != null));
             var maintenance = (MaintenanceViewModel)Fragment<MaintenanceView>().ViewModel;
             Assert.Contains(maintenance.FormItemSource[0], row => row.Title == AppResources.startTime && !string.IsNullOrEmpty(row.Text));
-            Assert.True(await Sees(AppResources.startTime));
+            Assert.True(Sees(AppResources.startTime));
         }
     }
 }

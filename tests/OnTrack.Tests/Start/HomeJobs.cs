@@ -1,5 +1,5 @@
-using System;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Widget;
@@ -7,11 +7,10 @@ using Microsoft.AspNetCore.Builder;
 using MvvmCross.Platform;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
-using OnTrack.Droid;
 using OnTrack.Droid.Code.Views.General.Walkthrough;
 using OnTrack.Droid.Views;
 using Stubs.Server;
-using static OnTrack.Tests.Start.Person;
+using Id = OnTrack.Droid.Resource.Id;
 
 namespace OnTrack.Tests.Start
 {
@@ -28,35 +27,29 @@ namespace OnTrack.Tests.Start
 
         public async Task InitializeAsync()
         {
-            var started = await ServerApp.StartAsync();
-            Server = started.App;
+            string baseUrl;
+            (Server, baseUrl) = await ServerApp.StartAsync();
             Prepare(Store);
-            var uri = new Uri(started.BaseUrl);
             Phone = new Phone();
-            AndroidHost.GetSharedPreferences("OTPreferences").Edit().PutString("LOCAL_IP_KEY", uri.Host).PutString("LOCAL_PORT_KEY", uri.Port.ToString()).Commit();
+            Phone.UseServer(baseUrl);
             Phone.Start();
-            // The consumer key only the hidden configuration holds, as a try's key line gives it.
-            OTConfiguration.CONSUMER_KEY = "testkey";
-            Type("username_edit_text", "tech1");
-            Type("password_edit_text", "OnTrack#1");
-            Tap("login_button");
-            await Sees("Postpone");
-            Tap("Postpone");
-            await Sees("Select location");
-            Tap("Select location");
-            Type("CiSearchSelectEditText_baseListFragmentSearchBar", "Main");
-            await Until(() => (Find("list_item", false) as TextView)?.Text.StartsWith("Main Warehouse") == true);
-            Tap("list_item");
-            Tap("Select language");
-            Tap("English");
-            Tap("floatingbutton");
-            await Until(() => Fragment<HomeView>() != null);
-            // The release notes over Home (after the first sign-in), read to their end.
-            await Until(() => Fragment<WalkthroughView>() != null, 2);
+            Phone.SignIn();
+            Phone.Tap(AppResources.postpone);
+            Phone.Tap(Id.label_tf_textfield, AppResources.select_location);
+            Phone.Type(Id.CiSearchSelectEditText_baseListFragmentSearchBar, "Main");
+            Phone.Until(() => ((TextView)Phone.Find(Id.list_item)).Text.StartsWith("Main Warehouse"));
+            Phone.Tap(Id.list_item);
+            Phone.Tap(Id.label_tf_textfield, AppResources.select_language);
+            Phone.Tap(Id.list_item, "English");
+            Phone.Tap(Id.floatingbutton);
+            Phone.Until(() => Fragment<HomeView>() != null);
+            // The release notes over Home after the first sign-in, read to their end.
+            for (var wait = 0; wait < 20 && Fragment<WalkthroughView>() == null; wait++)
+                Thread.Sleep(100);
             for (var page = 0; page < 5 && Fragment<WalkthroughView>() != null; page++)
-                Tap("nexttextview");
+                Phone.Tap(Id.nexttextview);
             // The sync after the set-up is done once its last job has stored the asset statuses.
-            await Until(() => Mvx.Resolve<IDBManagerService>().GetRecordsCount<AssetStatusType>(null, null, null) > 0);
+            Phone.Until(() => Mvx.Resolve<IDBManagerService>().GetRecordsCount<AssetStatusType>(null, null, null) > 0);
         }
 
         /// <summary>What the server holds before the person signs in.</summary>
@@ -72,7 +65,20 @@ namespace OnTrack.Tests.Start
             await Server.StopAsync();
         }
 
-        /// <summary>The fragment of type T shown on top of the main screen, if any.</summary>
+        /// <summary>Whether a view with that text or hint shows, once the app has made it.</summary>
+        protected bool Sees(string text) => Phone.Until(() => Shows(text));
+
+        /// <summary>Whether a view with that text or hint shows now.</summary>
+        protected bool Shows(string text)
+        {
+            try { return Phone.Find(0, text) != null; }
+            catch (System.ArgumentException) { return false; }
+        }
+
+        /// <summary>The toolbar's options-menu item at that place, selected through the activity.</summary>
+        protected static void TapMenu(int place) => AndroidHost.RunOnUiThread(() => AndroidHost.SelectOptionsItem(AndroidHost.CurrentActivity, place.ToString()));
+
+        /// <summary>The fragment of type T shown on the main screen, if any.</summary>
         protected static T Fragment<T>() where T : Android.Support.V4.App.Fragment => AndroidHost.RunNow(() =>
             (AndroidHost.CurrentActivity as MainContainerView)?.SupportFragmentManager.Fragments.OfType<T>().LastOrDefault(f => f.IsAdded));
     }
