@@ -748,10 +748,13 @@ namespace Stubs.Server
             string assetId = S(service, "assetId");
             if (Blank(assetId) || store.Find("assets", "assetId", assetId) == null)
                 return ServiceHttp.Fail("CIR404", "No asset " + assetId);
+            // A scheduled service is a new open one of its task, whatever the task's last service the app sends along.
             service["serviceId"] = store.NewId().ToString();
-            service["scheduledServiceId"] = service["scheduledServiceId"] ?? service["serviceId"];
+            service["scheduledServiceId"] = service["serviceId"];
             service["serviceTaskId"] = service["serviceTaskId"] ?? service["serviceId"];
-            service["serviceStatus"] = S(service, "serviceStatus") ?? "OPEN";
+            service["serviceStatus"] = "OPEN";
+            foreach (var done in new[] { "actualServiceDate", "lastServiceDate", "costAmount", "purchaseCurrencyCode", "serviceProviderName", "comments", "serviceAttachmentVOs" })
+                service.Remove(done);
             DatesToMs(service, "scheduledServiceDate", "nextServiceDate");
             service["rowStatus"] = "A";
             store.Add("services", service);
