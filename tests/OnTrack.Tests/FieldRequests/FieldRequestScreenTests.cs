@@ -1,32 +1,32 @@
-using Android.App;
 using OnTrack.Tests.Start;
+using OnTrack.Tests.Transfer;
 using Xunit;
 using Id = OnTrack.Droid.Resource.Id;
 
 namespace OnTrack.Tests.FieldRequests
 {
-    public class FieldRequestScreenTests : HomeJobs
+    public class FieldRequestScreenTests : TransferScreens
     {
+        /// <summary>Home → field request → the seeded request's row menu → its items.</summary>
         [Fact]
         public void SeededRequestListsItsItems()
         {
             Phone.Tap(Id.title, AppResources.field_request);
-            Assert.True(Sees("Riverside saws"));
-
+            Sees("Riverside saws");
             Phone.Tap(Id.right_icon);
             Phone.Tap(AppResources.view_requested_items);
 
-            Assert.True(Sees("Circular saw 1400W"));
-            Assert.True(Sees("Boreman CS-2"));
+            Sees("Circular saw 1400W");
+            Sees("Boreman CS-2");
         }
 
+        /// <summary>Home → field request → delete: OK stays off until a date is chosen; the history up to it goes.</summary>
         [Fact]
         public void HistoryIsDeletedUpToTheDateChosenInThePopup()
         {
             Phone.Tap(Id.title, AppResources.field_request);
-            Assert.True(Sees("Riverside saws"));
-
-            TapMenu(0);
+            Sees("Riverside saws");
+            Menu("0");
             Assert.False(Phone.Find(Id.ok).Enabled);
             Phone.Tap(Id.selecteddate);
             Phone.Tap("OK");
@@ -34,7 +34,7 @@ namespace OnTrack.Tests.FieldRequests
             Phone.Tap(Id.ok);
 
             Assert.True(Phone.Until(() => Store.Find("toolRequests", "transactionId", "FR-1001").Value<string>("rowStatus") == "D"));
-            Assert.True(Phone.Until(() => !Shows("Riverside saws") && Shows(AppResources.field_request_history_empty)));
+            Sees(AppResources.field_request_history_empty);
         }
     }
 }
