@@ -89,7 +89,7 @@ namespace Stubs.Server
             api.MapGet("attachments/downloadFile", (Func<HttpContext, IResult>)DownloadFile);
             api.MapGet("featuretoggle/features/getFeatures", (Func<HttpContext, IResult>)(c => ServiceHttp.Success(c.Store().Setting("featureToggles") ?? new JObject())));
             api.MapGet("release/country/document", (Func<HttpContext, IResult>)(c => ServiceHttp.Success(c.Store().Setting("helpDocumentation"))));
-            api.MapGet("announcements/get", (Func<HttpContext, IResult>)(c => ServiceHttp.Success(c.Store().Setting("announcement"))));
+            api.MapGet("announcements/get", (Func<HttpContext, IResult>)Announcement);
             api.MapPost("activetracking/1.0/tag/status/change", (Delegate)TagStatusChange);
             api.MapGet("activetracking/1.0/tag/current/details", (Func<HttpContext, IResult>)TagCurrentDetails);
         }
@@ -824,10 +824,13 @@ namespace Stubs.Server
             string assetId = S(service, "assetId");
             if (Blank(assetId) || store.Find("assets", "assetId", assetId) == null)
                 return ServiceHttp.Fail("CIR404", "No asset " + assetId);
+            // A scheduled service is a new open one of its task, whatever the task's last service the app sends along.
             service["serviceId"] = store.NewId().ToString();
-            service["scheduledServiceId"] = service["scheduledServiceId"] ?? service["serviceId"];
+            service["scheduledServiceId"] = service["serviceId"];
             service["serviceTaskId"] = service["serviceTaskId"] ?? service["serviceId"];
-            service["serviceStatus"] = S(service, "serviceStatus") ?? "OPEN";
+            service["serviceStatus"] = "OPEN";
+            foreach (var done in new[] { "actualServiceDate", "lastServiceDate", "costAmount", "purchaseCurrencyCode", "serviceProviderName", "comments", "serviceAttachmentVOs" })
+                service.Remove(done);
             DatesToMs(service, "scheduledServiceDate", "nextServiceDate");
             service["rowStatus"] = "A";
             store.Add("services", service);
@@ -871,6 +874,13 @@ namespace Stubs.Server
                 ["scheduleServiceCount"] = services.Count(s => !IsCompleted(s)),
                 ["serviceHistoryCount"] = services.Count(IsCompleted)
             });
+        }
+
+        /// <summary>The planned maintenance announcement while it is on ("Y"); none (an empty one) while it is off.</summary>
+        static IResult Announcement(HttpContext context)
+        {
+            var announcement = context.Store().Setting("announcement") as JObject;
+            return ServiceHttp.Success(S(announcement, "AnnouncementDisplayStatus") == "Y" ? announcement : new JObject());
         }
 
         // ---------------------------------------------------------------- field requests
@@ -942,7 +952,8 @@ namespace Stubs.Server
             {
                 if (!DateTimeOffset.TryParse(toDate, CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal, out var date))
                     return ServiceHttp.Fail("CIR400", "toDate is not a date: " + toDate);
-                until = date.ToUnixTimeMilliseconds();
+                // A date takes in the whole day, as the app deletes the requests submitted on it too.
+                until = date.AddDays(1).ToUnixTimeMilliseconds() - 1;
             }
             int count = 0;
             foreach (var request in store.All("toolRequests").Where(r => S(r, "rowStatus") != "D" && (r.Value<long?>("createdDate") ?? 0) <= until))

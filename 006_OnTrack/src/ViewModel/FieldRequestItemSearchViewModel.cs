@@ -175,9 +175,8 @@ namespace OnTrack.ViewModel
 
         public override void OnFloatingButtonClick()
         {
-            // This opens FieldRequestItemSearchViewModel with viewModelType set to the review
-            // screen's type name, not FieldRequestItemsViewModel directly.
-            ShowViewModel<FieldRequestItemSearchViewModel>(new { viewModelType = typeof(FieldRequestItemsViewModel).ToString() });
+            // Pops back to the review screen, which is already on the stack under this search.
+            ShowViewModel<FieldRequestItemSearchViewModel>(new { popToViewModel = typeof(FieldRequestItemsViewModel).ToString() });
         }
 
         /// <summary>
@@ -235,12 +234,12 @@ namespace OnTrack.ViewModel
                 ShowViewModel<TransferItemQtyViewModel>(new
                 {
                     viewModelType = "ShowDialoug",
-                    assetCategoryId = item.AssetCategoryId,
+                    AssetCategory = item.AssetCategoryId,
                     quantityCriteria = QuantityCriteria.FIELD_REQUEST_QUANTITY,
-                    quantity =1,
-                    manufacturerModel = item.ManufacturerAndModelString,
-                    descriptions =  item.Descriptions,
-                    measuredUnit = item.MeasuredUnit
+                    Quantity =1,
+                    manufactureModel = item.ManufacturerAndModelString,
+                    description =  item.Descriptions,
+                    unit = item.MeasuredUnit
                 });
                 IsQuantityPopupAlradyOpen = true;
             }
