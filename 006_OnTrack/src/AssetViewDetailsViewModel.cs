@@ -200,7 +200,7 @@ namespace OnTrack
                 var test = string.Empty;
                 test = Newtonsoft.Json.JsonConvert.SerializeObject(_multipleMatches);
                 PopViewModel();
-                ShowViewModel<IdentifyMultipleAssetsViewModel>(new { DBAssetsJson = (test)});
+                ShowViewModel<IdentifyMultipleAssetsViewModel>(new { assetText = (test)});
                 return;
             }
             // The identify flow looked up by code, so the asset is fetched again by its id to get
@@ -1566,7 +1566,7 @@ namespace OnTrack
                 var test = string.Empty;
                 test = Newtonsoft.Json.JsonConvert.SerializeObject(_multipleMatches);
                 PopViewModel();
-                ShowViewModel<IdentifyMultipleAssetsViewModel>(new { DBAssetsJson = (test)});
+                ShowViewModel<IdentifyMultipleAssetsViewModel>(new { assetText = (test)});
                 return;
             }
             if (IsIdentifyWorkflow && _asset != null && _asset.AssetId != null)
@@ -1906,7 +1906,7 @@ namespace OnTrack
             if ((!string.IsNullOrEmpty(ImageFileURL)) && (ImageFileURL.Length > 0))
             {
                 _tokenCloseAssetImgScreen = Mvx.Resolve<IMvxMessenger>().Subscribe<AssetImageMessage>(OnCloseEnlargedScreen);
-                ShowViewModel<OnTrack.ViewModel.AssetImageViewModel>(new { fileURL = (ImageFileURL) ,titleName = AppResources.image});
+                ShowViewModel<OnTrack.ViewModel.AssetImageViewModel>(new { AssetImgPathRef = (ImageFileURL) ,Service_Name = AppResources.image});
             }
         }
 
@@ -1927,7 +1927,7 @@ namespace OnTrack
         private void ExecuteShowMaximiseMapCommand(TableViewItem item)
         {
             if (mMetadataService.WillDisplayMapInApp() == true) {
-                ShowViewModel<LastSeenAtMapViewModel>(new { _lastSeenAtInfo = (Newtonsoft.Json.JsonConvert.SerializeObject(_lastSeenAtInfo)) });
+                ShowViewModel<LastSeenAtMapViewModel>(new { lastSeenAtInfo = (Newtonsoft.Json.JsonConvert.SerializeObject(_lastSeenAtInfo)) });
             } else {
                 // With no position, 0,0 is passed to the external map app.
                 float latitude = 0;
@@ -2098,7 +2098,7 @@ namespace OnTrack
                 IsBusy = false;
                 if ((!string.IsNullOrEmpty(AssetAttachmentFileURL)) && (AssetAttachmentFileURL.Length > 0) && isImage )
                 {
-                    ShowViewModel<OnTrack.ViewModel.AssetImageViewModel>(new { fileURL = AssetAttachmentFileURL, titleName = _asset.attachmentDetailsVOs[attachmentIndex].fileName });
+                    ShowViewModel<OnTrack.ViewModel.AssetImageViewModel>(new { AssetImgPathRef = AssetAttachmentFileURL, Service_Name = _asset.attachmentDetailsVOs[attachmentIndex].fileName });
                 }
             };
             imageDownLoadRequest.FailedRequest += (sender, e) =>

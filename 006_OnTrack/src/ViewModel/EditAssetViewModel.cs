@@ -544,7 +544,7 @@ namespace OnTrack.ViewModel
             if (!string.IsNullOrEmpty(ImageFileURL) && ImageFileURL.Length > 0)
             {
                 _tokenCloseAssetImgScreen = Mvx.Resolve<IMvxMessenger>().Subscribe<AssetImageMessage>(OnCloseEnlargedScreen);
-                ShowViewModel<AssetImageViewModel>(new { ImagePath = ImageFileURL, Title = AppResources.image});
+                ShowViewModel<AssetImageViewModel>(new { AssetImgPathRef = ImageFileURL, Service_Name = AppResources.image});
             }
         }
 
@@ -2002,15 +2002,15 @@ namespace OnTrack.ViewModel
             string json = JsonConvert.SerializeObject(_asset);
             if (_asset.IsTemplateMapped)
             {
-                ShowViewModel<AssetDetailViewModel>(new { jsonAsset = (json), isTemplateMapped = "true" });
+                ShowViewModel<AssetDetailViewModel>(new { assetDetails = (json), isTemplateMapped = "true" });
             }
             else if (_asset.AssetCategoryID == AppResources.commodity)
             {
-                ShowViewModel<AssetDetailViewModel>(new { jsonAsset = (json) });
+                ShowViewModel<AssetDetailViewModel>(new { assetDetails = (json) });
             }
             else
             {
-                ShowViewModel<TemplateSelectionViewModel>(new { jsonAsset = (json) });
+                ShowViewModel<TemplateSelectionViewModel>(new { assetDetails = (json) });
             }
         }
 
