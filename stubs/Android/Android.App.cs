@@ -682,13 +682,14 @@ namespace Android.App
 			finally { Drain(); }
 		}
 
+		/// <summary>Whether the caller is the UI thread, in a step it is taking.</summary>
+		public static bool OnUiThread { get { lock (gate) return busy > 0 && uiThread == System.Environment.CurrentManagedThreadId; } }
+
 		/// <summary>A step the phone takes at once on the UI thread (PopBackStackImmediate …): in place when called there,
 		/// else in turn, waiting for its result.</summary>
 		public static T RunNow<T>(Func<T> step)
 		{
-			bool onUiThread;
-			lock (gate) onUiThread = busy > 0 && uiThread == System.Environment.CurrentManagedThreadId;
-			if (onUiThread) return step();
+			if (OnUiThread) return step();
 			T result = default;
 			using (var done = new System.Threading.ManualResetEventSlim())
 			{

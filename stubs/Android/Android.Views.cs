@@ -738,7 +738,7 @@ namespace Android.Views
 			var attrs = new XmlAttributeSet(e);
 			var view = Factory?.Invoke(e.Name.LocalName, Context, attrs) ?? Make(e.Name.LocalName, attrs);
 			view.Attributes = attrs;
-			Apply(view, attrs);
+			Apply(view, attrs, parent);
 			if (view is ViewGroup group)
 				foreach (var child in e.Elements())
 				{
@@ -797,7 +797,7 @@ namespace Android.Views
 			return (View)ctor.Invoke(new object[] { Context });
 		}
 
-		static void Apply(View view, XmlAttributeSet attrs)
+		static void Apply(View view, XmlAttributeSet attrs, ViewGroup parent)
 		{
 			var id = attrs.Get("id");
 			if (id != null) view.Id = ResolveReference(id);
@@ -809,7 +809,10 @@ namespace Android.Views
 			if (attrs.Get("enabled") == "false") view.Enabled = false;
 			var w = Size(attrs.Get("layout_width"));
 			var h = Size(attrs.Get("layout_height"));
-			view.LayoutParameters ??= new ViewGroup.MarginLayoutParams(w, h);
+			// The parent's own kind of layout params, as its generateLayoutParams gives them.
+			view.LayoutParameters ??= parent is Android.Widget.LinearLayout ? new Android.Widget.LinearLayout.LayoutParams(w, h)
+				: parent is Android.Widget.RelativeLayout ? new Android.Widget.RelativeLayout.LayoutParams(w, h)
+				: parent is Android.Widget.FrameLayout ? new Android.Widget.FrameLayout.LayoutParams(w, h) : new ViewGroup.MarginLayoutParams(w, h);
 			if (view is Android.Widget.TextView tv)
 			{
 				var text = attrs.Get("text");

@@ -95,6 +95,7 @@ namespace MvvmCross.Binding.Droid.BindingContext
 			if (hooked) return;
 			hooked = true;
 			MvxBindingThread.Run = a => AndroidHost.RunOnUiThread(a);
+			MvvmCross.Core.ViewModels.MvxNotifyPropertyChanged.MainThreadDispatch = a => { if (AndroidHost.OnUiThread) a(); else AndroidHost.RunOnUiThread(a); };
 			MvxBindingEventArgs.ItemOf = (target, args) =>
 			{
 				if (args is AdapterView.ItemClickEventArgs ic && target is MvvmCross.Binding.Droid.Views.IMvxWithTemplates t) return t.ItemAt(ic.Position);

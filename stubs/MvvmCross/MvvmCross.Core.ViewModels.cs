@@ -53,7 +53,11 @@ namespace MvvmCross.Core.ViewModels
     {
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
 
-        public bool ShouldAlwaysRaiseInpcOnUserInterfaceThread { get; set; }
+        /// <summary>Runs an action on the main (UI) thread: the Android side points this at its UI thread.</summary>
+        public static Action<Action> MainThreadDispatch { get; set; } = action => action();
+
+        /// <summary>As MvvmCross's setting, on unless turned off: property changes are raised on the UI thread.</summary>
+        public bool ShouldAlwaysRaiseInpcOnUserInterfaceThread { get; set; } = true;
 
         public void RaisePropertyChanged<T>(System.Linq.Expressions.Expression<Func<T>> property)
         {
@@ -72,7 +76,10 @@ namespace MvvmCross.Core.ViewModels
 
         public virtual void RaisePropertyChanged(System.ComponentModel.PropertyChangedEventArgs changedArgs)
         {
-            PropertyChanged?.Invoke(this, changedArgs);
+            if (ShouldAlwaysRaiseInpcOnUserInterfaceThread)
+                InvokeOnMainThread(() => PropertyChanged?.Invoke(this, changedArgs));
+            else
+                PropertyChanged?.Invoke(this, changedArgs);
         }
 
         public virtual void RaiseAllPropertiesChanged()
@@ -102,10 +109,11 @@ namespace MvvmCross.Core.ViewModels
             return true;
         }
 
-        /// <summary>There is one thread here: the action runs at once.</summary>
+        /// <summary>The action on the main thread: at once when called there, else in turn.</summary>
         protected void InvokeOnMainThread(Action action)
         {
-            action?.Invoke();
+            if (action != null)
+                MainThreadDispatch(action);
         }
     }
 

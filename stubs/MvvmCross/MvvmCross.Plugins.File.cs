@@ -143,7 +143,8 @@ namespace MvvmCross.Plugins.File
         {
             if (!Mvx.CanResolve<IMvxFileStore>())
             {
-                Mvx.RegisterSingleton<IMvxFileStore>(new MvxFileStore());
+                // On the phone the store is the app's files folder, as MvvmCross's Android file store.
+                Mvx.RegisterSingleton<IMvxFileStore>(new MvxFileStore(Android.App.Application.Context?.FilesDir.AbsolutePath));
             }
         }
     }
