@@ -1039,6 +1039,12 @@ namespace OnTrack.Droid.Views
                         if (fragment != null)
                             fragment.Dismiss();
                     }
+                    // A screen shown as a page (the enlarged picture) is dismissed by leaving it.
+                    else if (GetTopFragment()?.ViewModel?.GetType() == request.ViewModelType)
+                    {
+                        DisposeTopFragment();
+                        this.SupportFragmentManager.PopBackStack();
+                    }
                     if (request.ParameterValues.ContainsKey("FinishMainActivity") || request.ParameterValues.Values.Contains("FinishMainActivity"))
                     {
                         Finish();
