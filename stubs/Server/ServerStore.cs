@@ -41,6 +41,9 @@ namespace Stubs.Server
                 if (property.Value is JArray array)
                     store.collections[property.Name] = array.OfType<JObject>().Select(o => (JObject)o.DeepClone()).ToList();
             }
+            // The seeded files of attachments (an asset's picture), base64 in "content".
+            foreach (var file in store.All("files"))
+                store.PutFile((string)file["attachmentId"], Convert.FromBase64String((string)file["content"]));
             return store;
         }
 
