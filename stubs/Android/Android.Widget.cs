@@ -729,7 +729,7 @@ namespace Android.Widget
 		public ListView(Context context, IAttributeSet attrs) : base(context, attrs) { }
 		public ListView(Context context, IAttributeSet attrs, int defStyleAttr) : base(context, attrs) { }
 		public ListView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
-		public virtual IListAdapter Adapter { get => adapter; set { adapter = value; Refresh(); } }
+		public virtual IListAdapter Adapter { get => adapter; set { Observe(adapter, value); adapter = value; Refresh(); } }
 		public override int Count => adapter?.Count ?? 0;
 		public int HeaderViewsCount => headers.Count;
 		public int FooterViewsCount => footers.Count;
@@ -744,6 +744,24 @@ namespace Android.Widget
 		public bool RemoveHeaderView(View v) => headers.Remove(v);
 		public void SetSelectionFromTop(int position, int y) => SetSelection(position);
 		public void SmoothScrollToPositionFromTop(int position, int offset) { }
+		Android.Database.DataSetObserver observer;
+
+		/// <summary>As the phone's list, it lays its items out again when its adapter says its data changed.</summary>
+		protected void Observe(object old, object adapter)
+		{
+			observer ??= new RefreshObserver(() => Refresh());
+			if (old is IExpandableListAdapter oldGroups) oldGroups.UnregisterDataSetObserver(observer); else (old as IAdapter)?.UnregisterDataSetObserver(observer);
+			if (adapter is IExpandableListAdapter groups) groups.RegisterDataSetObserver(observer); else (adapter as IAdapter)?.RegisterDataSetObserver(observer);
+		}
+
+		class RefreshObserver : Android.Database.DataSetObserver
+		{
+			readonly Action refresh;
+			public RefreshObserver(Action refresh) { this.refresh = refresh; }
+			public override void OnChanged() => refresh();
+			public override void OnInvalidated() => refresh();
+		}
+
 		/// <summary>Lays the items out again as child views (the stand-in shows every item).</summary>
 		public virtual void Refresh()
 		{
@@ -795,7 +813,7 @@ namespace Android.Widget
 		public event EventHandler<GroupExpandEventArgs> GroupExpand;
 		public event EventHandler<GroupCollapseEventArgs> GroupCollapse;
 		public IExpandableListAdapter ExpandableListAdapter => expandableAdapter;
-		public virtual void SetAdapter(IExpandableListAdapter adapter) { expandableAdapter = adapter; Refresh(); }
+		public virtual void SetAdapter(IExpandableListAdapter adapter) { Observe(expandableAdapter, adapter); expandableAdapter = adapter; Refresh(); }
 		public void SetOnChildClickListener(IOnChildClickListener l) { childClickListener = l; }
 		public void SetOnGroupClickListener(IOnGroupClickListener l) { groupClickListener = l; }
 		public void SetGroupIndicator(Drawable d) { }
