@@ -86,6 +86,10 @@ namespace OnTrack.Tests.Start
                     (timer.GetValue(main.ViewModel) as IDisposable)?.Dispose();
             CirrusAuthenticator.Logout();
             ForgetUser();
+            // The active-tracking plug-in's database connection goes with the process (its folder is deleted below).
+            var create = typeof(Plugin.ActiveTracking.DatabaseManager).GetMethod("CreateDatabaseManager", BindingFlags.NonPublic | BindingFlags.Static);
+            typeof(Plugin.ActiveTracking.DatabaseManager).GetField("databaseManager", BindingFlags.NonPublic | BindingFlags.Static)
+                .SetValue(null, new Lazy<Plugin.ActiveTracking.DatabaseManager>(() => (Plugin.ActiveTracking.DatabaseManager)create.Invoke(null, null), System.Threading.LazyThreadSafetyMode.PublicationOnly));
             AndroidHost.Reset();
             MvxAndroidSetupSingleton.Reset();
             MvxSplashScreenActivity.Reset();
