@@ -1,6 +1,9 @@
 using System.Linq;
 using Android.Widget;
+using Com.Codecorp.CortexDecoderLibrary;
+using Com.Codecorp.CortexDecoderLibrary.Symbologies;
 using OnTrack.Droid;
+using OnTrack.Droid.Code.Views.General.Walkthrough;
 using OnTrack.Droid.Views;
 using Xunit;
 
@@ -13,6 +16,31 @@ namespace OnTrack.Tests.Assets
         {
             Type("CiSearchSelectEditText_baseListFragmentSearchBar", text);
             Enter("CiSearchSelectEditText_baseListFragmentSearchBar");
+        }
+
+        /// <summary>A code held in front of the camera while its screen decodes.</summary>
+        void Scan(string code)
+        {
+            Assert.True(Until(() => CortexDecoderLibrary.Current?.IsDecoding == true));
+            Assert.True(CortexDecoderLibrary.Current.Present(code, SymbologyType.Code128));
+        }
+
+        [Fact]
+        public void IdentifyByCameraOpensAKnownAssetAndSaysAnUnknownCodeIsNotRegistered()
+        {
+            Tap("Identify item");
+            Scan("AT-0001");
+            // Home, shown again under the asset, first shows what is new.
+            Assert.True(Until(() => Top is WalkthroughView));
+            Tap("nexttextview");
+            Tap("nexttextview");
+            Assert.True(Until(() => Top is AssetViewDetailsView) && Shows("Hammer drill 1"));
+            Back();
+
+            Tap("Identify item");
+            Scan("NO-SUCH");
+
+            Assert.True(Until(() => Toast == "NO-SUCH" + AppResources.is_not_registered));
         }
 
         [Fact]

@@ -40,6 +40,7 @@ namespace OnTrack.Tests.Assets
             Tap("English");
             Tap("floatingbutton");
             Shows("View item");
+            Quiet();
         }
 
         protected ServerStore Store => ServerApp.StoreOf(Server);
@@ -106,25 +107,35 @@ namespace OnTrack.Tests.Assets
             AndroidHost.RunOnUiThread(() => AndroidHost.Enter(field));
         }
 
-        /// <summary>Whether the app's sync jobs are still running (a full pass, a screen's jobs, or one job).</summary>
+        protected void Back() => AndroidHost.RunOnUiThread(() => AndroidHost.CurrentActivity.OnBackPressed());
+
+        /// <summary>Whether the app's sync jobs are still running (a full pass, a screen's jobs, one job, the request queue).</summary>
         static bool Syncing()
         {
             var manager = MvvmCross.Platform.Mvx.Resolve<OnTrack.IOTJobManagerService>();
             var flags = BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
-            return (bool)manager.GetType().GetProperty("IsDeltaExecutionInProgress", flags).GetValue(null)
+            var api = MvvmCross.Platform.Mvx.Resolve<OnTrack.ServiceAccessLayer.IAPIManagerService>();
+            return (bool)api.GetType().GetField("ProcessingRequestQueue", flags).GetValue(api)
+                || (bool)manager.GetType().GetProperty("IsDeltaExecutionInProgress", flags).GetValue(null)
                 || (string)manager.GetType().GetField("ModuleName", flags).GetValue(manager) != ""
                 || manager.GetType().GetField("mJob", flags).GetValue(manager) != null
                 || manager.GetType().GetField("DeltaJob", flags).GetValue(manager) != null
                 || (bool)manager.GetType().GetField("ExecuteContinuousRunningJobs_inProgress", flags).GetValue(manager);
         }
 
-        public void Dispose()
+        /// <summary>Waits until no job has run for two and a half seconds (a job's completion message comes a second after
+        /// it), at most half a minute.</summary>
+        static void Quiet()
         {
-            // The process ends once the jobs it started are done: no job for two and a half seconds (a job's completion
-            // message comes a second after it), at most half a minute.
             var quiet = 0;
             for (var i = 0; i < 600 && quiet < 50; i++, Thread.Sleep(50))
                 quiet = Syncing() ? 0 : quiet + 1;
+        }
+
+        public void Dispose()
+        {
+            // The process ends once the jobs it started are done.
+            Quiet();
             Phone.Dispose();
             Server.StopAsync().GetAwaiter().GetResult();
         }

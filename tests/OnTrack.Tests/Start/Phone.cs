@@ -86,7 +86,9 @@ namespace OnTrack.Tests.Start
                     (timer.GetValue(main.ViewModel) as IDisposable)?.Dispose();
             CirrusAuthenticator.Logout();
             ForgetUser();
-            // The active-tracking plug-in's database connection goes with the process (its folder is deleted below).
+            // The app's upgrade check and the active-tracking plug-in's database connection go with the process (the folder
+            // they read is deleted below).
+            typeof(OnTrack.UpgradeManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             var create = typeof(Plugin.ActiveTracking.DatabaseManager).GetMethod("CreateDatabaseManager", BindingFlags.NonPublic | BindingFlags.Static);
             typeof(Plugin.ActiveTracking.DatabaseManager).GetField("databaseManager", BindingFlags.NonPublic | BindingFlags.Static)
                 .SetValue(null, new Lazy<Plugin.ActiveTracking.DatabaseManager>(() => (Plugin.ActiveTracking.DatabaseManager)create.Invoke(null, null), System.Threading.LazyThreadSafetyMode.PublicationOnly));
