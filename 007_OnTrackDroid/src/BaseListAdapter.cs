@@ -36,7 +36,7 @@ namespace OnTrack.Droid
 			: base (fragment.Context, fragment.BindingContext)
 		{            
 			ViewModel = (fragment.ViewModel as BaseListViewModel<T>);
-			_itemsSource = ViewModel.ListItemSource;
+			SetItemsSource(ViewModel.ListItemSource);
 			RightButtonCommand = ViewModel.RightButtonCommand;
 			SpecifiedChildTemplate = ChildTemplate;
 		}

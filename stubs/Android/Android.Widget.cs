@@ -746,10 +746,11 @@ namespace Android.Widget
 		public void SmoothScrollToPositionFromTop(int position, int offset) { }
 		Android.Database.DataSetObserver observer;
 
-		/// <summary>As the phone's list, it lays its items out again when its adapter says its data changed.</summary>
+		/// <summary>As the phone's list, it lays its items out again (on the UI thread, after the step in progress) when its
+		/// adapter says its data changed.</summary>
 		protected void Observe(object old, object adapter)
 		{
-			observer ??= new RefreshObserver(() => Refresh());
+			observer ??= new RefreshObserver(() => Android.App.AndroidHost.RunOnUiThread(Refresh));
 			if (old is IExpandableListAdapter oldGroups) oldGroups.UnregisterDataSetObserver(observer); else (old as IAdapter)?.UnregisterDataSetObserver(observer);
 			if (adapter is IExpandableListAdapter groups) groups.RegisterDataSetObserver(observer); else (adapter as IAdapter)?.RegisterDataSetObserver(observer);
 		}

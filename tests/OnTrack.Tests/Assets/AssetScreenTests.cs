@@ -54,6 +54,7 @@ namespace OnTrack.Tests.Assets
             Assert.True(Shows("Circular saw"));
             Search("trowel");
             Assert.True(Shows(AppResources.no_results_found));
+            Assert.True(Until(() => Find("Circular saw", 1) == null));
         }
 
         [Fact]

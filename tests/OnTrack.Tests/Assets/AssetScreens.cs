@@ -66,11 +66,11 @@ namespace OnTrack.Tests.Assets
             AndroidHost.RunOnUiThread(() => AndroidHost.SelectOptionsItem(AndroidHost.CurrentActivity, item));
         }
 
-        /// <summary>The shown view with that id, else showing that text; waits for it up to ten seconds.</summary>
-        protected View Find(string name)
+        /// <summary>The shown view with that id, else showing that text; waits for it up to ten seconds (tries of 50 ms).</summary>
+        protected View Find(string name, int tries = 200)
         {
             var id = AndroidHost.GetIdentifier(name, "id");
-            for (var i = 0; i < 200; i++)
+            for (var i = 0; i < tries; i++)
             {
                 // What is on top first: the dialogs, the top screen of the main container, then the whole activity.
                 var top = (AndroidHost.CurrentActivity as MainContainerView)?.GetTopFragment()?.View;
