@@ -809,10 +809,8 @@ namespace Android.Views
 			if (attrs.Get("enabled") == "false") view.Enabled = false;
 			var w = Size(attrs.Get("layout_width"));
 			var h = Size(attrs.Get("layout_height"));
-			// The parent's own kind of layout params, as its generateLayoutParams gives them.
-			view.LayoutParameters ??= parent is Android.Widget.LinearLayout ? new Android.Widget.LinearLayout.LayoutParams(w, h)
-				: parent is Android.Widget.RelativeLayout ? new Android.Widget.RelativeLayout.LayoutParams(w, h)
-				: parent is Android.Widget.FrameLayout ? new Android.Widget.FrameLayout.LayoutParams(w, h) : new ViewGroup.MarginLayoutParams(w, h);
+			// as on the phone, a child gets its parent's kind of layout params
+			view.LayoutParameters ??= parent is Android.Widget.LinearLayout ? new Android.Widget.LinearLayout.LayoutParams(w, h) : new ViewGroup.MarginLayoutParams(w, h);
 			if (view is Android.Widget.TextView tv)
 			{
 				var text = attrs.Get("text");

@@ -41,6 +41,7 @@ namespace OnTrack.Tests.Assets
             Scan("NO-SUCH");
 
             Assert.True(Until(() => Toast == "NO-SUCH" + AppResources.is_not_registered));
+            Assert.True(Until(() => Top is HomeView));
         }
 
         [Fact]
@@ -54,7 +55,7 @@ namespace OnTrack.Tests.Assets
             Assert.True(Shows("Circular saw"));
             Search("trowel");
             Assert.True(Shows(AppResources.no_results_found));
-            Assert.True(Until(() => Find("Circular saw", 1) == null));
+            Assert.True(Until(() => Seen("Circular saw") == null));
         }
 
         [Fact]
@@ -64,9 +65,10 @@ namespace OnTrack.Tests.Assets
             Search("laser");
             Tap("Laser level");
             Assert.True(Shows(AppResources.last_updated));
+            Assert.True(Until(() => !string.IsNullOrEmpty((Top.ViewModel as AssetViewDetailsViewModel)?.ImageFileURL)));
 
             Tap("control_table_cell_header_imageview");
-            Assert.True(Until(() => Top is AssetImageView && ((ImageView)Find("imgAsset")).Drawable != null));
+            Assert.True(Until(() => Top is AssetImageView && ((ImageView)Seen("imgAsset")).Drawable != null));
             Tap("closeButton");
             Assert.True(Until(() => Top is AssetViewDetailsView));
             Tap("lastSeenMap");
@@ -81,7 +83,7 @@ namespace OnTrack.Tests.Assets
             Type(AppResources.add_scan_code, "AT-9001");
             Tap("Next");
             Tap("floatingbutton");
-            void Pick(string field, string row) { Tap(field); Find(row); Tap(row); Assert.True(Until(() => Top is AssetDetailView)); }
+            void Pick(string field, string row) { Tap(field); Tap(row); Assert.True(Until(() => Top is AssetDetailView)); }
             Pick(AppResources.enter_manufacture, "Boreman");
             Pick(AppResources.select_asset_group, "Drills");
             Pick(AppResources.select_default_location, "list_item");
@@ -102,6 +104,7 @@ namespace OnTrack.Tests.Assets
             Tap("View item");
             Search("drill");
             Tap("Hammer drill 1");
+            Assert.True(Until(() => Top is AssetViewDetailsView && Seen("Safety inspection") != null));
             Menu("1"); // edit
             Tap("label_tf_textfield"); // the status, the form's first field
             Tap("BRK");
