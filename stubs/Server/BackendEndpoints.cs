@@ -488,6 +488,10 @@ namespace Stubs.Server
             }
             if (holder["attachmentRequests"] is JArray attachments && attachments.Count > 0)
                 asset["avatarAttachment"] = attachments.Last;
+            // The app sends the asset group by id; its name is the group's.
+            var group = Blank(S(asset, "assetTypeId")) ? null : store.Find("assetTypes", "assetTypeId", S(asset, "assetTypeId"));
+            if (group != null)
+                asset["assetTypeName"] = group["assetTypeName"];
             var saved = store.Upsert("assets", "assetId", asset);
             return ServiceHttp.Success(new JObject { ["assetId"] = saved["assetId"], ["assetItemId"] = saved["assetItemId"], ["transactionId"] = holder["TransactionId"] });
         }

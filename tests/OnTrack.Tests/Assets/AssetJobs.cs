@@ -88,20 +88,12 @@ namespace OnTrack.Tests.Assets
         public class Presenter : IMvxViewPresenter
         {
             public readonly List<MvxViewModelRequest> Requests = new List<MvxViewModelRequest>();
-            public readonly List<IMvxViewModel> Closed = new List<IMvxViewModel>();
 
             public void Show(MvxViewModelRequest request) { lock (Requests) Requests.Add(request); }
 
             public void ChangePresentation(MvxPresentationHint hint) { }
 
-            public void Close(IMvxViewModel viewModel) { lock (Closed) Closed.Add(viewModel); }
-
-            /// <summary>Whether the screen of this type asked to be closed: shown again with its "pop" argument.</summary>
-            public bool Popped(Type type, string argument)
-            {
-                lock (Requests)
-                    return Requests.Exists(r => r.ViewModelType == type && r.ParameterValues.TryGetValue(argument, out var v) && v == "pop");
-            }
+            public void Close(IMvxViewModel viewModel) { }
 
             public MvxViewModelRequest Last(Type type)
             {

@@ -94,8 +94,8 @@ namespace OnTrack.Tests.Assets
 
             Assert.True(Until(() => Store.Find("assets", "scanCode", "AT-9001") != null));
             var added = Store.Find("assets", "scanCode", "AT-9001");
-            Assert.Equal(new[] { "5002", "4002", "3001", "Cage 3", "BX-9" },
-                new[] { "assetManufacturerId", "assetTypeId", "defaultLocationId", "storageLocation", "model" }.Select(f => added.Value<string>(f)));
+            Assert.Equal(new[] { "5002", "4002", "Drills", "3001", "Cage 3", "BX-9" },
+                new[] { "assetManufacturerId", "assetTypeId", "assetTypeName", "defaultLocationId", "storageLocation", "model" }.Select(f => added.Value<string>(f)));
         }
 
         [Fact]

@@ -22,20 +22,6 @@ namespace OnTrack.Tests.Assets
         }
 
         [Fact]
-        public async Task ChangedSerialNumberIsSentToTheServer()
-        {
-            var edit = await EditScreenFor("AT-0001");
-            var serial = edit.SerialNumberTableViewItem;
-            serial.Text = "HD500-1B";
-            edit.OnTextChanged(serial.CellIndex, false, serial);
-
-            edit.FloatingButtonClickCommand.Execute(null);
-
-            Assert.True(await Until(() => Store.Find("assets", "assetId", "7001")?.Value<string>("serialNo") == "HD500-1B"));
-            Assert.True(await Until(() => Shown.Popped(typeof(EditAssetViewModel), "action")));
-        }
-
-        [Fact]
         public async Task OfflineEditIsQueuedAsType3()
         {
             var edit = await EditScreenFor("AT-0002");

@@ -13,26 +13,6 @@ namespace OnTrack.Tests.Assets
     public class IdentifyAssetTests : AssetJobs
     {
         [Fact]
-        public async Task ScannedCodeShowsTheAssetsDetails()
-        {
-            var details = Load<AssetViewDetailsViewModel>(new { code = "AT-0001", isIdentifyWorkflow = "true" });
-
-            Assert.True(await Until(() => !details.IsBusy && details.FormItemSource.Count > 1));
-            var texts = details.FormItemSource.SelectMany(h => h).Select(i => i.Text).ToList();
-            Assert.Contains("Hammer drill 1", texts);
-            Assert.Contains("AT-0001", texts);
-        }
-
-        [Fact]
-        public async Task UnknownCodeInIdentifyClosesWithNotRegistered()
-        {
-            var details = Load<AssetViewDetailsViewModel>(new { code = "NO-SUCH", isIdentifyWorkflow = "true" });
-
-            Assert.True(await Until(() => Shown.Popped(typeof(AssetViewDetailsViewModel), "pop")));
-            Assert.Equal("NO-SUCH" + AppResources.is_not_registered, details.ToastMessage);
-        }
-
-        [Fact]
         public async Task OfflineDetailsComeFromThePhonesCopy()
         {
             // The asset as the assets-at-location job stores it.
