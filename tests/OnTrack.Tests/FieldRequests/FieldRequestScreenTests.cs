@@ -1,3 +1,6 @@
+using System.Linq;
+using Android.App;
+using OnTrack.Droid.Views;
 using OnTrack.Tests.Start;
 using OnTrack.Tests.Transfer;
 using Xunit;
@@ -7,6 +10,37 @@ namespace OnTrack.Tests.FieldRequests
 {
     public class FieldRequestScreenTests : TransferScreens
     {
+        void Shows<TScreen>() => Assert.True(Phone.Until(() => ((MainContainerView)AndroidHost.CurrentActivity).GetTopFragment() is TScreen));
+
+        /// <summary>Home → field request → two items searched and added → details: sent to the store man, needed today.</summary>
+        [Fact]
+        public void RequestWithTwoItemsIsSent()
+        {
+            Phone.Tap(Id.title, AppResources.field_request);
+            Sees("Riverside saws");
+            Phone.Tap(Id.floatingbutton);
+            Shows<FieldRequestItemSearchView>();
+            Search("saw");
+            Phone.Tap("Circular saw 1400W");
+            Phone.Tap(Id.btnOk);
+            Search("AT-0001");
+            Phone.Tap("Hammer drill 18V");
+            Phone.Tap(Id.btnOk);
+            Phone.Tap(Id.floatingbutton);
+            Shows<FieldRequestItemsView>();
+            Phone.Tap(Id.floatingbutton);
+            Phone.Tap(Id.label_tf_textfield, AppResources.select_employee);
+            Phone.Tap("Sam Store");
+            Phone.Tap(Id.label_tf_textfield, AppResources.select_date);
+            Phone.Tap("OK");
+            Phone.Tap(Id.floatingbutton);
+
+            Assert.True(Phone.Until(() => Store.Find("toolRequests", "itemCount", "2") != null));
+            var sent = Store.Find("toolRequests", "itemCount", "2");
+            Assert.Equal("2003", sent.Value<string>("sendToEmployeeId"));
+            Assert.Equal(new[] { "Circular saw 1400W", "Hammer drill 18V" }, sent["toolRequests"].Select(i => i.Value<string>("description")).OrderBy(d => d));
+        }
+
         /// <summary>Home → field request → the seeded request's row menu → its items.</summary>
         [Fact]
         public void SeededRequestListsItsItems()
