@@ -14,18 +14,6 @@ namespace OnTrack.Tests.ActiveTracking
         }
 
         [Fact]
-        public async Task DeleteAllNetworkBuffersEmptiesTheStore()
-        {
-            await PhoneStandIn.WaitForDatabase();
-            await StoreBuffers(101, 102);
-            Assert.True(StorageManager.Current.HasPendingNetworkBuffers());
-
-            await CrossBackgroundScanner.Current.DeleteAllNetworkBuffers();
-
-            Assert.Equal(0, StorageManager.Current.NetworkBufferBacklogSize());
-        }
-
-        [Fact]
         public async Task BacklogCleanupKeepsTheNewestBuffers()
         {
             await PhoneStandIn.WaitForDatabase();

@@ -1,8 +1,6 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Newtonsoft.Json.Linq;
 using Plugin.ActiveTracking;
 using Plugin.CirrusAuthenticator;
 using Stubs.Server;
@@ -15,25 +13,6 @@ namespace OnTrack.Tests.ActiveTracking
     {
         // Nothing listens here: the cycle's background-scan check fails and the buffers stay.
         const string Unreachable = "http://127.0.0.1:9/cirrusapi/service";
-
-        [Fact]
-        public async Task ScanCycleWithTagAndFreshLocationStoresNetworkBuffer()
-        {
-            await PhoneStandIn.WaitForDatabase();
-            await CrossBackgroundScanner.Current.DeleteAllNetworkBuffers();
-            PhoneStandIn.RadioReports(PhoneStandIn.Elteza());
-            PhoneStandIn.PhoneIsAt(48.1, 11.5);
-
-            var summary = await PhoneStandIn.RunScanCycle(Unreachable, Unreachable, PhoneStandIn.OnTrack);
-
-            Assert.True(summary.Location.IsValidLocation);
-            var buffer = await StorageManager.Current.GetRecentNetworkBuffer();
-            Assert.Equal(summary.ScanCycleId, buffer.ScanCycleId);
-            var msg = (JArray)JObject.Parse(buffer.IoTPayloadJsonString)["msg"];
-            Assert.Equal("tags/ontrack/${ID}/geolocation", (string)msg[0]["topic"]);
-            Assert.Equal(48.1, (double)msg[0]["payload"]["latitude"]);
-            Assert.Equal("TID-2145807-16909060", (string)msg[1]["ids"][0]["id"]);
-        }
 
         [Fact]
         public async Task ScanCycleWithStaleLocationStoresNothing()

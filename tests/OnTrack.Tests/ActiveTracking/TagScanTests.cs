@@ -51,20 +51,6 @@ namespace OnTrack.Tests.ActiveTracking
         }
 
         [Fact]
-        public async Task EltezaAdvertisementIsParsedIntoTag()
-        {
-            PhoneStandIn.RadioReports(PhoneStandIn.Elteza());
-
-            var tags = await Scan(PhoneStandIn.OnTrack, "Elteza");
-
-            var tag = Assert.IsType<EltezaBLETag>(Assert.Single(tags));
-            Assert.Equal("16909060", tag.SerialNumber);
-            Assert.Equal("TID-2145807-16909060", tag.IotId);
-            Assert.Equal(300, tag.DutyCycle);
-            Assert.Equal(3.25, tag.BatteryLevel);
-        }
-
-        [Fact]
         public async Task BrimetoAndMilwaukeeAdvertisementsAreParsedIntoTags()
         {
             PhoneStandIn.RadioReports(

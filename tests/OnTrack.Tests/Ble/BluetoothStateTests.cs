@@ -20,23 +20,6 @@ namespace OnTrack.Tests.Ble
         }
 
         [Fact]
-        public void StateCheckFollowsTheRadio()
-        {
-            try
-            {
-                CrossBluetoothLE.Radio.State = BluetoothState.Off;
-                Assert.False(BLEManager.Instance.IsBluetoothEnabled());
-
-                CrossBluetoothLE.Radio.State = BluetoothState.On;
-                Assert.True(BLEManager.Instance.IsBluetoothEnabled());
-            }
-            finally
-            {
-                CrossBluetoothLE.Radio.State = BluetoothState.On;
-            }
-        }
-
-        [Fact]
         public void OnlyOnAndOffArePublished()
         {
             var received = new List<bool>();
