@@ -1099,12 +1099,14 @@ namespace Stubs.Server
                 return ServiceHttp.Success(null);
             var payload = message["payload"] as JObject ?? new JObject();
             var seen = (message["ids"] as JArray).First(isTag);
+            // The upload's times are ISO 8601; the app reads a sighting's times as milliseconds since the epoch.
+            var seenAt = ((DateTimeOffset)seen["_time"]).ToUnixTimeMilliseconds().ToString(CultureInfo.InvariantCulture);
             return ServiceHttp.Success(new JObject
             {
                 ["id"] = seen["id"],
                 ["readerId"] = payload["gatewayidentifier"],
-                ["scanTimestamp"] = seen["_time"],
-                ["locUpdateDate"] = seen["_time"],
+                ["scanTimestamp"] = seenAt,
+                ["locUpdateDate"] = seenAt,
                 ["position"] = new JObject
                 {
                     ["latitude"] = payload["latitude"],
