@@ -663,10 +663,18 @@ namespace Android.App
 		/// and preferences dropped; the data folder read again.</summary>
 		public static void Reset()
 		{
-			foreach (var a in Activities.Reverse()) Destroy(a);
-			lock (gate) { dialogs.Clear(); services.Clear(); pending.Clear(); preferences.Clear(); }
+			// On the UI thread, after the step it is taking; what the old process posted for later is dropped.
+			RunNow(() =>
+			{
+				foreach (var a in Activities.Reverse()) Destroy(a);
+				lock (gate) { dialogs.Clear(); services.Clear(); pending.Clear(); preferences.Clear(); Process++; }
+				return 0;
+			});
 			dataDir = null;
 		}
+
+		/// <summary>The process's number, one more after each Reset.</summary>
+		public static int Process { get; private set; }
 
 		/// <summary>Starts the activity the manifest marks as the launcher (MainLauncher = true) in the given assembly.</summary>
 		public static Activity StartLauncher(Assembly appAssembly)

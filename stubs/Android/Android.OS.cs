@@ -254,7 +254,8 @@ namespace Android.OS
         public bool PostDelayed(Action action, long delayMillis)
         {
             if (delayMillis <= 0) return Post(action);
-            System.Threading.Tasks.Task.Delay(TimeSpan.FromMilliseconds(delayMillis)).ContinueWith(t => Android.App.AndroidHost.RunOnUiThread(action));
+            var process = Android.App.AndroidHost.Process;
+            System.Threading.Tasks.Task.Delay(TimeSpan.FromMilliseconds(delayMillis)).ContinueWith(t => { if (Android.App.AndroidHost.Process == process) Android.App.AndroidHost.RunOnUiThread(action); });
             return true;
         }
         public bool PostDelayed(Java.Lang.IRunnable r, long delayMillis) { return PostDelayed(r.Run, delayMillis); }

@@ -91,9 +91,7 @@ namespace OnTrack.Tests.Start
         /// <summary>A tap on a side-menu entry.</summary>
         static void Menu(Phone phone, string entry)
         {
-            System.Func<View> item = () => phone.Find(Id.elvSideMenu).Descendants().First(v => v.Id == Id.title && ((TextView)v).Text == entry);
-            Assert.True(Phone.Until(() => item() != null));
-            AndroidHost.RunOnUiThread(() => AndroidHost.Tap(item()));
+            Phone.OnView(() => phone.Find(Id.elvSideMenu).Descendants().First(v => v.Id == Id.title && ((TextView)v).Text == entry), AndroidHost.Tap);
         }
     }
 }

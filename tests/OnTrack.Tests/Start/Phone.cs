@@ -83,7 +83,9 @@ namespace OnTrack.Tests.Start
 
         /// <summary>The shown view with that id (any, if 0) and text or hint (any, if null) that a person sees: on the top dialog,
         /// else on the screen added last or on the activity around the screens.</summary>
-        public View Find(int id, string text = null)
+        public View Find(int id, string text = null) => Shown(id, text) ?? throw new ArgumentException("no view shown with id " + AndroidHost.GetResourceName(id) + " " + text);
+
+        static View Shown(int id, string text)
         {
             var activity = AndroidHost.CurrentActivity;
             var dialog = AndroidHost.Dialogs.LastOrDefault();
@@ -92,29 +94,37 @@ namespace OnTrack.Tests.Start
             var seen = dialog != null ? dialog.Window.DecorView.Descendants() : activity == null ? Enumerable.Empty<View>()
                 : (screens?.LastOrDefault()?.Descendants() ?? Enumerable.Empty<View>()).Concat(activity.Window.DecorView.Descendants()
                     .Where(v => screens == null || !screens.Any(s => s.Descendants().Contains(v))));
-            return seen.FirstOrDefault(v => (v.Id == id || id == 0) && v.IsShown && (text == null || Shows(v) == text))
-                ?? throw new ArgumentException("no view shown with id " + AndroidHost.GetResourceName(id) + " " + text);
+            return seen.FirstOrDefault(v => (v.Id == id || id == 0) && v.IsShown && (text == null || Shows(v) == text));
         }
 
         /// <summary>A field's text, else its hint.</summary>
         static string Shows(View view) => view is TextView t ? (string.IsNullOrEmpty(t.Text) ? t.Hint : t.Text) : null;
 
         /// <summary>A tap on the view once it shows, as a person waits for it.</summary>
-        public void Tap(int id, string text = null)
-        {
-            Until(() => Find(id, text) != null);
-            AndroidHost.RunOnUiThread(() => AndroidHost.Tap(Find(id, text)));
-        }
+        public void Tap(int id, string text = null) => OnView(() => Shown(id, text), AndroidHost.Tap, "no view shown with id " + AndroidHost.GetResourceName(id) + " " + text);
 
         public void Tap(string text) => Tap(0, text);
 
         /// <summary>The Back key on a screen without a dialog.</summary>
         public void Back() => AndroidHost.RunOnUiThread(() => AndroidHost.CurrentActivity.OnBackPressed());
 
-        public void Type(int id, string text)
+        public void Type(int id, string text) => OnView(() => Shown(id, null), v => ((TextView)v).Type(text), "no view shown with id " + AndroidHost.GetResourceName(id));
+
+        /// <summary>What a person does to a view once it shows, once: the view is looked for and acted on in one step of the UI
+        /// thread, as the phone hands a touch to the view under the finger at that moment (a view seen a moment earlier may since
+        /// have been replaced, or not be set up yet).</summary>
+        public static void OnView(Func<View> find, Action<View> act, string missing = "no such view shown")
         {
-            Until(() => Find(id) != null);
-            AndroidHost.RunOnUiThread(() => ((TextView)Find(id)).Type(text));
+            var done = false;
+            if (!Until(() => done || AndroidHost.RunNow(() =>
+            {
+                var view = find();
+                if (view == null || done) return false;
+                done = true;
+                act(view);
+                return true;
+            })))
+                throw new ArgumentException(missing);
         }
 
         /// <summary>Signs in on the login screen as a person does.</summary>
@@ -150,22 +160,29 @@ namespace OnTrack.Tests.Start
 
         public void Dispose()
         {
-            // The process ends: the sync timers the main screen started end with it.
-            foreach (var main in AndroidHost.Activities.OfType<MainContainerView>().Where(m => m.ViewModel != null))
+            // The process ends: the sync timers the main screen started end with it, those of a main screen closed by a log-out
+            // too (its transfer timer outlives it).
+            foreach (var main in AndroidHost.Activities.OfType<MainContainerView>().Append(MainContainerView.topActivity as MainContainerView)
+                .Where(m => m?.ViewModel != null).Distinct())
                 foreach (var timer in main.ViewModel.GetType().GetProperties(BindingFlags.NonPublic | BindingFlags.Instance).Where(p => p.PropertyType.Name == "OTTimer"))
                     (timer.GetValue(main.ViewModel) as IDisposable)?.Dispose();
             // Its work under way (the sync, jobs a screen started) is let finish: a thread of it left running would write
             // into the next start's phone.
             var sync = typeof(OnTrack.ViewModel.MainContainerViewModel).GetProperty("DeltaInProgress", BindingFlags.NonPublic | BindingFlags.Static);
-            Until(() => !(bool)sync.GetValue(null) && DateTime.UtcNow - File.GetLastWriteTimeUtc(DatabaseFile) > TimeSpan.FromSeconds(1));
+            var jobs = typeof(OnTrack.Model.BackgroundJobsLayer.OTJobManagerService).GetProperty("IsDeltaExecutionInProgress", BindingFlags.NonPublic | BindingFlags.Static);
+            Until(() => !(bool)sync.GetValue(null) && !(bool)jobs.GetValue(null) && !OnTrack.App.IsOTUnsyncedJobInProgress && !OnTrack.App.IsTransferJobInProgress
+                && DateTime.UtcNow - File.GetLastWriteTimeUtc(DatabaseFile) > TimeSpan.FromSeconds(1));
             CirrusAuthenticator.Logout();
             ForgetUser();
-            // The app's upgrade check and the active-tracking plug-in's store are made once a process.
+            // The app's upgrade check, the camera decoder and the active-tracking plug-in's store are made once a process.
+            global::Com.Codecorp.CortexDecoderLibrary.CortexDecoderLibrary.Current?.CloseSharedObject();
             typeof(UpgradeManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             typeof(Plugin.ActiveTracking.DatabaseManager).GetField("databaseManager", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null,
                 new Lazy<Plugin.ActiveTracking.DatabaseManager>(() => (Plugin.ActiveTracking.DatabaseManager)typeof(Plugin.ActiveTracking.DatabaseManager)
                     .GetMethod("CreateDatabaseManager", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null)));
             AndroidHost.Reset();
+            MainContainerView.topActivity = null;
+            LoginView.topActivity = null;
             MvxAndroidSetupSingleton.Reset();
             MvxSplashScreenActivity.Reset();
             MvxSimpleIoCContainer.Initialize();

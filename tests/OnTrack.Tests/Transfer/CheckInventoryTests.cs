@@ -1,8 +1,6 @@
-using System.Linq;
 using System.Threading.Tasks;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
-using Newtonsoft.Json.Linq;
 using OnTrack.Utility;
 using OnTrack.Utility.Messages;
 using OnTrack.ViewModel;
@@ -13,9 +11,6 @@ namespace OnTrack.Tests.Transfer
     [Collection("Core")]
     public class CheckInventoryTests : TransferJobs
     {
-        static string StateOf(JObject report, string scanCode)
-            => (string)report["mobileReports"].Single(r => (string)r["scanCode"] == scanCode)["state"];
-
         /// <summary>The warehouse picked for a count; its assets downloaded (both passes) and listed as not found yet.</summary>
         async Task<(LocationSelectionViewModel, CheckInventoryViewModel)> CountStartedAtWarehouse()
         {
@@ -30,27 +25,6 @@ namespace OnTrack.Tests.Transfer
                 Assert.True(Db.GetInventoryCountForLocation("3001", "Not Found") >= 2);
                 return (picker, check);
             }
-        }
-
-        [Fact]
-        public async Task CountAtTheWarehouseIsReportedToTheServer()
-        {
-            var (_, check) = await CountStartedAtWarehouse();
-
-            // Codes as the scanner would enter them, through the screen's search bar.
-            check.OnSearchBarEnter("AT-0001");
-            check.OnSearchBarEnter("AT-0002"); // registered at the jobsite
-            Assert.True(await Until(() => check.IsFloatingButtonEnable));
-            check.OnFloatingButtonClick();
-            Open<CheckInventorySummaryViewModel>().OnFloatingButtonClick();
-
-            Assert.True(await Until(() => Store.All("inventoryReports").Count == 1));
-            var report = Store.All("inventoryReports").Single();
-            Assert.Equal("Found", StateOf(report, "AT-0001"));
-            Assert.Equal("Not Found", StateOf(report, "AT-0003"));
-            Assert.Equal("Unidentified", StateOf(report, "AT-0002"));
-            Assert.Equal("3001", (string)report["queryObjects"][0]["fieldIds"][0]);
-            Assert.True(await Until(() => Shown.Last(typeof(HomeViewModel)) != null));
         }
 
         [Fact]

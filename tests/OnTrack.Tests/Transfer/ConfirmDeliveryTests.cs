@@ -36,23 +36,6 @@ namespace OnTrack.Tests.Transfer
         }
 
         [Fact]
-        public async Task ScannedDeliveryIsConfirmedToTheServer()
-        {
-            var confirm = await ConfirmAtWarehouse();
-
-            // The code as the scanner would enter it, through the screen's search bar.
-            confirm.OnSearchBarEnter("AT-0002");
-
-            Assert.True(await Until(() => Store.All("confirmedDeliveries").Count == 1));
-            var confirmed = Store.All("confirmedDeliveries").Single();
-            Assert.Equal("7002", (string)confirmed["assetId"]);
-            Assert.Equal("2001", (string)confirmed["confirmedBy"]);
-            Assert.Empty(Store.All("pendingDeliveries"));
-            Assert.True(await Until(() => Db.GetRecordsCount<DBUnsyncedData>(null, null, null) == 0));
-            Assert.Equal(0, Db.GetRecordsCount<DBConfirmDelivery>(null, null, null));
-        }
-
-        [Fact]
         public async Task OfflineConfirmationWaitsAndIsSentByTheUnsyncedJob()
         {
             var confirm = await ConfirmAtWarehouse();

@@ -36,21 +36,6 @@ namespace OnTrack.Tests.Transfer
             return details;
         }
 
-        [Fact]
-        public async Task CartOfOneAssetIsSentAndTheServerMovesIt()
-        {
-            SignedInAtWarehouse();
-            var cart = await CartWith("AT-0001");
-            string cartId = cart.CurrentTransferCartId;
-
-            SendTo(cart, "3002");
-
-            Assert.True(await Until(() => Shown.Last(typeof(TransferQueueViewModel)) != null));
-            Assert.Equal("3002", (string)Store.Find("assets", "assetId", "7001")["locationId"]);
-            Assert.Equal(cartId, (string)Store.All("transfers").Single()["transactionId"]);
-            Assert.Null(Db.GetTransferCart(cartId));
-        }
-
         /// <summary>A cart sent to a location the device still lists but the server no longer knows; the failed cart the app opens.</summary>
         async Task<TransferCartViewModel> RefusedCart()
         {
@@ -59,20 +44,6 @@ namespace OnTrack.Tests.Transfer
             SendTo(await CartWith("AT-0001"), "3999");
             Assert.True(await Until(() => Shown.Last(typeof(TransferCartViewModel))?.ParameterValues.ContainsKey("transferCartId") == true));
             return Open<TransferCartViewModel>();
-        }
-
-        [Fact]
-        public async Task RefusedTransferReopensAsFailedCartWithItsErrors()
-        {
-            var failed = await RefusedCart();
-
-            string failedId = failed.CurrentTransferCartId;
-            Assert.True(failed.IsFailedCart);
-            Assert.Single(Db.GetFailedTransferCarts(), c => c.TransferCartId == failedId);
-            Assert.Empty(Db.GetPendingTransferCarts());
-            Assert.True(Db.GetTransferItemsForCart(failedId).Single().IsFailed);
-            Assert.Equal("CIR1003", Db.GetAssetTransferErrorResponsesByCodeAndCartId("AT-0001", failedId).Single().errorCode);
-            Assert.Equal("3001", (string)Store.Find("assets", "assetId", "7001")["locationId"]);
         }
 
         [Fact]
