@@ -66,6 +66,8 @@ namespace OnTrack.Tests.Assets
             Tap("Laser level");
             Assert.True(Shows(AppResources.last_updated));
             Assert.True(Until(() => !string.IsNullOrEmpty((Top.ViewModel as AssetViewDetailsViewModel)?.ImageFileURL)));
+            // The picture shows in the rebuilt header before a person taps it.
+            Assert.True(Until(() => ((ImageView)Seen("control_table_cell_header_imageview")).Drawable != null));
 
             Tap("control_table_cell_header_imageview");
             Assert.True(Until(() => Top is AssetImageView && ((ImageView)Seen("imgAsset")).Drawable != null));
