@@ -26,6 +26,9 @@ namespace OnTrack.Tests.Transfer
             Assert.True(Phone.Until(() => Found() == 1 && AndroidHost.CurrentActivity is MainContainerView));
             Search("AT-0003");
             Assert.True(Phone.Until(() => Found() == 2));
+            // The saw is registered at the jobsite: not one of this location's.
+            Search("AT-0002");
+            Assert.True(Phone.Until(() => Output.Contains("AT-0002 Main Warehouse")));
             Phone.Tap(Id.floatingbutton);
             Sees(AppResources.not_found);
             Phone.Tap(Id.floatingbutton);
@@ -35,6 +38,7 @@ namespace OnTrack.Tests.Transfer
             Assert.Equal("Found", states["AT-0001"]);
             Assert.Equal("Found", states["AT-0003"]);
             Assert.Equal("Not Found", states["COM-SCREW-6"]);
+            Assert.Equal("Unidentified", states["AT-0002"]);
         }
     }
 }
