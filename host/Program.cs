@@ -66,11 +66,15 @@ namespace OnTrack.Host
 			return fragments.Where((f, i) => fragments.Skip(i + 1).Any(g => g.Id == f.Id)).SelectMany(f => f.View.Descendants()).ToHashSet();
 		}
 
-		// A shown view, else an item of the toolbar's options menu.
+		// A shown view, else an item of the toolbar's options menu; with no dialog shown, a menu item's id or number goes before
+		// a view that only shows that text (a tab's counter "0").
 		static void Tap(string name)
 		{
 			var view = Find(name, false);
-			if (view != null) AndroidHost.Tap(view);
+			var id = AndroidHost.GetIdentifier(name, "id");
+			var item = AndroidHost.Dialogs.Any() || (view != null && id != 0 && view.Id == id) ? null
+				: AndroidHost.OptionsItems(AndroidHost.CurrentActivity).FirstOrDefault(i => (id != 0 && i.ItemId == id) || i.ItemId.ToString() == name);
+			if (view != null && item == null) AndroidHost.Tap(view);
 			else AndroidHost.SelectOptionsItem(AndroidHost.CurrentActivity, name);
 		}
 
