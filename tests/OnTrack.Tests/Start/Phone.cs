@@ -174,7 +174,9 @@ namespace OnTrack.Tests.Start
                 && DateTime.UtcNow - File.GetLastWriteTimeUtc(DatabaseFile) > TimeSpan.FromSeconds(1));
             CirrusAuthenticator.Logout();
             ForgetUser();
-            // The app's upgrade check, the camera reader and its decoder and the active-tracking plug-in's store are made once a process.
+            // The app's upgrade check, the camera reader and its decoder and the active-tracking plug-in's store are made once a process,
+            // and the scanner type chosen starts over with it.
+            ScannerManager.Type = default(ScannerType);
             global::Com.Codecorp.CortexDecoderLibrary.CortexDecoderLibrary.Current?.CloseSharedObject();
             typeof(OnTrack.Droid.Code.Readers.CortexScanReader.CortexScanReader).GetField("sInstance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             typeof(UpgradeManager).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);

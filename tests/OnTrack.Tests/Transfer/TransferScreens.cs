@@ -66,8 +66,12 @@ namespace OnTrack.Tests.Transfer
         protected string Output => output.ToString();
 
         /// <summary>Whether the screen on top shows that text (the texts it shows, if not).</summary>
-        protected void Sees(string text) => Assert.True(Phone.Until(() => Phone.Find(0, text) != null), text + " is not shown: " + string.Join(" | ",
-            ((AndroidHost.CurrentActivity as MainContainerView)?.GetTopFragment()?.View?.Descendants() ?? Enumerable.Empty<Android.Views.View>()).OfType<TextView>().Select(t => t.Text)));
+        protected void Sees(string text)
+        {
+            if (!Phone.Until(() => Phone.Find(0, text) != null))
+                Assert.Fail(text + " is not shown: " + AndroidHost.RunNow(() => string.Join(" | ",
+                    ((AndroidHost.CurrentActivity as MainContainerView)?.GetTopFragment()?.View?.Descendants() ?? Enumerable.Empty<Android.Views.View>()).OfType<TextView>().Select(t => t.Text))));
+        }
 
         /// <summary>A code typed into the list screen's search bar, then the keyboard's action, as a person does once the
         /// screen is up (its tabs laid out).</summary>
