@@ -71,9 +71,8 @@ namespace OnTrack.Host
 		static void Tap(string name)
 		{
 			var view = Find(name, false);
-			var id = AndroidHost.GetIdentifier(name, "id");
-			var item = AndroidHost.Dialogs.Any() || (view != null && id != 0 && view.Id == id) ? null
-				: AndroidHost.OptionsItems(AndroidHost.CurrentActivity).FirstOrDefault(i => (id != 0 && i.ItemId == id) || i.ItemId.ToString() == name);
+			var item = AndroidHost.Dialogs.Any() || (view != null && view.Id != 0 && view.Id == AndroidHost.GetIdentifier(name, "id")) ? null
+				: AndroidHost.OptionsItemWithId(AndroidHost.CurrentActivity, name);
 			if (view != null && item == null) AndroidHost.Tap(view);
 			else AndroidHost.SelectOptionsItem(AndroidHost.CurrentActivity, name);
 		}

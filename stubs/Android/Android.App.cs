@@ -922,10 +922,16 @@ namespace Android.App
 		/// OnMenuItemSelected, which hands it on to the fragments.</summary>
 		public static void SelectOptionsItem(Activity activity, string name)
 		{
-			var id = GetIdentifier(name, "id");
-			var item = OptionsItems(activity).FirstOrDefault(i => (id != 0 && i.ItemId == id) || i.ItemId.ToString() == name || i.Title == name)
+			var item = OptionsItemWithId(activity, name) ?? OptionsItems(activity).FirstOrDefault(i => i.Title == name)
 				?? throw new ArgumentException("no view or menu item shown with id or text " + name);
 			activity.OnMenuItemSelected(0, item);
+		}
+
+		/// <summary>The shown options-menu item with that id (resource name or number), else null.</summary>
+		public static IMenuItem OptionsItemWithId(Activity activity, string name)
+		{
+			var id = GetIdentifier(name, "id");
+			return OptionsItems(activity).FirstOrDefault(i => (id != 0 && i.ItemId == id) || i.ItemId.ToString() == name);
 		}
 
 		/// <summary>The keyboard's action key on a field: the field's ImeOptions action; with none set, Next when another
