@@ -112,7 +112,7 @@ namespace OnTrack
             // the first message, so each visit needs a new subscription.
             _tokenRefreshPage = Mvx.Resolve<IMvxMessenger>().Subscribe<RefreshViewAssetDetailsMessage>(OnRefreshPage);
             if (CanAddServiceFlag) {
-                ShowViewModel<ScheduleNewServiceViewModel>(new { AssetId = (AssetId) });
+                ShowViewModel<ScheduleNewServiceViewModel>(new { assetId = (AssetId) });
             }
         }
         #endregion
@@ -1436,7 +1436,7 @@ namespace OnTrack
                             _tokenRefreshPage = Mvx.Resolve<IMvxMessenger>().Subscribe<RefreshViewAssetDetailsMessage>(OnRefreshPage);
                             // When there is no scan code, the alternate code is passed instead.
                             var scanCode = !string.IsNullOrEmpty(_asset.ScanCode) ? _asset.ScanCode :_asset.AlternateCode;
-                            ShowViewModel<OpenServiceDetailsViewModel>(new { assetService = (AssetServiceString),AssetId=(AssetId), AssetCode = (scanCode)});
+                            ShowViewModel<OpenServiceDetailsViewModel>(new { assetService = (AssetServiceString),assetId=(AssetId), AssetCode = (scanCode)});
                         }
                         else
                         {

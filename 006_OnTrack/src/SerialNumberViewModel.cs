@@ -262,8 +262,8 @@ namespace OnTrack
             {
                 ShowViewModel<AddItemSecondViewModel>(new
                 {
-                    Actions = Actions,
-                    AssetDetails = assetHolderAsJSON,
+                    actions = Actions,
+                    assetDetails = assetHolderAsJSON,
                 });
             }
         }

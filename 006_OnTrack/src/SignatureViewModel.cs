@@ -177,7 +177,7 @@ namespace OnTrack
 			if (CanConfirmDelivery ()) {
 				employeeSelectionType = OTConstants.EmployeeSelectionType.EST_ConfirmDeliverySignee;		
 			}
-			ShowViewModel<ResponsiblePersonSelectionViewModel> (new { employeeSelectionType = employeeSelectionType, additionalListOfEmployees = AdditionalListOfEmployees });
+			ShowViewModel<ResponsiblePersonSelectionViewModel> (new { EmployeeSelectionType = employeeSelectionType, additionalListOfEmployees = AdditionalListOfEmployees });
 		}
 
 		private void OnSigneeSelectedMessage(ResponsiblePersonSelectedMessage msg){

@@ -297,12 +297,6 @@ namespace MvvmCross.Core.ViewModels
         {
             string text = null;
             bool found = values.TryGetValue(parameter.Name, out text);
-            if (!found)
-            {
-                var key = values.Keys.FirstOrDefault(k => string.Equals(k, parameter.Name, StringComparison.OrdinalIgnoreCase));
-                found = key != null;
-                text = found ? values[key] : null;
-            }
             var type = parameter.ParameterType;
             if (!found || text == null)
             {

@@ -979,7 +979,7 @@ namespace OnTrack.ViewModel
             currentSelectedItem = item;
             SubscribeToLocationSelectionMessage();
 
-            ShowViewModel<LocationSelectionViewModel>(new { locationSelectionType = item.LocationSelectionType });
+            ShowViewModel<LocationSelectionViewModel>(new { LocationSelectionType = item.LocationSelectionType });
         }
 
         public IMvxCommand StorageLocationSearchCommand => m_StorageLocationSearchCommand ?? (m_StorageLocationSearchCommand = new MvxCommand<TableViewItem>(ExecuteStorageLocationSearchCommand));

@@ -463,7 +463,7 @@ namespace OnTrack.ViewModel
         public void ShowEditAssetViewModel(DBAssets asset, bool _isFromAssetDetail = false)
         {
             String assetObj = JsonConvert.SerializeObject(asset);
-            ShowViewModel<EditAssetViewModel>(new { AssetDetails = assetObj, isFromAssetDetail = _isFromAssetDetail });
+            ShowViewModel<EditAssetViewModel>(new { assetDetails = assetObj, isFromAssetDetail = _isFromAssetDetail });
         }
 
         public virtual void CleanUp()

@@ -253,7 +253,7 @@ namespace OnTrack.ViewModel
                     showEditQuantityViemModel(currentSelectedItem);
                 }
 				else if(obj.selctedActionIndex == 4){
-					ShowViewModel<ValidationErrorsViewModel>(new { Code = currentSelectedItem.code,TransferCartId = CurrentTransferCartId});
+					ShowViewModel<ValidationErrorsViewModel>(new { code = currentSelectedItem.code,transferCartId = CurrentTransferCartId});
 				}
             }
         }

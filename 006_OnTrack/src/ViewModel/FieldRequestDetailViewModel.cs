@@ -584,7 +584,7 @@ namespace OnTrack.ViewModel
         {
             currentSelectedItem = item;
             _tokenRequestForLocationSelected = mvxMessenger.Subscribe<LocationSelectedMessage>(OnRequestForLocationSelectedMessage);
-            ShowViewModel<LocationSelectionViewModel>(new { locationSelectionType = item.LocationSelectionType });
+            ShowViewModel<LocationSelectionViewModel>(new { LocationSelectionType = item.LocationSelectionType });
         }
 
         private void OnRequestForLocationSelectedMessage(LocationSelectedMessage obj)

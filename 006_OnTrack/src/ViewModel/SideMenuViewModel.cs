@@ -502,7 +502,7 @@ namespace OnTrack.ViewModel
                     ShowViewModel<LocationSelectionViewModel>(new
                     {
                         autoSelectIfOnlyOneLocationExists = true,
-                        locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_CheckInventoryLocation
+                        LocationSelectionType = OTConstants.OTLocationSelectionType.OTLST_CheckInventoryLocation
                     });
                     break;
 
@@ -641,7 +641,7 @@ namespace OnTrack.ViewModel
                 ShowViewModel<LocationSelectionViewModel>(new
                 {
                     autoSelectIfOnlyOneLocationExists = true,
-                    locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_ConfirmDeliveryLocation
+                    LocationSelectionType = OTConstants.OTLocationSelectionType.OTLST_ConfirmDeliveryLocation
                 });
                 ConfirmDeliveryViewModel.IsCDNotificationInprogres = false;
             }

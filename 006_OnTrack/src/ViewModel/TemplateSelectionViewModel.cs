@@ -86,7 +86,7 @@ namespace OnTrack.ViewModel
             else
                 _asset.AssetManufacturerName = item.TemplateName;
 			var serializedObject = JsonConvert.SerializeObject (_asset);
-			ShowViewModel<AssetDetailViewModel> (new{ assetDetails = serializedObject, templateName =item.TemplateName});
+			ShowViewModel<AssetDetailViewModel> (new{ assetDetails = serializedObject, templatename =item.TemplateName});
 		}
 
 		/// <summary>

@@ -263,7 +263,7 @@ namespace OnTrack.ViewModel
 
         void OpenEditQuantityScreen()
         {
-            ShowViewModel<ConfirmQuantityViewModel>(new { parameter = CurrentTransferCartId , IsFailedCart = IsFailedCart });
+            ShowViewModel<ConfirmQuantityViewModel>(new { parameter = CurrentTransferCartId , isFailedCart = IsFailedCart });
         }
 
         void ProceedToTransferDetails()
@@ -481,18 +481,18 @@ namespace OnTrack.ViewModel
             {
                 if(IsFailedCart && item.IsMultipleErrors)
                 {
-                    ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", EllipsisMenuCriteria = EllipsisMenuCriteria.LOCATION_ITEM_ERRORS });
+                    ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", ellipsisMenuCriteria = EllipsisMenuCriteria.LOCATION_ITEM_ERRORS });
                 }else
-                  ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", EllipsisMenuCriteria = EllipsisMenuCriteria.LOCATION_ITEM });
+                  ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", ellipsisMenuCriteria = EllipsisMenuCriteria.LOCATION_ITEM });
             }else if (string.IsNullOrEmpty(item.assetId))
             {
-                ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", EllipsisMenuCriteria = EllipsisMenuCriteria.ONLY_REMOVE });
+                ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", ellipsisMenuCriteria = EllipsisMenuCriteria.ONLY_REMOVE });
             }else if (item.assetCategoryId == "1")
             {
-                ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", EllipsisMenuCriteria = EllipsisMenuCriteria.UNIQUE_ASSET });
+                ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", ellipsisMenuCriteria = EllipsisMenuCriteria.UNIQUE_ASSET });
             }else if(IsFailedCart && item.IsMultipleErrors)
             {
-                ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", EllipsisMenuCriteria = EllipsisMenuCriteria.VIEW_ERRORS });
+                ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug", ellipsisMenuCriteria = EllipsisMenuCriteria.VIEW_ERRORS });
             }else
             {
                 ShowViewModel<EllipsisMenuPopUpViewModel>(new { parameter = "ShowDialoug" });

@@ -400,7 +400,7 @@ namespace OnTrack.ViewModel
         {
             currentSelectedItem = item;
             SubscribeToLocationSelectionMessage();
-            ShowViewModel<LocationSelectionViewModel>(new { locationSelectionType = item.LocationSelectionType });
+            ShowViewModel<LocationSelectionViewModel>(new { LocationSelectionType = item.LocationSelectionType });
         }
         #region methods
         private MvxSubscriptionToken _tokenLocationSelected;
@@ -969,7 +969,7 @@ namespace OnTrack.ViewModel
                 }
                 LocationManagerIdnEmpIds += item;
             }
-            ShowViewModel<SignatureViewModel>(new { SigneeJsonString = oldSigneeJsonString, LocationManagerIdnEmpIds = LocationManagerIdnEmpIds, SignaturePoints = SignaturePoints });
+            ShowViewModel<SignatureViewModel>(new { SigneeJsonString = oldSigneeJsonString, LocationManagerIdnEmpIds = LocationManagerIdnEmpIds, signaturePoints = SignaturePoints });
         }
         #region methods
         MvxSubscriptionToken tokenSignatureCompleted;

@@ -294,7 +294,7 @@ namespace OnTrack.ViewModel
             {
                 ShowViewModel<LocationSelectionViewModel>(new
                 {
-                    locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_AssetTransferFromLocation,
+                    LocationSelectionType = OTConstants.OTLocationSelectionType.OTLST_AssetTransferFromLocation,
                     subTitle = AppResources.quantity_disclaimer_message
                 });
             }

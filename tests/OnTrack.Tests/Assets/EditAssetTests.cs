@@ -16,7 +16,7 @@ namespace OnTrack.Tests.Assets
         async Task<EditAssetViewModel> EditScreenFor(string scanCode)
         {
             var found = await AssetDetailedListRequest.FetchAssetDetailsList(scanCode, true, true);
-            var edit = Load<EditAssetViewModel>(new { AssetDetails = JsonConvert.SerializeObject(found.Item3[0]), isFromAssetDetail = true });
+            var edit = Load<EditAssetViewModel>(new { assetDetails = JsonConvert.SerializeObject(found.Item3[0]), isFromAssetDetail = true });
             Assert.True(await Until(() => !edit.IsBusy && edit.FormItemSource.Count > 0));
             return edit;
         }

@@ -93,7 +93,7 @@ namespace OnTrack.Tests.Ble
             {
                 PhoneStandIn.RadioReports(PhoneStandIn.Advertisement("BB:00:00:00:00:01", -55, ("ManufacturerSpecificData", PhoneStandIn.BrimetoData)));
                 var found = await AssetDetailedListRequest.FetchAssetDetailsList("AT-0001", true, true);
-                var edit = Load<EditAssetViewModel>(new { AssetDetails = JsonConvert.SerializeObject(found.Item3[0]), isFromAssetDetail = true });
+                var edit = Load<EditAssetViewModel>(new { assetDetails = JsonConvert.SerializeObject(found.Item3[0]), isFromAssetDetail = true });
                 Assert.True(await Until(() => !edit.IsBusy && edit.FormItemSource.Count > 0));
                 // The scan code field has the focus; scanning it offers the kinds of tag.
                 edit.CurrentTextfieldIndex = edit.ScanCodeTableViewItem.CellIndex;
