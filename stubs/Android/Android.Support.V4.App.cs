@@ -184,7 +184,9 @@ namespace Android.Support.V4.App
 			if (Dialog != null)
 			{
 				Dialog.SetCancelable(Cancelable);
-				Dialog.DismissEvent += (s, e) => { OnDismiss(Dialog); if (IsAdded && !removing) manager?.BeginTransaction().Remove(this).Commit(); };
+				// The phone tells the dialog's dismiss listener through a message, after the step in progress.
+				var dialog = Dialog;
+				Dialog.DismissEvent += (s, e) => { AndroidHost.RunOnUiThread(() => OnDismiss(dialog)); if (IsAdded && !removing) manager?.BeginTransaction().Remove(this).Commit(); };
 				Dialog.CancelEvent += (s, e) => OnCancel(Dialog);
 			}
 			OnActivityCreated(null);

@@ -550,13 +550,13 @@ namespace OnTrack.ViewModel
 					this.CurrentAssetData = asset;
 					this.SubscribeQuantityChangedMessage();
                     ShowViewModel<TransferItemQtyViewModel>(new { ShowDialoug = "ShowDialoug",
-                                                                  QuantityCriteria = QuantityCriteria.INVENTORY_QUANTITY,
+                                                                  quantityCriteria = QuantityCriteria.INVENTORY_QUANTITY,
                                                                   ScanCode = asset.ScanCode,
                                                                   AlternateCode = asset.AlternateCode,
-                                                                  AssetCategoryId = asset.AssetCategoryId,
-                                                                  ManufacturerAndModelString = asset.ManufacturerAndModelString,
-                                                                  Descriptions = asset.Descriptions,
-                                                                  MeasuredUnit = asset.MeasuredUnit
+                                                                  AssetCategory = asset.AssetCategoryId,
+                                                                  manufactureModel = asset.ManufacturerAndModelString,
+                                                                  description = asset.Descriptions,
+                                                                  unit = asset.MeasuredUnit
                                                                 });
 				}
 

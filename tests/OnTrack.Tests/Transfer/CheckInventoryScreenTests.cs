@@ -40,5 +40,24 @@ namespace OnTrack.Tests.Transfer
             Assert.Equal("Not Found", states["COM-SCREW-6"]);
             Assert.Equal("Unidentified", states["AT-0002"]);
         }
+
+        /// <summary>The boxed screws typed in: 4 boxes counted in the quantity dialog go out with the report.</summary>
+        [Fact]
+        public void WarehouseCountTakesFourBoxesOfScrews()
+        {
+            Phone.Tap(Id.title, AppResources.check_inventory);
+            Search("LOC-WH01");
+            Sees("AT-0003 / ");
+            Search("COM-SCREW-6");
+            Phone.Type(Id.EdittxtQty, "4");
+            Phone.Tap(Id.btnOk);
+            Phone.Tap(Id.floatingbutton);
+            Sees(AppResources.not_found);
+            Phone.Tap(Id.floatingbutton);
+
+            Assert.True(Phone.Until(() => Store.All("inventoryReports").Count == 1));
+            var screws = Store.All("inventoryReports").Single()["mobileReports"].Single(r => (string)r["scanCode"] == "COM-SCREW-6");
+            Assert.Equal(("Partially Found", "4"), ((string)screws["state"], (string)screws["quantity"]));
+        }
     }
 }
