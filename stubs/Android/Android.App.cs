@@ -1,7 +1,8 @@
 // Stand-in for Mono.Android's Android.App (Application, Activity, Service, Dialog, notifications, manifest attributes)
 // and the host's part of a phone (AndroidHost): the activity stack and its lifecycle, starting activities and
-// services from intents, broadcasts, preferences, system services and the app's resources (layouts inflated
-// from 007's Resources folder). Plain stand-in: nothing is drawn, state is kept so the app can read it back.
+// services from intents (a content file's VIEW intent goes to the phone's file viewer), broadcasts, preferences,
+// system services and the app's resources (layouts inflated from 007's Resources folder). Plain stand-in: nothing
+// is drawn, state is kept so the app can read it back.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -630,6 +631,17 @@ namespace Android.App
 				return dataDir;
 			}
 			set { dataDir = value; }
+		}
+
+		/// <summary>The phone's file viewer: it takes a VIEW intent for a content:// file (a FileProvider's URI), reads the file
+		/// through the content resolver and prints what it opens.</summary>
+		public static bool ViewFile(Intent intent)
+		{
+			if (intent.Action != Intent.ActionView || intent.Data?.Scheme != "content") return false;
+			long length;
+			using (var file = ContentResolver.OpenInputStream(intent.Data)) length = file.Length;
+			Output("viewer: opens " + intent.Data.LastPathSegment + " (" + intent.Type + ", " + length + " bytes)");
+			return true;
 		}
 
 		public static Java.IO.File Dir(string sub)

@@ -70,7 +70,8 @@ namespace OnTrack.ViewModel
 					items.Add(new EllipsisMenuAction { Title = AppResources.delete, ActionIndex = 3 });
 					items.Add(new EllipsisMenuAction { Title = AppResources.forward_request, ActionIndex = 7 });
 					items.Add(new EllipsisMenuAction { Title = AppResources.view_requested_items, ActionIndex = 8 });
-					if (!hideViewRequestPDF)
+					// The field request screen sets hideViewRequestPDF when the request has an attachment, its PDF.
+					if (hideViewRequestPDF)
 						items.Add(new EllipsisMenuAction { Title = AppResources.view_pdf, ActionIndex = 9 });
 					items.Add(new EllipsisMenuAction { Title = AppResources.copy_request, ActionIndex = 10 });
 					break;
