@@ -336,11 +336,11 @@ namespace Android.Support.V4.App
 		bool PopTo(string name, int flags)
 		{
 			if (name == null && flags == 0) return PopOne();
-			if (name == null) { bool any = backStack.Count > 0; while (backStack.Count > 0) PopOne(); return any; }
+			if (name == null) return PopDownTo(0);
 			var index = backStack.FindLastIndex(b => b.tx.backStackName == name);
 			if (index < 0) return false;
 			bool inclusive = (flags & PopBackStackInclusive) != 0;
-			while (backStack.Count > (inclusive ? index : index + 1)) PopOne();
+			PopDownTo(inclusive ? index : index + 1);
 			return true;
 		}
 
@@ -350,11 +350,22 @@ namespace Android.Support.V4.App
 		{
 			if (id < 0 || id >= backStack.Count) return false;
 			bool inclusive = (flags & PopBackStackInclusive) != 0;
-			while (backStack.Count > (inclusive ? id : id + 1)) PopOne();
+			PopDownTo(inclusive ? id : id + 1);
 			return true;
 		}
 
-		bool PopOne()
+		/// <summary>Pops the entries above the first count as one pop: the listeners are told once, after the whole pop.</summary>
+		bool PopDownTo(int count)
+		{
+			bool any = backStack.Count > count;
+			while (backStack.Count > count) PopOne(false);
+			if (any) foreach (var l in listeners.ToList()) l.OnBackStackChanged();
+			return any;
+		}
+
+		bool PopOne() => PopOne(true);
+
+		bool PopOne(bool tell)
 		{
 			if (backStack.Count == 0) return false;
 			var (tx, removed) = backStack[backStack.Count - 1];
@@ -362,7 +373,7 @@ namespace Android.Support.V4.App
 			foreach (var (op, container, fragment, tag) in Enumerable.Reverse(tx.ops))
 				if (op == "add" || op == "replace") Remove(fragment);
 			foreach (var (fragment, container) in removed) Add(fragment, container, fragment.Tag);
-			foreach (var l in listeners.ToList()) l.OnBackStackChanged();
+			if (tell) foreach (var l in listeners.ToList()) l.OnBackStackChanged();
 			if (activity != null) AndroidHost.BuildOptionsMenu(activity);
 			return true;
 		}
