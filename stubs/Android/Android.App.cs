@@ -687,7 +687,8 @@ namespace Android.App
 			return CurrentActivity;
 		}
 
-		/// <summary>Runs an action on the (single) UI thread: in turn, after the lifecycle step in progress.</summary>
+		/// <summary>Runs an action on the (single) UI thread: in turn, after the lifecycle step in progress. The UI thread has
+		/// the main looper's synchronization context: an await begun there resumes there.</summary>
 		public static void RunOnUiThread(Action action)
 		{
 			lock (gate)
@@ -696,8 +697,20 @@ namespace Android.App
 				busy++;
 				uiThread = System.Environment.CurrentManagedThreadId;
 			}
+			var context = System.Threading.SynchronizationContext.Current;
+			System.Threading.SynchronizationContext.SetSynchronizationContext(uiContext);
 			try { action(); }
-			finally { Drain(); }
+			finally { Drain(); System.Threading.SynchronizationContext.SetSynchronizationContext(context); }
+		}
+
+		static readonly UiContext uiContext = new UiContext();
+
+		/// <summary>The main looper's context: what is posted to it runs on the UI thread, in turn.</summary>
+		sealed class UiContext : System.Threading.SynchronizationContext
+		{
+			public override void Post(System.Threading.SendOrPostCallback d, object state) => RunOnUiThread(() => d(state));
+			public override void Send(System.Threading.SendOrPostCallback d, object state) => RunNow(() => { d(state); return 0; });
+			public override System.Threading.SynchronizationContext CreateCopy() => this;
 		}
 
 		/// <summary>Whether the caller is the UI thread, in a step it is taking.</summary>

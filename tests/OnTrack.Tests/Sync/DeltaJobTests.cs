@@ -1,5 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
 using MvvmCross.Core.ViewModels;
 using MvvmCross.Platform;
 using OnTrack.DataAccessLayer;
@@ -33,11 +34,12 @@ namespace OnTrack.Tests.Sync
             await Mvx.Resolve<IOTJobManagerService>().ExecuteAllDeltaJobs();
             Assert.True(await Until(() => Mvx.Resolve<IDBManagerService>().GetAllRecords<DBLocations>().Count == 4));
 
-            // The picker as the initial setup opens it: the top level, the archived location left out.
-            var picker = (LocationSelectionViewModel)new MvxViewModelLoader().LoadViewModel(new MvxViewModelRequest<LocationSelectionViewModel>(
-                new { locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_UserDefaultLocation }), null);
+            // The picker as the initial setup opens it, on the UI thread, which also reads its list: the top level, the archived
+            // location left out.
+            var picker = AndroidHost.RunNow(() => (LocationSelectionViewModel)new MvxViewModelLoader().LoadViewModel(new MvxViewModelRequest<LocationSelectionViewModel>(
+                new { locationSelectionType = OTConstants.OTLocationSelectionType.OTLST_UserDefaultLocation }), null));
 
-            Assert.True(await Until(() => picker.ListItemSource?.SelectMany(l => l).Count() == 3));
+            Assert.True(await Until(() => AndroidHost.RunNow(() => picker.ListItemSource?.SelectMany(l => l).Count()) == 3));
         }
 
         [Fact]
