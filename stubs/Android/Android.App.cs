@@ -752,7 +752,8 @@ namespace Android.App
 		}
 
 		/// <summary>A layout pass over the current activity (and its dialogs): each view not yet laid out is laid out (its
-		/// LayoutChange fires), then every view is told the pass is done (ViewTreeObserver.GlobalLayout).</summary>
+		/// LayoutChange fires), one without a width across the phone's screen, then every view is told the pass is done
+		/// (ViewTreeObserver.GlobalLayout).</summary>
 		public static void DispatchGlobalLayout()
 		{
 			var roots = new List<View>();
@@ -760,7 +761,7 @@ namespace Android.App
 			if (top?.Window.DecorView != null) roots.Add(top.Window.DecorView);
 			roots.AddRange(Dialogs.Select(d => d.Window.DecorView).Where(v => v != null));
 			var views = roots.SelectMany(r => r.Descendants()).ToList();
-			foreach (var v in views.Where(v => !v.IsLaidOut)) v.Layout(v.Left, v.Top, v.Right, v.Bottom);
+			foreach (var v in views.Where(v => !v.IsLaidOut)) v.Layout(v.Left, v.Top, v.Width > 0 ? v.Right : v.Left + Resources.DisplayMetrics.WidthPixels, v.Bottom);
 			foreach (var v in views) v.ViewTreeObserver.DispatchOnGlobalLayout();
 		}
 

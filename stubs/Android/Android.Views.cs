@@ -267,13 +267,13 @@ namespace Android.Views
 		public IOnFocusChangeListener OnFocusChangeListener { get => focusListener; set => focusListener = value; }
 		public bool HasOnClickListeners => clickListener != null || Click != null;
 
-		/// <summary>A tap on the view: touch down/up, then click, as the phone does.</summary>
+		/// <summary>A tap on the view: touch down/up at its middle, as a finger lands, then click, as the phone does.</summary>
 		public virtual bool PerformClick()
 		{
 			if (!Enabled) return false;
 			RequestFocus();
-			var down = new MotionEvent(MotionEventActions.Down);
-			var up = new MotionEvent(MotionEventActions.Up);
+			var down = new MotionEvent(MotionEventActions.Down, Width / 2f, Height / 2f);
+			var up = new MotionEvent(MotionEventActions.Up, Width / 2f, Height / 2f);
 			if (DispatchTouch(down) | DispatchTouch(up)) return true;
 			OnClick();
 			return true;
