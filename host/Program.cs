@@ -44,9 +44,9 @@ namespace OnTrack.Host
 			}
 		}
 
-		// What a person sees: the dialogs on top, then the current activity.
+		// What a person can touch: the dialog on top, which is modal, else the current activity.
 		static View[] Screens() => AndroidHost.Dialogs.Reverse().Select(d => d.Window.DecorView)
-			.Append(AndroidHost.CurrentActivity?.Window.DecorView).Where(v => v != null).ToArray();
+			.Append(AndroidHost.CurrentActivity?.Window.DecorView).Where(v => v != null).Take(1).ToArray();
 
 		// The shown view with that id, else the shown view showing that text (a row of a list, a field's hint).
 		static View Find(string name, bool required = true)
@@ -74,6 +74,7 @@ namespace OnTrack.Host
 			var item = AndroidHost.Dialogs.Any() || (view != null && view.Id != 0 && view.Id == AndroidHost.GetIdentifier(name, "id")) ? null
 				: AndroidHost.OptionsItemWithId(AndroidHost.CurrentActivity, name);
 			if (view != null && item == null) AndroidHost.Tap(view);
+			else if (AndroidHost.Dialogs.Any()) throw new ArgumentException("no view shown on the dialog with id or text " + name);
 			else AndroidHost.SelectOptionsItem(AndroidHost.CurrentActivity, name);
 		}
 
