@@ -1,5 +1,5 @@
 // Stands in for Java.Util of Mono.Android (Calendar, Date, Locale, TimeZone, TimerTask, EnumSet).
-// Plain stand-in of the phone: dates and time zones are the machine's own (.NET DateTime/TimeZoneInfo);
+// Plain stand-in of the phone: dates and time zones are the machine's own (.NET DateTime/TimeZoneInfo), its locale is en_US;
 // TimerTask and EnumSet are only the bases the bindings of 003 name.
 using System;
 using Android.Runtime;
@@ -93,8 +93,9 @@ namespace Java.Util
 			this.culture = culture;
 		}
 
+		/// <summary>The phone's own locale, en_US (not the machine's culture).</summary>
 		public static Locale Default {
-			get { return new Locale (System.Globalization.CultureInfo.CurrentCulture); }
+			get { return Us; }
 		}
 
 		public static Locale Us {

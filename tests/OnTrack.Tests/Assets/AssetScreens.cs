@@ -12,7 +12,7 @@ namespace OnTrack.Tests.Assets
 {
     /// <summary>
     /// The asset screens as a person reaches them: stubs/Server in-process, the phone started, tech1 signed in on the login
-    /// screen and the initial set-up made (Main Warehouse, English), then Home; a finger on what is shown, named by its id,
+    /// screen and the initial set-up made (Main Warehouse; the language the phone's own, English), then Home; a finger on what is shown, named by its id,
     /// else by its text or hint.
     /// </summary>
     public abstract class AssetScreens : IDisposable
@@ -31,8 +31,6 @@ namespace OnTrack.Tests.Assets
             Tap("Select location");
             Type("CiSearchSelectEditText_baseListFragmentSearchBar", "Main");
             Tap("list_item");
-            Tap("Select language");
-            Tap("English");
             Tap("floatingbutton");
             Shows("View item");
         }

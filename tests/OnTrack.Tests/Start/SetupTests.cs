@@ -35,7 +35,8 @@ namespace OnTrack.Tests.Start
                 phone.Type(Id.CiSearchSelectEditText_baseListFragmentSearchBar, "Van");
                 Assert.True(Phone.Until(() => ((Android.Widget.TextView)phone.Find(Id.list_item)).Text.StartsWith("Service Van 7")));
                 phone.Tap(Id.list_item);
-                phone.Tap(Id.label_tf_textfield, AppResources.select_language);
+                // The language row starts with the phone's own.
+                phone.Tap(Id.label_tf_textfield, "English");
                 phone.Tap(Id.list_item, "German");
                 phone.Tap(Id.floatingbutton);
 

@@ -55,8 +55,6 @@ namespace OnTrack.Tests.Sync
             phone.Phone.Tap(AppResources.postpone);
             phone.Phone.Tap(Id.label_tf_textfield, AppResources.select_location);
             phone.Phone.Tap(Id.list_item);
-            phone.Phone.Tap(Id.label_tf_textfield, AppResources.select_language);
-            phone.Phone.Tap(Id.list_item, "English");
 
             phone.Phone.Tap(Id.floatingbutton);
 
