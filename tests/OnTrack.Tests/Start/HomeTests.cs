@@ -42,6 +42,14 @@ namespace OnTrack.Tests.Start
                 }
                 Menu(phone, AppResources.unsynced_data);
                 Assert.True(Phone.Until(() => Top() is UnsyncView));
+
+                // From the Transfer screen a side-menu entry lands on its screen, which stays.
+                Menu(phone, AppResources.transfer);
+                Assert.True(Phone.Until(() => Top() is TransferCartView));
+                Menu(phone, AppResources.settings);
+                Assert.True(Phone.Until(() => Top() is SettingsView));
+                System.Threading.Thread.Sleep(1000);
+                Assert.IsType<SettingsView>(Top());
             }
         }
 
