@@ -699,7 +699,8 @@ namespace Android.App
 			return CurrentActivity;
 		}
 
-		/// <summary>Runs an action on the (single) UI thread: in turn, after the lifecycle step in progress.</summary>
+		/// <summary>Runs an action on the (single) UI thread: in turn, after the lifecycle step in progress. The UI thread has
+		/// the main looper's synchronization context: an await begun there resumes there.</summary>
 		public static void RunOnUiThread(Action action)
 		{
 			lock (gate)
@@ -708,8 +709,20 @@ namespace Android.App
 				busy++;
 				uiThread = System.Environment.CurrentManagedThreadId;
 			}
+			var context = System.Threading.SynchronizationContext.Current;
+			System.Threading.SynchronizationContext.SetSynchronizationContext(uiContext);
 			try { action(); }
-			finally { Drain(); }
+			finally { Drain(); System.Threading.SynchronizationContext.SetSynchronizationContext(context); }
+		}
+
+		static readonly UiContext uiContext = new UiContext();
+
+		/// <summary>The main looper's context: what is posted to it runs on the UI thread, in turn.</summary>
+		sealed class UiContext : System.Threading.SynchronizationContext
+		{
+			public override void Post(System.Threading.SendOrPostCallback d, object state) => RunOnUiThread(() => d(state));
+			public override void Send(System.Threading.SendOrPostCallback d, object state) => RunNow(() => { d(state); return 0; });
+			public override System.Threading.SynchronizationContext CreateCopy() => this;
 		}
 
 		/// <summary>Whether the caller is the UI thread, in a step it is taking.</summary>
@@ -751,7 +764,8 @@ namespace Android.App
 		}
 
 		/// <summary>A layout pass over the current activity (and its dialogs): each view not yet laid out is laid out (its
-		/// LayoutChange fires), then every view is told the pass is done (ViewTreeObserver.GlobalLayout).</summary>
+		/// LayoutChange fires), one without a width across the phone's screen, then every view is told the pass is done
+		/// (ViewTreeObserver.GlobalLayout).</summary>
 		public static void DispatchGlobalLayout()
 		{
 			var roots = new List<View>();
@@ -759,7 +773,7 @@ namespace Android.App
 			if (top?.Window.DecorView != null) roots.Add(top.Window.DecorView);
 			roots.AddRange(Dialogs.Select(d => d.Window.DecorView).Where(v => v != null));
 			var views = roots.SelectMany(r => r.Descendants()).ToList();
-			foreach (var v in views.Where(v => !v.IsLaidOut)) v.Layout(v.Left, v.Top, v.Right, v.Bottom);
+			foreach (var v in views.Where(v => !v.IsLaidOut)) v.Layout(v.Left, v.Top, v.Width > 0 ? v.Right : v.Left + Resources.DisplayMetrics.WidthPixels, v.Bottom);
 			foreach (var v in views) v.ViewTreeObserver.DispatchOnGlobalLayout();
 		}
 
