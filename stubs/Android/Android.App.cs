@@ -505,6 +505,14 @@ namespace Android.App
 		public NotificationFlags Flags { get; set; }
 		public int Priority { get; set; }
 		public bool ShowWhen { get; set; } = true;
+		public List<Action> Actions { get; } = new List<Action>();
+		/// <summary>A button of the notification: its title and the intent a tap on it sends.</summary>
+		public class Action : Java.Lang.Object
+		{
+			public Action(int icon, string title, PendingIntent intent) { Title = title; ActionIntent = intent; }
+			public string Title { get; }
+			public PendingIntent ActionIntent { get; }
+		}
 		public class Builder : Java.Lang.Object
 		{
 			readonly Notification _n = new Notification();
@@ -549,7 +557,7 @@ namespace Android.App
 			if (Posted.TryGetValue(id, out var shown) && shown == notification) return;
 			Posted[id] = notification;
 			var text = notification.ContentText ?? string.Join(" ", notification.ContentView?.Texts.Values ?? Enumerable.Empty<string>());
-			AndroidHost.Output("[notification " + id + "] " + notification.ContentTitle + ": " + text);
+			AndroidHost.Output("[notification " + id + "] " + notification.ContentTitle + ": " + text + string.Concat(notification.Actions.Select(a => " [" + a.Title + "]")));
 		}
 		public void Notify(string tag, int id, Notification notification) => Notify(id, notification);
 		public void Cancel(int id) => Posted.Remove(id);
@@ -791,15 +799,21 @@ namespace Android.App
 					if (!typeof(Activity).IsAssignableFrom(t) || t.IsAbstract) continue;
 					if (name != null && t.FullName == name) return t;
 					if (name == null && intent.Action != null && t.GetCustomAttributes<IntentFilterAttribute>().Any(f => f.Actions.Contains(intent.Action))) return t;
+					if (name == null && intent.Action == Intent.ActionMain && t.GetCustomAttribute<ActivityAttribute>()?.MainLauncher == true) return t;
 				}
 			}
 			return null;
 		}
 
+		/// <summary>A view intent for an http(s) address, which the phone's browser takes.</summary>
+		public static bool ForBrowser(Intent intent) => intent.Action == Intent.ActionView && (intent.Data?.Scheme == "http" || intent.Data?.Scheme == "https");
+
 		public static void StartActivity(Context from, Intent intent, int requestCode)
 		{
 			RunOnUiThread(() =>
 			{
+				// The phone's browser opens the address, outside the app.
+				if (ForBrowser(intent)) { Output("[browser] " + intent.Data); return; }
 				var type = ResolveActivity(intent);
 				if (type == null) { Output("host: no activity for " + (intent.Component?.ClassName ?? intent.Action)); return; }
 				var attr = type.GetCustomAttribute<ActivityAttribute>();

@@ -1,5 +1,5 @@
 // Stand-in for Mono.Android's Android.Content.PM (package manager, permissions, manifest enums).
-// Plain stand-in of the phone: every permission is granted, the app's own package is the only one installed.
+// Plain stand-in of the phone: every permission is granted; besides the app's own package, the phone has a browser.
 using System;
 using System.Collections.Generic;
 using Android.App;
@@ -77,8 +77,10 @@ namespace Android.Content.PM
 		public virtual ApplicationInfo GetApplicationInfo(string packageName, int flags) => GetApplicationInfo(packageName, (PackageInfoFlags)flags);
 		public virtual Java.Lang.ICharSequence GetApplicationLabelFormatted(ApplicationInfo info) => new Java.Lang.String(info?.Name);
 		public virtual string GetApplicationLabel(ApplicationInfo info) => info?.Name;
-		public virtual IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags) => new List<ResolveInfo>();
-		public virtual IList<ResolveInfo> QueryIntentActivities(Intent intent, int flags) => new List<ResolveInfo>();
+		/// <summary>The phone's browser answers a view intent for an http(s) address; no other app is installed.</summary>
+		public virtual IList<ResolveInfo> QueryIntentActivities(Intent intent, PackageInfoFlags flags) => AndroidHost.ForBrowser(intent)
+			? new List<ResolveInfo> { new ResolveInfo { ActivityInfo = new ActivityInfo { Name = "Browser", PackageName = "com.android.browser" } } } : new List<ResolveInfo>();
+		public virtual IList<ResolveInfo> QueryIntentActivities(Intent intent, int flags) => QueryIntentActivities(intent, (PackageInfoFlags)flags);
 		public virtual Intent GetLaunchIntentForPackage(string packageName) => packageName == AndroidHost.PackageName ? new Intent(Intent.ActionMain) : null;
 	}
 }

@@ -471,7 +471,7 @@ namespace Android.Support.V4.App
 			public Builder SetCustomContentView(Android.Widget.RemoteViews contentView) { n.ContentView = contentView; return this; }
 			public Builder SetCustomBigContentView(Android.Widget.RemoteViews contentView) { n.BigContentView = contentView; return this; }
 			public Builder SetContent(Android.Widget.RemoteViews views) { n.ContentView = views; return this; }
-			public Builder AddAction(int icon, string title, Android.App.PendingIntent intent) => this;
+			public Builder AddAction(int icon, string title, Android.App.PendingIntent intent) { n.Actions.Add(new Android.App.Notification.Action(icon, title, intent)); return this; }
 			public Android.App.Notification Build() => n;
 		}
 	}

@@ -280,7 +280,7 @@ namespace MvvmCross.Droid.Views
 	{
 		public const int NoContent = 0;
 		readonly int resourceId;
-		static bool started;
+		bool started;
 		protected MvxSplashScreenActivity(int resourceId = NoContent) { this.resourceId = resourceId; }
 		protected MvxSplashScreenActivity(IntPtr javaReference, JniHandleOwnership transfer) { }
 
@@ -293,14 +293,12 @@ namespace MvvmCross.Droid.Views
 		protected override void OnResume()
 		{
 			base.OnResume();
+			// Each splash navigates once setup is done, as MvvmCross's does on its resume (a notification's tap starts one afresh).
 			if (started) return;
 			started = true;
 			TriggerFirstNavigate();
 		}
 
 		protected virtual void TriggerFirstNavigate() => Mvx.Resolve<IMvxAppStart>().Start();
-
-		/// <summary>Lets a new start of the program in the same process navigate again (tests).</summary>
-		public static void Reset() => started = false;
 	}
 }

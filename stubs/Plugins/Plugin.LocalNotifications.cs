@@ -1,7 +1,10 @@
-// Stands in for Plugin.LocalNotifications (namespace Plugin.LocalNotifications): a plain stand-in of the phone's
-// notification shade. Shown notifications are kept by id (and written to the console) until cancelled.
+// Stands in for Plugin.LocalNotifications (namespace Plugin.LocalNotifications): shown notifications are kept by id until
+// cancelled and posted to the phone's notification manager (stubs/Android), which prints them; a tap on one starts the app's
+// launcher activity in a new task with the notification's id, a tap on its button with the request code.
 using System;
 using System.Collections.Generic;
+using Android.App;
+using Android.Content;
 
 namespace Plugin.LocalNotifications
 {
@@ -25,23 +28,40 @@ namespace Plugin.LocalNotifications
         public void Show(string title, string body, int notificationID = 0)
         {
             shown[notificationID] = new LocalNotification { Id = notificationID, Title = title, Body = body };
-            Console.WriteLine("[notification " + notificationID + "] " + title + ": " + body);
+            Post(notificationID, new Android.Support.V4.App.NotificationCompat.Builder(Application.Context).SetContentTitle(title).SetContentText(body)
+                .SetAutoCancel(true).SetContentIntent(Launch(notificationID, "NotificationClicked", notificationID)));
         }
 
         public void ShowNotificationWithButton(string title, string body, string buttonText, int notificationID, int requestCode)
         {
             shown[notificationID] = new LocalNotification { Id = notificationID, Title = title, Body = body, ButtonText = buttonText };
-            Console.WriteLine("[notification " + notificationID + "] " + title + ": " + body + " [" + buttonText + "]");
+            Post(notificationID, new Android.Support.V4.App.NotificationCompat.Builder(Application.Context).SetContentTitle(title).SetContentText(body)
+                .SetAutoCancel(true).SetContentIntent(Launch(notificationID, "NotificationClicked", notificationID)).AddAction(0, buttonText, Launch(requestCode, "LogoutClicked", requestCode)));
+        }
+
+        static NotificationManager Manager => (NotificationManager)Application.Context.GetSystemService(Context.NotificationService);
+
+        static void Post(int notificationID, Android.Support.V4.App.NotificationCompat.Builder builder) => Manager.Notify(notificationID, builder.Build());
+
+        // The app's launcher activity, started afresh, told which notification (or button) was tapped.
+        static PendingIntent Launch(int requestCode, string clicked, int notificationID)
+        {
+            var context = Application.Context;
+            var intent = context.PackageManager.GetLaunchIntentForPackage(context.PackageName).PutExtra("LocalNotification", clicked).PutExtra("NotificationId", notificationID);
+            intent.SetFlags(ActivityFlags.NewTask | ActivityFlags.ClearTask);
+            return PendingIntent.GetActivity(context, requestCode, intent, PendingIntentFlags.UpdateCurrent);
         }
 
         public void Cancel(int notificationID)
         {
             shown.Remove(notificationID);
+            Manager.Cancel(notificationID);
         }
 
         public void CancelAllNotifications()
         {
             shown.Clear();
+            Manager.CancelAll();
         }
     }
 

@@ -8,7 +8,6 @@ using Android.Views;
 using Android.Widget;
 using Keystore.Plugin;
 using MvvmCross.Droid.Platform;
-using MvvmCross.Droid.Views;
 using MvvmCross.Platform.IoC;
 using Newtonsoft.Json;
 using OnTrack.DataLayer;
@@ -187,7 +186,6 @@ namespace OnTrack.Tests.Start
             MainContainerView.topActivity = null;
             LoginView.topActivity = null;
             MvxAndroidSetupSingleton.Reset();
-            MvxSplashScreenActivity.Reset();
             MvxSimpleIoCContainer.Initialize();
             CrossSettings.Folder = settingsFolder;
             CrossKeystore.Folder = keystoreFolder;
