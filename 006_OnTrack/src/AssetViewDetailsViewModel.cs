@@ -229,7 +229,6 @@ namespace OnTrack
             if (CheckEditPermisions())
             {
                 FormMenus.Add(EditAssetMenuItem);
-                FormMenus.Add(new MenuItem { Title = AppResources.replace_tag, ImageName = "bluetooth_white", Command = ReplaceTagCommand });
             }
             RaisePropertyChanged("ResetRightNavigationMenu");
             if (!OTUtilities.IsConnected)
@@ -2048,7 +2047,7 @@ namespace OnTrack
         {
             this.ShowViewModel<ReplaceTagViewModel>(new
             {
-                flowType = (OTConstants.OTScanFlowType.OTScan_Replace),
+                flow_type = (OTConstants.OTScanFlowType.OTScan_Replace),
                 assetId = ""
             });
         }

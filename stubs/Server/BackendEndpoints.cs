@@ -865,8 +865,8 @@ namespace Stubs.Server
                 store.Upsert("services", "serviceId", change);
             }
             CountServices(store, assetId);
-            // The app reads a non-null result as an error code, so success carries none.
-            return ServiceHttp.Success(null);
+            // The app reads any result present (null too) as an error code, so success carries no result at all.
+            return ServiceHttp.Json(new JObject { ["response"] = new JObject { ["stat"] = "SUCCESS", ["err_code"] = null } });
         }
 
         static void CountServices(ServerStore store, string assetId)

@@ -159,7 +159,7 @@ namespace OnTrack.ViewModel
                         TableHeaderItem tempHeaderItem = new TableHeaderItem()
                         {
                             Title = string.Concat(AppResources.register, " ",
-                                new DateTime(item.TimeStamp).ToString("yyyy.M.d hh:mm")),
+                                new DateTime(item.TimeStamp).ToString("yyyy.M.d HH:mm")),
                             ImageName = "Add"
                         };
 
@@ -219,7 +219,7 @@ namespace OnTrack.ViewModel
                         TableHeaderItem tempHeaderItemHealth = new TableHeaderItem()
                         {
                             Title = string.Concat(AppResources.edit_asset, " ",
-                                 new DateTime(item.TimeStamp).ToString("yyyy.M.d hh:mm")),
+                                 new DateTime(item.TimeStamp).ToString("yyyy.M.d HH:mm")),
                             ImageName = "pencil_edit"
                         };
 
@@ -271,7 +271,7 @@ namespace OnTrack.ViewModel
                             TableHeaderItem tempHeaderItemTransfer = new TableHeaderItem()
                             {
                                 Title = string.Concat(AppResources.transfer, " ",
-                                 new DateTime(item.TimeStamp).ToString("yyyy.M.d hh:mm")),
+                                 new DateTime(item.TimeStamp).ToString("yyyy.M.d HH:mm")),
                                 ImageName = "Transfer"
                             };
 
@@ -329,7 +329,7 @@ namespace OnTrack.ViewModel
                             TableHeaderItem tempHeaderItemConfirm = new TableHeaderItem()
                             {
                                 Title = string.Concat(AppResources.confirm_delivery, " ",
-                                 new DateTime(item.TimeStamp).ToString("yyyy.M.d hh:mm")),
+                                 new DateTime(item.TimeStamp).ToString("yyyy.M.d HH:mm")),
                                 ImageName = "Confirm_delivery"
                             };
 
