@@ -608,6 +608,20 @@ namespace Stubs.Server
             if (earlier != null)
                 return ServiceHttp.Success(earlier["result"]);
 
+            // The seed's transferWorkSeconds: the back end works on a transfer that long before it settles it, answering
+            // IN_PROGRESS meanwhile; the app's status request after that settles it (TransferStatus). None: settled at once.
+            var result = (store.Setting("transferWorkSeconds")?.Value<double>() ?? 0) > 0
+                ? new JObject { ["transactionId"] = transactionId, ["transferStatus"] = "IN_PROGRESS" }
+                : Settle(context, holder, transactionId);
+            store.Add("transfers", new JObject { ["transactionId"] = transactionId, ["loginId"] = context.BearerUser(), ["request"] = holder, ["result"] = result, ["sentAt"] = NowMs() });
+            return ServiceHttp.Success(result);
+        }
+
+        /// <summary>A transfer carried out: every item moved, or (when any is refused) none, with the refusals.</summary>
+        static JObject Settle(HttpContext context, JObject holder, string transactionId)
+        {
+            var store = context.Store();
+            var requests = (JArray)holder["assetTransferRequests"];
             string userEmployee = EmployeeIdOf(context);
             var errors = new JArray();
             var moves = new List<Action>();
@@ -653,8 +667,7 @@ namespace Stubs.Server
                     move();
                 result = new JObject { ["transactionId"] = transactionId, ["transferStatus"] = "SUCCESS" };
             }
-            store.Add("transfers", new JObject { ["transactionId"] = transactionId, ["loginId"] = context.BearerUser(), ["request"] = holder, ["result"] = result });
-            return ServiceHttp.Success(result);
+            return result;
         }
 
         /// <summary>Moves one asset (or a quantity of a quantity asset's item) to a location and/or employee.</summary>
@@ -776,7 +789,15 @@ namespace Stubs.Server
 
         static IResult TransferStatus(HttpContext context, string cartId)
         {
-            var transfer = context.Store().Find("transfers", "transactionId", cartId);
+            var store = context.Store();
+            var transfer = store.Find("transfers", "transactionId", cartId);
+            double workSeconds = store.Setting("transferWorkSeconds")?.Value<double>() ?? 0;
+            if (S(transfer?["result"], "transferStatus") == "IN_PROGRESS" && NowMs() - transfer.Value<long>("sentAt") >= workSeconds * 1000)
+            {
+                var result = Settle(context, (JObject)transfer["request"], cartId);
+                store.Change("transfers", t => S(t, "transactionId") == cartId, t => t["result"] = result);
+                return ServiceHttp.Success(result);
+            }
             return ServiceHttp.Success(transfer?["result"]);
         }
 

@@ -1,4 +1,6 @@
 using System;
+using System.IO;
+using System.Linq;
 using Com.Codecorp.CortexDecoderLibrary;
 using Com.Codecorp.CortexDecoderLibrary.Symbologies;
 using OnTrack.Tests.Start;
@@ -36,10 +38,14 @@ namespace OnTrack.Tests.FieldRequests
             Assert.Equal(("7001", "9502", "OPEN"), (scheduled.Value<string>("assetId"), scheduled.Value<string>("serviceTaskId"), scheduled.Value<string>("serviceStatus")));
         }
 
-        /// <summary>Details → the open service → its date and a currency, completed in the popup.</summary>
+        /// <summary>Details → the open service → its date, a currency and a photo from the camera, completed in the popup: the
+        /// app says "Service updated".</summary>
         [Fact]
-        public void OpenServiceIsCompletedWithACurrency()
+        public void OpenServiceIsCompletedWithACurrencyAndAPhoto()
         {
+            var picture = Path.Combine(Path.GetTempPath(), "ontrack-service-photo.png");
+            File.WriteAllBytes(picture, new byte[] { 0x89, 0x50, 0x4E, 0x47 });
+            Environment.SetEnvironmentVariable("PICTURE_FILE", picture);
             OpenDrillDetails();
             Phone.Tap(Id.label_textview, "Safety inspection");
             Phone.Tap(Id.label_tf_textfield, AppResources.service_date_placeholder);
@@ -48,11 +54,15 @@ namespace OnTrack.Tests.FieldRequests
             var currency = ((Android.Views.View)Phone.Find(Id.label_textview, AppResources.currency).Parent).FindViewById(Id.label_tf_textfield);
             Android.App.AndroidHost.RunOnUiThread(() => Android.App.AndroidHost.Tap(currency));
             Phone.Tap("USD");
+            Phone.Tap(AppResources.service_upload);
+            Phone.Tap(AppResources.camera);
             Phone.Tap(Id.floatingbutton);
             Phone.Tap(Id.ok, AppResources.yes.ToUpper());
 
-            Assert.True(Phone.Until(() => Store.Find("services", "serviceId", "9001").Value<string>("serviceStatus") == "COMPLETED"));
-            Assert.Equal("USD", Store.Find("services", "serviceId", "9001").Value<string>("purchaseCurrencyCode"));
+            Assert.True(Phone.Until(() => Output.Contains(AppResources.service_updated)));
+            var held = Store.Find("services", "serviceId", "9001");
+            Assert.Equal(("COMPLETED", "USD"), (held.Value<string>("serviceStatus"), held.Value<string>("purchaseCurrencyCode")));
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47 }, Store.GetFile(held["serviceAttachmentVOs"].Single().Value<string>("attachmentId")));
         }
     }
 }

@@ -48,6 +48,35 @@ namespace OnTrack.Tests.Transfer
             Assert.Contains(screws, i => (string)i["locationId"] == "3001" && (string)i["measuredQty"] == "37");
         }
 
+        /// <summary>The drill to the van while the back end works on the transfer: the queue shows it, a tap gives the app's
+        /// message, and once the server is done the queue, opened again, asks about it and lets it go.</summary>
+        [Fact]
+        public void TransferWaitsInTheQueueWhileTheServerWorksOnIt()
+        {
+            Store.Seed["transferWorkSeconds"] = 600;
+            Phone.Tap(Id.title, AppResources.transfer);
+            Search("AT-0001");
+            Sees("AT-0001 / SN-HD500-1");
+            Phone.Tap(Id.floatingbutton);
+            Phone.Tap(AppResources.select_destination_location);
+            Search("LOC-VAN7");
+            Sees("Wendy Crew");
+            Phone.Tap(Id.switchCheckboxlabel);
+            Phone.Tap(Id.floatingbutton);
+
+            Sees("To location : Service Van 7 (VAN-7)");
+            Assert.Contains(AppResources.transfer_executed, Output);
+            Phone.Tap(Id.queueLayout);
+            Assert.True(Phone.Until(() => Output.Contains(AppResources.transfers_submitted_after_online)));
+            Assert.Equal("3001", (string)Store.Find("assets", "assetId", "7001")["locationId"]);
+
+            Store.Seed["transferWorkSeconds"] = 0;
+            Phone.Back();
+            Phone.Tap(Id.title, AppResources.transfer);
+            Assert.True(Phone.Until(() => Db.GetInProgressTransferCarts().Count == 0));
+            Assert.Equal("3003", (string)Store.Find("assets", "assetId", "7001")["locationId"]);
+        }
+
         /// <summary>The drill to a yard the phone still lists but the server no longer knows: refused, it comes back as a
         /// failed cart showing the server's error, and waits in the queue.</summary>
         [Fact]
