@@ -1,7 +1,8 @@
 // Stand-in for Mono.Android's Android.App (Application, Activity, Service, Dialog, notifications, manifest attributes)
 // and the host's part of a phone (AndroidHost): the activity stack and its lifecycle, starting activities and
-// services from intents, broadcasts, preferences, system services and the app's resources (layouts inflated
-// from 007's Resources folder). Plain stand-in: nothing is drawn, state is kept so the app can read it back.
+// services from intents (handing those for other apps on), broadcasts, preferences, system services and the app's
+// resources (layouts inflated from 007's Resources folder). Plain stand-in: nothing is drawn, state is kept so the app
+// can read it back.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -642,6 +643,9 @@ namespace Android.App
 		public static IReadOnlyList<Activity> Activities { get { lock (gate) return stack.ToList(); } }
 		public static Activity CurrentActivity { get { lock (gate) return stack.LastOrDefault(a => !a._finished); } }
 		public static IReadOnlyList<Dialog> Dialogs { get { lock (gate) return dialogs.ToList(); } }
+		/// <summary>The intents the app handed to other apps of the phone, in turn.</summary>
+		public static IReadOnlyList<Intent> OtherApps { get { lock (gate) return otherApps.ToList(); } }
+		static readonly List<Intent> otherApps = new List<Intent>();
 
 		/// <summary>Creates the application object as Android does at process start and calls its OnCreate.</summary>
 		public static T Start<T>() where T : Application => (T)Start(typeof(T));
@@ -667,7 +671,7 @@ namespace Android.App
 			RunNow(() =>
 			{
 				foreach (var a in Activities.Reverse()) Destroy(a);
-				lock (gate) { dialogs.Clear(); services.Clear(); pending.Clear(); preferences.Clear(); Process++; }
+				lock (gate) { dialogs.Clear(); services.Clear(); pending.Clear(); preferences.Clear(); providers.Clear(); otherApps.Clear(); Process++; }
 				return 0;
 			});
 			dataDir = null;
@@ -801,6 +805,13 @@ namespace Android.App
 			RunOnUiThread(() =>
 			{
 				var type = ResolveActivity(intent);
+				if (type == null && (intent.Data != null || intent.Package != null))
+				{
+					// Not one of the app's own screens: the phone hands it to the other app that takes it (a store, a browser …).
+					lock (gate) otherApps.Add(intent);
+					Output("host: to another app: " + intent.Action + " " + (intent.Data?.ToString() ?? intent.Package));
+					return;
+				}
 				if (type == null) { Output("host: no activity for " + (intent.Component?.ClassName ?? intent.Action)); return; }
 				var attr = type.GetCustomAttribute<ActivityAttribute>();
 				var top = CurrentActivity;

@@ -336,7 +336,8 @@ namespace Android.Content
 		public void NotifyChange(Android.Net.Uri uri, Android.Database.ContentObserver observer) { }
 		public Stream OpenInputStream(Android.Net.Uri uri) => File.OpenRead(uri.Path);
 		public Stream OpenOutputStream(Android.Net.Uri uri) => File.Create(uri.Path);
-		public Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) => null;
+		public Android.Database.ICursor Query(Android.Net.Uri uri, string[] projection, string selection, string[] selectionArgs, string sortOrder) =>
+			AndroidHost.Provider(uri)?.Query(uri, projection, selection, selectionArgs, sortOrder);
 		public string GetType(Android.Net.Uri uri) => null;
 		/// <summary>Inserts through the app's own provider of the URI's authority (the host knows the app's providers).</summary>
 		public Android.Net.Uri Insert(Android.Net.Uri uri, ContentValues values) => AndroidHost.Provider(uri)?.Insert(uri, values);

@@ -31,7 +31,8 @@ namespace Android.Net
         // Added for part 007: the parts a content provider and file URIs read.
         System.Uri Parsed { get { System.Uri u; return System.Uri.TryCreate(text, System.UriKind.Absolute, out u) ? u : null; } }
         public string Scheme { get { var u = Parsed; return u == null ? null : u.Scheme; } }
-        public string Authority { get { var u = Parsed; return u == null ? null : u.Authority; } }
+        // As written: a provider's authority keeps its case (System.Uri would lower it).
+        public string Authority { get { var i = text.IndexOf("://", System.StringComparison.Ordinal); if (Parsed == null || i < 0) return null; var rest = text.Substring(i + 3); var end = rest.IndexOfAny(new[] { '/', '?', '#' }); return end < 0 ? rest : rest.Substring(0, end); } }
         public string Host { get { var u = Parsed; return u == null ? null : u.Host; } }
         public string Path { get { var u = Parsed; return u == null ? text : System.Uri.UnescapeDataString(u.AbsolutePath); } }
         public string LastPathSegment { get { var p = (Path ?? "").TrimEnd('/'); var i = p.LastIndexOf('/'); return i < 0 ? p : p.Substring(i + 1); } }

@@ -174,11 +174,14 @@ namespace Stubs.Server
         /// <summary>
         /// The tenant's migration state (seed "migration": status; startDate, endDate and logoutAt in epoch ms), sent as the back end
         /// does with every response: MIGRATION_STATUS, with the dates while it is READY_FOR_EXECUTION and the milliseconds left
-        /// before the forced logout while it is IN_PROGRESS.
+        /// before the forced logout while it is IN_PROGRESS. A list of such states is the migration's course: the last one whose
+        /// "from" (epoch ms) has passed is in force.
         /// </summary>
         static void MigrationHeaders(HttpContext context)
         {
             var migration = context.Store().Setting("migration");
+            if (migration is JArray course)
+                migration = course.LastOrDefault(m => (m.Value<long?>("from") ?? 0) <= NowMs());
             string status = S(migration, "status");
             if (Blank(status))
                 return;

@@ -1,5 +1,6 @@
 // Entry point of the local server (stubs/Server). It stands in for the app's REST back end (working replacement), the sign-in
-// service (plain stand-in) and the IoT ingest of active tracking (working replacement). Start it with
+// service (plain stand-in), the IoT ingest of active tracking (working replacement) and the newer app's credential store (plain
+// stand-in). Start it with
 //   dotnet run --project stubs/Server -- --urls http://127.0.0.1:5080
 // and point the app's local-server setting at 127.0.0.1:5080. An optional "--seed <file>" names another seed file.
 using System;

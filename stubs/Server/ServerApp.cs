@@ -1,5 +1,6 @@
-// Builds the local server (stubs/Server): the app's REST back end (working replacement), the sign-in service (plain stand-in)
-// and the IoT ingest of active tracking (working replacement), all under /cirrusapi/service/ on 127.0.0.1.
+// Builds the local server (stubs/Server): the app's REST back end (working replacement), the sign-in service (plain stand-in),
+// the IoT ingest of active tracking (working replacement) and the newer app's credential store (plain stand-in), all under
+// /cirrusapi/service/ on 127.0.0.1.
 // Tests start it in-process with ServerApp.StartAsync() and read what it stored through ServerApp.StoreOf(app).
 using System;
 using System.IO;
@@ -53,6 +54,7 @@ namespace Stubs.Server
             SignInEndpoints.Map(service);
             ActiveTrackingEndpoints.Map(service);
             BackendEndpoints.Map(service);
+            CredentialStoreEndpoints.Map(service);
             return app;
         }
 

@@ -63,6 +63,7 @@ namespace OnTrack.Tests.Sync
             Phone.Dispose();
             OTConfiguration.CONSUMER_KEY = string.Empty;
             OTConfiguration.APPID = string.Empty;
+            OTConfiguration.AM3_BASE_URL = OTConfiguration.AM3_CREDENTIAL_STORAGE_BASIC_AUTH_USER = OTConfiguration.AM3_APPLICATION_ID = string.Empty;
         }
     }
 }

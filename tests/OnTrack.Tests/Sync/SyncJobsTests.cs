@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Text;
 using System.Threading.Tasks;
 using Android.App;
 using Android.Support.Design.Widget;
@@ -10,6 +12,7 @@ using Newtonsoft.Json.Linq;
 using OnTrack.DataAccessLayer;
 using OnTrack.DataLayer;
 using OnTrack.Droid;
+using OnTrack.Droid.Code.Utility;
 using OnTrack.Droid.Views;
 using OnTrack.ServiceLayer;
 using OnTrack.Tests.Start;
@@ -146,6 +149,32 @@ namespace OnTrack.Tests.Sync
 
             Assert.True(Phone.Until(() => phone.Phone.Find(0, AppResources.ResourceManager.GetString(text)) != null));
             Assert.IsType<LoginView>(AndroidHost.CurrentActivity);
+        }
+
+        /// <summary>Signed out after the migration succeeded, tech1 signs in again: the success screen sends the nonce and the
+        /// encrypted credentials to the credential store, hands the nonce and pad to the newer app through the app's provider and
+        /// opens it (its store page, as it is not installed); the pad recovers the credentials the store keeps.</summary>
+        [Fact]
+        public async Task MigrationSuccessHandsTheCredentialsToTheNewerApp()
+        {
+            await using var phone = await HomeAsync();
+            OTConfiguration.APPID = "<APP_ID_1>";
+            OTConfiguration.AM3_BASE_URL = phone.Server.Urls.First() + "/cirrusapi/service/";
+            OTConfiguration.AM3_CREDENTIAL_STORAGE_BASIC_AUTH_USER = "am3";
+            OTConfiguration.AM3_APPLICATION_ID = "com.elteza.am3";
+            phone.Store.Seed["migration"] = new JObject { ["status"] = "SUCCESS" };
+            phone.Phone.Tap(Id.title, AppResources.logout);
+            phone.Phone.Tap(Id.confirm_button_id);
+            phone.Phone.SignIn();
+
+            Assert.True(Phone.Until(() => AndroidHost.OtherApps.Count > 0));
+            Assert.Equal("market://details?id=com.elteza.am3", AndroidHost.OtherApps.Single().Data.ToString());
+            var kept = phone.Store.All("mobileCredentials").Single();
+            using var shared = AndroidHost.ContentResolver.Query(CredentialSharingContentProvider.CONTENT_URI, null, null, null, null);
+            Assert.True(shared.MoveToFirst());
+            Assert.Equal(kept.Value<string>("nonce"), Encoding.UTF8.GetString(Convert.FromBase64String(shared.GetString(shared.GetColumnIndex("nonce")))));
+            var pad = Convert.FromBase64String(shared.GetString(shared.GetColumnIndex("otp")));
+            Assert.Equal("tech1:OnTrack#1", Encoding.UTF8.GetString(Convert.FromBase64String(kept.Value<string>("encryptedCredentials")).Select((b, n) => (byte)(b ^ pad[n % pad.Length])).ToArray()));
         }
     }
 }
