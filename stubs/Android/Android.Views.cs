@@ -323,6 +323,7 @@ namespace Android.Views
 
 		public virtual bool RequestFocus()
 		{
+			if (!Enabled || !Focusable) return false;
 			if (IsFocused) return true;
 			var window = (RootView as DecorView)?.Window;
 			window?.Focus(this);

@@ -168,9 +168,11 @@ namespace Android.Widget
 			AfterTextChanged?.Invoke(this, new AfterTextChangedEventArgs(editable));
 		}
 
-		/// <summary>Typing: the text passes the input filters (length, digits) as it would from the keyboard.</summary>
+		/// <summary>Typing: the text passes the input filters (length, digits) as it would from the keyboard; a field that is
+		/// not enabled or not focusable takes no typing, as the keyboard never reaches it.</summary>
 		public void Type(string typed)
 		{
+			if (!Enabled || !Focusable) throw new InvalidOperationException("the field takes no typing");
 			ICharSequence result = new Java.Lang.String(typed);
 			foreach (var f in filters)
 			{

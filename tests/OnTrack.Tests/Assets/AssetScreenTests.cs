@@ -82,7 +82,8 @@ namespace OnTrack.Tests.Assets
         {
             Tap("Add item");
             Tap(AppResources.generic_asset);
-            Type(AppResources.add_scan_code, "AT-9001");
+            // The scan code field takes no typing on this phone (the reader fills it); the alternate code does.
+            Type(AppResources.enter_alternate_code, "ALT-9001");
             Tap("Next");
             Tap("floatingbutton");
             void Pick(string field, string row) { Tap(field); Tap(row); Assert.True(Until(() => Top is AssetDetailView)); }
@@ -94,8 +95,8 @@ namespace OnTrack.Tests.Assets
 
             Tap("floatingbutton");
 
-            Assert.True(Until(() => Store.Find("assets", "scanCode", "AT-9001") != null));
-            var added = Store.Find("assets", "scanCode", "AT-9001");
+            Assert.True(Until(() => Store.Find("assets", "alternateCode", "ALT-9001") != null));
+            var added = Store.Find("assets", "alternateCode", "ALT-9001");
             Assert.Equal(new[] { "5002", "4002", "Drills", "3001", "Cage 3", "BX-9" },
                 new[] { "assetManufacturerId", "assetTypeId", "assetTypeName", "defaultLocationId", "storageLocation", "model" }.Select(f => added.Value<string>(f)));
         }
@@ -110,11 +111,12 @@ namespace OnTrack.Tests.Assets
             Menu("1"); // edit
             Tap("label_tf_textfield"); // the status, the form's first field
             Tap("BRK");
-            Type("AT-0001", new string('7', 40));
+            // The alternate code, as the scan code takes no typing on this phone.
+            Type("SN-HD500-1", new string('7', 60));
             Tap("floatingbutton");
-            Assert.Equal(AppResources.enter_valid_scan_code, Toast);
+            Assert.Equal(AppResources.enter_valid_alternate_code, Toast);
 
-            Type(new string('7', 40), "AT-0001");
+            Type(new string('7', 60), "SN-HD500-1");
             Tap("floatingbutton");
 
             Assert.True(Until(() => Store.Find("assets", "assetId", "7001").Value<string>("assetStatusId") == "2"));
