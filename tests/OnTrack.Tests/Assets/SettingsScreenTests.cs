@@ -12,6 +12,8 @@ namespace OnTrack.Tests.Assets
         public void EuPrivacyPolicyOpensInTheBrowser()
         {
             Phone.Tap(Id.title, AppResources.settings);
+            // the help row (its address, as the configuration names no help page) shows once the addresses are fetched
+            Sees("http://127.0.0.1/docs/mobile-help.pdf");
             Phone.Tap(Id.label_textview, AppResources.eu_privacy_policy);
 
             Assert.True(Phone.Until(() => Output.Contains("[browser] https://www.privacy-policy.example/privacy.aspx")), Output);
