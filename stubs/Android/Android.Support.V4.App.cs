@@ -328,20 +328,18 @@ namespace Android.Support.V4.App
 		/// <summary>Undoes the last back-stack transaction: its added fragments go, the ones it replaced come back.</summary>
 		public void PopBackStack() => AndroidHost.RunOnUiThread(() => PopOne());
 		public void PopBackStack(string name, int flags) => AndroidHost.RunOnUiThread(() => PopTo(name, flags));
-		public void PopBackStack(int id, int flags) => AndroidHost.RunOnUiThread(() => { while (backStack.Count > 0 && PopOne()) { } });
-		public bool PopBackStackImmediate() => AndroidHost.RunNow(PopOne);
+		public void PopBackStack(int id, int flags) => AndroidHost.RunOnUiThread(() => PopDownTo(0));
+		public bool PopBackStackImmediate() => AndroidHost.RunNow(() => PopOne());
 		public bool PopBackStackImmediate(int id, int flags) => AndroidHost.RunNow(() => PopToId(id, flags));
 		public bool PopBackStackImmediate(string name, int flags) => AndroidHost.RunNow(() => PopTo(name, flags));
 
 		bool PopTo(string name, int flags)
 		{
 			if (name == null && flags == 0) return PopOne();
-			if (name == null) { bool any = backStack.Count > 0; while (backStack.Count > 0) PopOne(); return any; }
+			if (name == null) return PopDownTo(0);
 			var index = backStack.FindLastIndex(b => b.tx.backStackName == name);
 			if (index < 0) return false;
-			bool inclusive = (flags & PopBackStackInclusive) != 0;
-			while (backStack.Count > (inclusive ? index : index + 1)) PopOne();
-			return true;
+			return PopDownTo((flags & PopBackStackInclusive) != 0 ? index : index + 1);
 		}
 
 		public const int PopBackStackInclusive = 1;
@@ -349,12 +347,19 @@ namespace Android.Support.V4.App
 		bool PopToId(int id, int flags)
 		{
 			if (id < 0 || id >= backStack.Count) return false;
-			bool inclusive = (flags & PopBackStackInclusive) != 0;
-			while (backStack.Count > (inclusive ? id : id + 1)) PopOne();
-			return true;
+			return PopDownTo((flags & PopBackStackInclusive) != 0 ? id : id + 1);
 		}
 
-		bool PopOne()
+		/// <summary>Pops the entries above that count as one change: the listeners hear of it once, at its end, as on the phone.</summary>
+		bool PopDownTo(int count)
+		{
+			bool any = false;
+			while (backStack.Count > count) any = PopOne(false);
+			if (any) Changed();
+			return any;
+		}
+
+		bool PopOne(bool report = true)
 		{
 			if (backStack.Count == 0) return false;
 			var (tx, removed) = backStack[backStack.Count - 1];
@@ -362,9 +367,14 @@ namespace Android.Support.V4.App
 			foreach (var (op, container, fragment, tag) in Enumerable.Reverse(tx.ops))
 				if (op == "add" || op == "replace") Remove(fragment);
 			foreach (var (fragment, container) in removed) Add(fragment, container, fragment.Tag);
+			if (report) Changed();
+			return true;
+		}
+
+		void Changed()
+		{
 			foreach (var l in listeners.ToList()) l.OnBackStackChanged();
 			if (activity != null) AndroidHost.BuildOptionsMenu(activity);
-			return true;
 		}
 
 		internal void ForEachAdded(Action<Fragment> action) { foreach (var f in fragments.Where(f => f.IsAdded).ToList()) action(f); }

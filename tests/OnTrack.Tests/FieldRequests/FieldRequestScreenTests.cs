@@ -70,5 +70,30 @@ namespace OnTrack.Tests.FieldRequests
             Assert.True(Phone.Until(() => Store.Find("toolRequests", "transactionId", "FR-1001").Value<string>("rowStatus") == "D"));
             Sees(AppResources.field_request_history_empty);
         }
+
+        /// <summary>Home → field request → the seeded request's row menu → copy: its items make a new request, sent to the
+        /// store man; then Home alone, no screen left stacked over it.</summary>
+        [Fact]
+        public void CopiedRequestIsSentAndHomeShows()
+        {
+            Phone.Tap(Id.title, AppResources.field_request);
+            Sees("Riverside saws");
+            Phone.Tap(Id.right_icon);
+            Phone.Tap(AppResources.copy_request);
+            Shows<FieldRequestItemsView>();
+            Phone.Tap(Id.floatingbutton);
+            Phone.Tap(Id.label_tf_textfield, AppResources.select_employee);
+            Phone.Tap("Sam Store");
+            Phone.Tap(Id.label_tf_textfield, AppResources.select_date);
+            Phone.Tap("OK");
+            Phone.Tap(Id.floatingbutton);
+
+            Assert.True(Phone.Until(() => Store.All("toolRequests").Count == 2));
+            var copy = Store.All("toolRequests").Single(r => r.Value<string>("transactionId") != "FR-1001");
+            Assert.Equal(("2003", "Circular saw 1400W"), (copy.Value<string>("sendToEmployeeId"), copy["toolRequests"].Single().Value<string>("description")));
+            Shows<HomeView>();
+            System.Threading.Thread.Sleep(1000);
+            Assert.Equal(0, ((MainContainerView)AndroidHost.CurrentActivity).SupportFragmentManager.BackStackEntryCount);
+        }
     }
 }
