@@ -177,7 +177,7 @@ namespace OnTrack
 			if (CanConfirmDelivery ()) {
 				employeeSelectionType = OTConstants.EmployeeSelectionType.EST_ConfirmDeliverySignee;		
 			}
-			ShowViewModel<ResponsiblePersonSelectionViewModel> (new { EmployeeSelectionType = employeeSelectionType, additionalListOfEmployees = AdditionalListOfEmployees });
+			ShowViewModel<ResponsiblePersonSelectionViewModel> (new { EmployeeSelectionType = employeeSelectionType, AdditionalEmployeeIdsString = AdditionalListOfEmployees });
 		}
 
 		private void OnSigneeSelectedMessage(ResponsiblePersonSelectedMessage msg){

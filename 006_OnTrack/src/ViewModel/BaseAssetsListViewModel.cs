@@ -120,14 +120,14 @@ namespace OnTrack.ViewModel
                     {
                         dialogAction = "ShowDialoug",
                         quantityCriteria = QuantityCriteria.INVENTORY_QUANTITY,
-                        scanCode = CurrentSelectedItem.ScanCode,
-                        alternateCode = CurrentSelectedItem.AlternateCode,
-                        assetCategoryId = CurrentSelectedItem.AssetCategoryId,
-                        isEditMode = true,
-                        quantity = CurrentSelectedItem.InventoryQty,
-                        manufacturerAndModel = CurrentSelectedItem.ManufacturerAndModelString,
-                        descriptions = CurrentSelectedItem.Descriptions,
-                        measuredUnit = CurrentSelectedItem.MeasuredUnit
+                        ScanCode = CurrentSelectedItem.ScanCode,
+                        AlternateCode = CurrentSelectedItem.AlternateCode,
+                        AssetCategory = CurrentSelectedItem.AssetCategoryId,
+                        isEditing = true,
+                        Quantity = CurrentSelectedItem.InventoryQty,
+                        manufactureModel = CurrentSelectedItem.ManufacturerAndModelString,
+                        description = CurrentSelectedItem.Descriptions,
+                        unit = CurrentSelectedItem.MeasuredUnit
                     });
                 }
             }

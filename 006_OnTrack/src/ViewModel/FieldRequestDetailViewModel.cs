@@ -541,7 +541,7 @@ namespace OnTrack.ViewModel
         {
             currentSelectedItem = item;
             _tokenSendRequestToEmployeeSelected = mvxMessenger.Subscribe<ResponsiblePersonSelectedMessage>(OnSendRequestToEmployeeSelectedMessage);
-            ShowViewModel<ResponsiblePersonSelectionViewModel>(new { selectionType = OTConstants.EmployeeSelectionType.EST_FieldRequestSendToEmployee });
+            ShowViewModel<ResponsiblePersonSelectionViewModel>(new { EmployeeSelectionType = OTConstants.EmployeeSelectionType.EST_FieldRequestSendToEmployee });
         }
 
         private void OnSendRequestToEmployeeSelectedMessage(ResponsiblePersonSelectedMessage obj)
@@ -616,7 +616,7 @@ namespace OnTrack.ViewModel
         {
             currentSelectedItem = item;
             _tokenRequestForEmployeeSelected = mvxMessenger.Subscribe<ResponsiblePersonSelectedMessage>(OnRequestForEmployeeSelectedMessage);
-            ShowViewModel<ResponsiblePersonSelectionViewModel>(new { selectionType = OTConstants.EmployeeSelectionType.EST_FieldRequestRequestForEmployee });
+            ShowViewModel<ResponsiblePersonSelectionViewModel>(new { EmployeeSelectionType = OTConstants.EmployeeSelectionType.EST_FieldRequestRequestForEmployee });
         }
 
         private void OnRequestForEmployeeSelectedMessage(ResponsiblePersonSelectedMessage obj)

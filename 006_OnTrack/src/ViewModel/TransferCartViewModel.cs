@@ -263,7 +263,7 @@ namespace OnTrack.ViewModel
 
         void OpenEditQuantityScreen()
         {
-            ShowViewModel<ConfirmQuantityViewModel>(new { parameter = CurrentTransferCartId , isFailedCart = IsFailedCart });
+            ShowViewModel<ConfirmQuantityViewModel>(new { transferCartId = CurrentTransferCartId , isFailedCart = IsFailedCart });
         }
 
         void ProceedToTransferDetails()
@@ -574,7 +574,7 @@ namespace OnTrack.ViewModel
 
             }else if (obj.selctedActionIndex == 4)
             {
-                ShowViewModel<ValidationErrorsViewModel>(new { parameter = currentSelectedItem.code , parameter2 = CurrentTransferCartId });
+                ShowViewModel<ValidationErrorsViewModel>(new { code = currentSelectedItem.code , transferCartId = CurrentTransferCartId });
             }else if (obj.selctedActionIndex == 6)
             {
 
