@@ -30,14 +30,14 @@ namespace OnTrack.Tests.FieldRequests
             Shows<FieldRequestItemsView>();
             Phone.Tap(Id.floatingbutton);
             Phone.Tap(Id.label_tf_textfield, AppResources.select_employee);
-            Phone.Tap("Sam Store");
+            Phone.Tap("Wendy Crew");
             Phone.Tap(Id.label_tf_textfield, AppResources.select_date);
             Phone.Tap("OK");
             Phone.Tap(Id.floatingbutton);
 
             Assert.True(Phone.Until(() => Store.Find("toolRequests", "itemCount", "2") != null));
             var sent = Store.Find("toolRequests", "itemCount", "2");
-            Assert.Equal("2003", sent.Value<string>("sendToEmployeeId"));
+            Assert.Equal("2002", sent.Value<string>("sendToEmployeeId"));
             Assert.Equal(new[] { "Circular saw 1400W", "Hammer drill 18V" }, sent["toolRequests"].Select(i => i.Value<string>("description")).OrderBy(d => d));
         }
 
@@ -83,14 +83,14 @@ namespace OnTrack.Tests.FieldRequests
             Shows<FieldRequestItemsView>();
             Phone.Tap(Id.floatingbutton);
             Phone.Tap(Id.label_tf_textfield, AppResources.select_employee);
-            Phone.Tap("Sam Store");
+            Phone.Tap("Wendy Crew");
             Phone.Tap(Id.label_tf_textfield, AppResources.select_date);
             Phone.Tap("OK");
             Phone.Tap(Id.floatingbutton);
 
             Assert.True(Phone.Until(() => Store.All("toolRequests").Count == 2));
             var copy = Store.All("toolRequests").Single(r => r.Value<string>("transactionId") != "FR-1001");
-            Assert.Equal(("2003", "Circular saw 1400W"), (copy.Value<string>("sendToEmployeeId"), copy["toolRequests"].Single().Value<string>("description")));
+            Assert.Equal(("2002", "Circular saw 1400W"), (copy.Value<string>("sendToEmployeeId"), copy["toolRequests"].Single().Value<string>("description")));
             Shows<HomeView>();
             System.Threading.Thread.Sleep(1000);
             Assert.Equal(0, ((MainContainerView)AndroidHost.CurrentActivity).SupportFragmentManager.BackStackEntryCount);

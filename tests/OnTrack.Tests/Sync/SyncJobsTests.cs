@@ -159,14 +159,14 @@ namespace OnTrack.Tests.Sync
             OTConfiguration.APPID = "<APP_ID_1>";
             OTConfiguration.AM3_BASE_URL = phone.Server.Urls.First() + "/cirrusapi/service/";
             OTConfiguration.AM3_CREDENTIAL_STORAGE_BASIC_AUTH_USER = "am3";
-            OTConfiguration.AM3_APPLICATION_ID = "com.elteza.am3";
+            OTConfiguration.AM3_APPLICATION_ID = "com.example.am3";
             phone.Store.Seed["migration"] = new JObject { ["status"] = "SUCCESS" };
             phone.Phone.Tap(Id.title, AppResources.logout);
             phone.Phone.Tap(Id.confirm_button_id);
             phone.Phone.SignIn();
 
             Assert.True(Phone.Until(() => AndroidHost.OtherApps.Count > 0));
-            Assert.Equal("market://details?id=com.elteza.am3", AndroidHost.OtherApps.Single().Data.ToString());
+            Assert.Equal("market://details?id=com.example.am3", AndroidHost.OtherApps.Single().Data.ToString());
             var kept = phone.Store.All("mobileCredentials").Single();
             using var shared = AndroidHost.ContentResolver.Query(CredentialSharingContentProvider.CONTENT_URI, null, null, null, null);
             Assert.True(shared.MoveToFirst());
