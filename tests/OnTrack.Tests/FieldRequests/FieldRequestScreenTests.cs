@@ -88,8 +88,8 @@ namespace OnTrack.Tests.FieldRequests
             Phone.Tap("OK");
             Phone.Tap(Id.floatingbutton);
 
-            Assert.True(Phone.Until(() => Store.All("toolRequests").Count == 2));
-            var copy = Store.All("toolRequests").Single(r => r.Value<string>("transactionId") != "FR-1001");
+            Assert.True(Phone.Until(() => Store.All("toolRequests").Count == 3));
+            var copy = Store.All("toolRequests").Single(r => r.Value<string>("transactionId") is not ("FR-1001" or "FR-1002"));
             Assert.Equal(("2002", "Circular saw 1400W"), (copy.Value<string>("sendToEmployeeId"), copy["toolRequests"].Single().Value<string>("description")));
             Shows<HomeView>();
             System.Threading.Thread.Sleep(1000);
