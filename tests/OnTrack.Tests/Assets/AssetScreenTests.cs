@@ -84,6 +84,7 @@ namespace OnTrack.Tests.Assets
             Tap(AppResources.generic_asset);
             // The scan code field takes no typing on this phone (the reader fills it); the alternate code does.
             Type(AppResources.enter_alternate_code, "ALT-9001");
+            Assert.True(Shows("ALT-9001"));
             Tap("Next");
             Tap("floatingbutton");
             void Pick(string field, string row) { Tap(field); Tap(row); Assert.True(Until(() => Top is AssetDetailView)); }
