@@ -643,7 +643,7 @@ namespace Android.App
 
 		/// <summary>The phone's file viewer: it takes a VIEW intent for a content:// file (a FileProvider's URI), reads the file
 		/// through the content resolver and prints what it opens.</summary>
-		public static bool ViewFile(Intent intent)
+		static bool ViewFile(Intent intent)
 		{
 			if (intent.Action != Intent.ActionView || intent.Data?.Scheme != "content") return false;
 			long length;
@@ -843,6 +843,7 @@ namespace Android.App
 			{
 				// The phone's browser opens the address, outside the app.
 				if (ForBrowser(intent)) { Output("[browser] " + intent.Data); return; }
+				if (ViewFile(intent)) return;
 				var type = ResolveActivity(intent);
 				if (type == null && (intent.Data != null || intent.Package != null))
 				{

@@ -61,7 +61,7 @@ namespace Android.Content
 		public virtual Resources.Theme Theme => new Resources.Theme();
 
 		public virtual Java.Lang.Object GetSystemService(string name) => AndroidHost.GetSystemService(this, name);
-		public virtual void StartActivity(Intent intent) { if (!AndroidHost.ViewFile(intent)) AndroidHost.StartActivity(this, intent, -1); }
+		public virtual void StartActivity(Intent intent) => AndroidHost.StartActivity(this, intent, -1);
 		public virtual void StartActivity(Type type) => StartActivity(new Intent(this, type));
 		public virtual ComponentName StartService(Intent service) => AndroidHost.StartService(this, service);
 		public virtual ComponentName StartForegroundService(Intent service) => AndroidHost.StartService(this, service);
