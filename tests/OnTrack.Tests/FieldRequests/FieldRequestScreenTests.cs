@@ -12,7 +12,18 @@ namespace OnTrack.Tests.FieldRequests
     {
         void Shows<TScreen>() => Assert.True(Phone.Until(() => ((MainContainerView)AndroidHost.CurrentActivity).GetTopFragment() is TScreen));
 
-        /// <summary>Home → field request → two items searched and added → details: sent to the store man, needed today.</summary>
+        /// <summary>The request's items → its details: sent to Wendy Crew, who uses the app, needed today.</summary>
+        void SendToWendyNeededToday()
+        {
+            Phone.Tap(Id.floatingbutton);
+            Phone.Tap(Id.label_tf_textfield, AppResources.select_employee);
+            Phone.Tap("Wendy Crew");
+            Phone.Tap(Id.label_tf_textfield, AppResources.select_date);
+            Phone.Tap("OK");
+            Phone.Tap(Id.floatingbutton);
+        }
+
+        /// <summary>Home → field request → two items searched and added → details: sent to Wendy Crew, needed today.</summary>
         [Fact]
         public void RequestWithTwoItemsIsSent()
         {
@@ -28,12 +39,7 @@ namespace OnTrack.Tests.FieldRequests
             Phone.Tap(Id.btnOk);
             Phone.Tap(Id.floatingbutton);
             Shows<FieldRequestItemsView>();
-            Phone.Tap(Id.floatingbutton);
-            Phone.Tap(Id.label_tf_textfield, AppResources.select_employee);
-            Phone.Tap("Wendy Crew");
-            Phone.Tap(Id.label_tf_textfield, AppResources.select_date);
-            Phone.Tap("OK");
-            Phone.Tap(Id.floatingbutton);
+            SendToWendyNeededToday();
 
             Assert.True(Phone.Until(() => Store.Find("toolRequests", "itemCount", "2") != null));
             var sent = Store.Find("toolRequests", "itemCount", "2");
@@ -71,8 +77,8 @@ namespace OnTrack.Tests.FieldRequests
             Sees(AppResources.field_request_history_empty);
         }
 
-        /// <summary>Home → field request → the seeded request's row menu → copy: its items make a new request, sent to the
-        /// store man; then Home alone, no screen left stacked over it.</summary>
+        /// <summary>Home → field request → the seeded request's row menu → copy: its items make a new request, sent to
+        /// Wendy Crew; then Home alone, no screen left stacked over it.</summary>
         [Fact]
         public void CopiedRequestIsSentAndHomeShows()
         {
@@ -81,12 +87,7 @@ namespace OnTrack.Tests.FieldRequests
             Phone.Tap(Id.right_icon);
             Phone.Tap(AppResources.copy_request);
             Shows<FieldRequestItemsView>();
-            Phone.Tap(Id.floatingbutton);
-            Phone.Tap(Id.label_tf_textfield, AppResources.select_employee);
-            Phone.Tap("Wendy Crew");
-            Phone.Tap(Id.label_tf_textfield, AppResources.select_date);
-            Phone.Tap("OK");
-            Phone.Tap(Id.floatingbutton);
+            SendToWendyNeededToday();
 
             Assert.True(Phone.Until(() => Store.All("toolRequests").Count == 3));
             var copy = Store.All("toolRequests").Single(r => r.Value<string>("transactionId") is not ("FR-1001" or "FR-1002"));
