@@ -48,21 +48,27 @@ namespace OnTrack.Tests.Transfer
             Assert.Contains(screws, i => (string)i["locationId"] == "3001" && (string)i["measuredQty"] == "37");
         }
 
+        /// <summary>Home → transfer → the drill searched → to the location with that code, its manager (Wendy Crew) signing.</summary>
+        void SendDrillTo(string locationCode)
+        {
+            Phone.Tap(Id.title, AppResources.transfer);
+            Search("AT-0001");
+            Sees("AT-0001 / SN-HD500-1");
+            Phone.Tap(Id.floatingbutton);
+            Phone.Tap(AppResources.select_destination_location);
+            Search(locationCode);
+            Sees("Wendy Crew");
+            Phone.Tap(Id.switchCheckboxlabel);
+            Phone.Tap(Id.floatingbutton);
+        }
+
         /// <summary>The drill to the van while the back end works on the transfer: the queue shows it, a tap gives the app's
         /// message, and once the server is done the queue, opened again, asks about it and lets it go.</summary>
         [Fact]
         public void TransferWaitsInTheQueueWhileTheServerWorksOnIt()
         {
             Store.Seed["transferWorkSeconds"] = 600;
-            Phone.Tap(Id.title, AppResources.transfer);
-            Search("AT-0001");
-            Sees("AT-0001 / SN-HD500-1");
-            Phone.Tap(Id.floatingbutton);
-            Phone.Tap(AppResources.select_destination_location);
-            Search("LOC-VAN7");
-            Sees("Wendy Crew");
-            Phone.Tap(Id.switchCheckboxlabel);
-            Phone.Tap(Id.floatingbutton);
+            SendDrillTo("LOC-VAN7");
 
             Sees("To location : Service Van 7 (VAN-7)");
             Assert.Contains(AppResources.transfer_executed, Output);
@@ -83,15 +89,7 @@ namespace OnTrack.Tests.Transfer
         public void TransferToAYardTheServerNoLongerKnowsComesBackFailed()
         {
             Db.Insert(new DBLocations { LocationID = "3999", LocName = "Closed yard", LocScanCode = "LOC-YARD", LocStateCode = "ACTLOC", LocCategoryCode = "WAR", ParentLocID = "3999", LocManagerID = "2002" });
-            Phone.Tap(Id.title, AppResources.transfer);
-            Search("AT-0001");
-            Sees("AT-0001 / SN-HD500-1");
-            Phone.Tap(Id.floatingbutton);
-            Phone.Tap(AppResources.select_destination_location);
-            Search("LOC-YARD");
-            Sees("Wendy Crew");
-            Phone.Tap(Id.switchCheckboxlabel);
-            Phone.Tap(Id.floatingbutton);
+            SendDrillTo("LOC-YARD");
 
             Sees(AppResources.CIR1003);
             Assert.Equal("3999", Db.GetFailedTransferCarts().Single().transferToLocation);
