@@ -1,5 +1,5 @@
-// Stands in for Mono.Android's Android.Net (Uri, WiFi lock modes).
-// Plain stand-in of the phone: a Uri keeps its text.
+// Stands in for Mono.Android's Android.Net (Uri, WiFi lock modes, connectivity).
+// Plain stand-in of the phone: a Uri keeps its text; the network is on until switched off (the host's `network off`).
 namespace Android.Net
 {
     public enum WifiMode
@@ -57,6 +57,17 @@ namespace Android.Net
     {
         public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
         public NetworkInfo ActiveNetworkInfo { get; set; } = new NetworkInfo();
+
+        /// <summary>The phone's network, as a person switches airplane mode; a change is told to the app through the connectivity broadcast.</summary>
+        public void Switch(bool on)
+        {
+            if (ActiveNetworkInfo.IsConnected == on) return;
+            ActiveNetworkInfo.IsConnected = on;
+            Android.App.AndroidHost.SendBroadcast(Android.App.Application.Context, new Android.Content.Intent(ConnectivityAction));
+        }
+
+        /// <summary>Whether the phone has a network now (true where no phone runs).</summary>
+        public static bool PhoneIsConnected => ((ConnectivityManager)Android.App.Application.Context?.GetSystemService(Android.Content.Context.ConnectivityService))?.ActiveNetworkInfo.IsConnected ?? true;
     }
 
     public class NetworkInfo : Java.Lang.Object

@@ -1,7 +1,10 @@
 // Stands in for ModernHttpClient (namespace ModernHttpClient): a working replacement. NativeMessageHandler is
 // the framework's HttpClientHandler, with caching switched off on request and an opt-in that accepts any
-// server certificate (the emulator setting the app names).
+// server certificate (the emulator setting the app names). As the phone's own HTTP stack, it reaches no host while the
+// phone has no network (the host's `network off`).
 using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
 
 namespace ModernHttpClient
 {
@@ -19,6 +22,13 @@ namespace ModernHttpClient
         public void EnableUntrustedCertificates()
         {
             ServerCertificateCustomValidationCallback = DangerousAcceptAnyServerCertificateValidator;
+        }
+
+        protected override Task<HttpResponseMessage> SendAsync(HttpRequestMessage request, CancellationToken cancellationToken)
+        {
+            if (!Android.Net.ConnectivityManager.PhoneIsConnected)
+                throw new HttpRequestException("Unable to resolve host \"" + request.RequestUri?.Host + "\": no network");
+            return base.SendAsync(request, cancellationToken);
         }
     }
 }

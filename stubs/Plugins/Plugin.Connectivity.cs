@@ -1,7 +1,8 @@
 // Stands in for Xam.Plugin.Connectivity's Plugin.Connectivity (CrossConnectivity.Current).
-// Plain stand-in of the phone's network state: connected over WiFi unless set otherwise.
+// Plain stand-in of the phone's network state: the phone's connectivity service, connected over WiFi until switched off.
 using System;
 using System.Collections.Generic;
+using Android.Net;
 using Plugin.Connectivity.Abstractions;
 
 namespace Plugin.Connectivity
@@ -18,7 +19,7 @@ namespace Plugin.Connectivity
 
     public class ConnectivityImplementation : IConnectivity
     {
-        public bool IsConnected { get; set; } = true;
-        public IEnumerable<ConnectionType> ConnectionTypes { get; set; } = new List<ConnectionType> { ConnectionType.WiFi };
+        public bool IsConnected => ConnectivityManager.PhoneIsConnected;
+        public IEnumerable<ConnectionType> ConnectionTypes => IsConnected ? new[] { ConnectionType.WiFi } : new ConnectionType[0];
     }
 }

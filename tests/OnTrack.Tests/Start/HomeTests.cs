@@ -84,6 +84,33 @@ namespace OnTrack.Tests.Start
             }
         }
 
+        [Fact]
+        public void IdentifyWaitsForThePhonesNetwork()
+        {
+            using (var phone = new Phone())
+            {
+                SignInToHome(phone);
+                phone.Tap(Id.nexttextview, AppResources.next);
+                phone.Tap(Id.nexttextview, AppResources.done);
+                Assert.True(Phone.Until(() => Top() is HomeView));
+                var network = (Android.Net.ConnectivityManager)AndroidHost.Application.GetSystemService(Android.Content.Context.ConnectivityService);
+                try
+                {
+                    // Airplane mode: the app hears of it through its connectivity receiver, and Home's Identify is off.
+                    AndroidHost.RunOnUiThread(() => network.Switch(false));
+                    phone.Tap(Id.title, AppResources.identify_item);
+                    System.Threading.Thread.Sleep(1000);
+                    Assert.IsType<HomeView>(Top());
+                }
+                finally
+                {
+                    AndroidHost.RunOnUiThread(() => network.Switch(true));
+                }
+                phone.Tap(Id.title, AppResources.identify_item);
+                Assert.True(Phone.Until(() => AndroidHost.Activities.OfType<MainContainerView>().Single().SupportFragmentManager.Fragments.Any(f => f is IdentifyView)));
+            }
+        }
+
         /// <summary>Sign-in on a phone whose set-up is done: Home, with the release notes of a new version over it.</summary>
         void SignInToHome(Phone phone)
         {
