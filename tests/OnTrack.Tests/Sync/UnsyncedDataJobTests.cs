@@ -9,6 +9,7 @@ using OnTrack.DataLayer;
 using OnTrack.Model.BackgroundJobsLayer;
 using OnTrack.ServiceLayer;
 using OnTrack.ViewModel.DataModels;
+using Stubs.Server;
 using Xunit;
 
 namespace OnTrack.Tests.Sync
@@ -79,20 +80,24 @@ namespace OnTrack.Tests.Sync
         }
 
         [Fact]
-        public async Task EditIsSentAndAFailedEditIsDropped()
+        public async Task EditHeldWhileTheServerCannotBeReachedIsSentOnceItAnswers()
         {
             var db = Mvx.Resolve<IDBManagerService>();
-            var edit = new AssetHolder { assetId = "7001", ScanCode = "AT-0001", AssetNotes = "Chuck replaced", AttachmentRequests = new List<AttachmentImgInfo>() };
-            var unknown = new AssetHolder { assetId = "9999", ScanCode = "AT-9999", AttachmentRequests = new List<AttachmentImgInfo>() };
-            db.Insert(Row(3, edit));
-            db.Insert(Row(3, unknown));
+            db.Insert(Row(3, new AssetHolder { assetId = "7001", ScanCode = "AT-0001", AssetNotes = "Chuck replaced", AttachmentRequests = new List<AttachmentImgInfo>() }));
+            var url = Server.Urls.First();
+            await Server.StopAsync();
 
             await Mvx.Resolve<IOTJobManagerService>().ExecuteJob(typeof(OTUnsyncedDataJob));
+            Assert.Single(db.GetUnsyncData(true));
 
-            Assert.Equal("Chuck replaced", Store.Find("assets", "assetId", "7001").Value<string>("assetNotes"));
-            // The server refused the second (no such asset); unlike an added asset, an edit is not kept for another try.
-            Assert.Equal(2, Store.Received("mobile/asset/edit").Count);
+            // The server back on its address, knowing nothing of the app's token until the app signs in again.
+            Server = ServerApp.Build(new[] { "--urls", url, "--hostBuilder:reloadConfigOnChange=false" });
+            Store = ServerApp.StoreOf(Server);
+            await Server.StartAsync();
+            await Mvx.Resolve<IOTJobManagerService>().ExecuteJob(typeof(OTUnsyncedDataJob));
+
             Assert.Empty(db.GetUnsyncData(true));
+            Assert.Equal("Chuck replaced", Store.Find("assets", "assetId", "7001").Value<string>("assetNotes"));
         }
 
         [Fact]

@@ -222,17 +222,12 @@ namespace OnTrack.Model.BackgroundJobsLayer
 									}
 								};
 								editAssetRequest.FailedRequest += (object sender, ServiceLayer.ErrorResponseEventArg eventArgs) => {
+									// As with new assets, only the CIR901 error removes the record;
+									// other failures leave it stored so a later run tries again.
 									if (eventArgs?.ErrorData?.Equals("CIR901") == true) {
 										string notificationTitle = (!string.IsNullOrEmpty (_asset.ScanCode)) ? _asset.ScanCode : _asset.AlternateCode;
-										// No record is passed here, so the edit is removed by the
-										// delete that follows, not inside the handler.
-										HandleUnauthorizedAccessError (null, "CREATEXAM", notificationTitle);
-										return;
+										HandleUnauthorizedAccessError (UnsyncedData, "CREATEXAM", notificationTitle);
 									}
-									// Unlike new assets and transfers, a failed edit is dropped
-									// whatever the error, so it is never retried.
-									mDBManagerService.Delete (UnsyncedData);
-									Mvx.Resolve<IMvxMessenger> ().Publish (new UnsyncChangedMessage (this, true));
 								};
 								await mAPIManagerService.ProcessRequest (editAssetRequest);
 							} catch (Exception ex) {
