@@ -105,9 +105,6 @@ namespace OnTrack
 		[JsonProperty("comments")]
 		public string comments { get; set; }
 
-		/// <summary>
-		/// Has no JsonProperty, so it binds only to a JSON key matching the property name.
-		/// </summary>
 		public string Notes{ get; set; }
 
 		[JsonProperty("costAmount")]

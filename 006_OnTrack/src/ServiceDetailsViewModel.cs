@@ -106,10 +106,10 @@ namespace OnTrack
 
 					FormItemSource.Add(serviceDetailsHeaderItem);
 
-					if (!string.IsNullOrEmpty(assetService.Notes))
+					if (!string.IsNullOrEmpty(assetService.comments))
 					{
 						var serviceNotes = new TableHeaderItem { Title = AppResources.notes };
-						serviceNotes.Add(new TableViewItem { Title = AppResources.notes, Text = assetService.Notes, TextInBold = false, TableCellType = TableCellTypes.LabelTableViewCell.ToString() });
+						serviceNotes.Add(new TableViewItem { Title = AppResources.notes, Text = assetService.comments, TextInBold = false, TableCellType = TableCellTypes.LabelTableViewCell.ToString() });
 						FormItemSource.Add(serviceNotes);
 					}
 
