@@ -699,8 +699,11 @@ namespace Stubs.Server
                 if (source == null)
                     return;
                 double have = ParseQty(S(source, "measuredQty"));
-                double want = ParseQty(S(request, "measuredQty"));
-                if (want <= 0 || want > have)
+                // A line with no quantity moves all on hand; one of 0 moves none.
+                double want = ParseQty(S(request, "measuredQty") ?? S(source, "measuredQty"));
+                if (want <= 0)
+                    return;
+                if (want > have)
                     want = have;
                 if (want >= have)
                     AddDeparture(store, asset, source, toLocation, toEmployee);
