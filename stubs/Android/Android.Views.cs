@@ -105,6 +105,8 @@ namespace Android.Views
 			if (index < 0 || index > children.Count) children.Add(child); else children.Insert(index, child);
 			child.Parent = this;
 			OnViewAdded(child);
+			// A view added to a laid-out one is laid out by the next pass, as the phone's requestLayout asks.
+			if (IsLaidOut) AndroidHost.RunOnUiThread(AndroidHost.DispatchGlobalLayout);
 		}
 		public virtual void OnViewAdded(View child) { }
 		public virtual void RemoveView(View view) { if (view != null && children.Remove(view)) view.Parent = null; }
