@@ -3,6 +3,8 @@ using System.Threading.Tasks;
 using MvvmCross.Platform;
 using Newtonsoft.Json;
 using OnTrack.DataAccessLayer;
+using OnTrack.Droid;
+using OnTrack.Droid.Views;
 using OnTrack.ServiceLayer;
 using OnTrack.ViewModel;
 using Xunit;
@@ -33,6 +35,35 @@ namespace OnTrack.Tests.Assets
             Assert.Equal(3, queued.Type);
             Assert.Equal("/asset/edit", queued.APIName);
             Assert.Contains("\"AT-0002\"", queued.JSONData);
+        }
+    }
+
+    [Collection("Core")]
+    public class EditAssetScreenTests : AssetScreens
+    {
+        [Fact]
+        public void ScanCodeFieldOfTheFirstThemeOffersTheKindsOfTag()
+        {
+            OTConfiguration.APPID = "<APP_ID_1>";
+            try
+            {
+                Tap("View item");
+                Type("CiSearchSelectEditText_baseListFragmentSearchBar", "laser");
+                Enter("CiSearchSelectEditText_baseListFragmentSearchBar");
+                Tap("Laser level");
+                Assert.True(Until(() => Top is AssetViewDetailsView && Seen("AT-0004") != null));
+                Menu("1"); // edit
+                // The form is built again once the asset's picture is in.
+                Assert.True(Until(() => (Top as EditAssetView)?.ViewModel is EditAssetViewModel edit && !string.IsNullOrEmpty(edit.ImageFileURL)));
+
+                Tap("AT-0004");
+
+                Assert.True(Until(() => Top is ReplaceTagView));
+            }
+            finally
+            {
+                OTConfiguration.APPID = string.Empty;
+            }
         }
     }
 }
