@@ -40,7 +40,7 @@ namespace OnTrack.Host
 						case "scan": Scan(line.Trim().Substring(4).Trim()); break;
 						case "position": Position(line.Trim().Split(' ', StringSplitOptions.RemoveEmptyEntries)); break;
 						case "bluetooth": AndroidHost.RunOnUiThread(() => _ = words[1] == "on" ? BluetoothAdapter.DefaultAdapter.Enable() : BluetoothAdapter.DefaultAdapter.Disable()); break;
-						case "network": AndroidHost.RunOnUiThread(() => ((Android.Net.ConnectivityManager)AndroidHost.Application.GetSystemService(Android.Content.Context.ConnectivityService)).Switch(words[1] == "on")); break;
+						case "network": AndroidHost.RunOnUiThread(() => Android.Net.ConnectivityManager.Phone.Switch(words[1] == "on")); break;
 						case "": break;
 						default: Console.WriteLine("commands: tap <view> | type <view> <text> | enter <view> | back | show | date <yyyy-mm-dd> | notification <id or text> [action] | scan <code> | position <latitude> <longitude> [accuracy m] | bluetooth on|off | network on|off (a view: id, text or hint, \"several words\", view#n, view>n)"); break;
 					}

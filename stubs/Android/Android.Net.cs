@@ -66,8 +66,11 @@ namespace Android.Net
             Android.App.AndroidHost.SendBroadcast(Android.App.Application.Context, new Android.Content.Intent(ConnectivityAction));
         }
 
+        /// <summary>The phone's connectivity service (null where no phone runs).</summary>
+        public static ConnectivityManager Phone => (ConnectivityManager)Android.App.Application.Context?.GetSystemService(Android.Content.Context.ConnectivityService);
+
         /// <summary>Whether the phone has a network now (true where no phone runs).</summary>
-        public static bool PhoneIsConnected => ((ConnectivityManager)Android.App.Application.Context?.GetSystemService(Android.Content.Context.ConnectivityService))?.ActiveNetworkInfo.IsConnected ?? true;
+        public static bool PhoneIsConnected => Phone?.ActiveNetworkInfo.IsConnected ?? true;
     }
 
     public class NetworkInfo : Java.Lang.Object

@@ -1,14 +1,12 @@
 // Stands in for Acr.MvvmCross.Plugins.Network's Android part (namespace Acr.MvvmCross.Plugins.Network.Droid):
 // a working replacement; the network state is read from the phone's connectivity service.
-using Android.App;
-using Android.Content;
 using Android.Net;
 
 namespace Acr.MvvmCross.Plugins.Network.Droid
 {
 	public class DroidNetworkService : NetworkService
 	{
-		static NetworkInfo Active => ((ConnectivityManager)Application.Context?.GetSystemService(Context.ConnectivityService))?.ActiveNetworkInfo;
+		static NetworkInfo Active => ConnectivityManager.Phone?.ActiveNetworkInfo;
 
 		public override bool IsConnected => Active?.IsConnected ?? base.IsConnected;
 

@@ -93,7 +93,7 @@ namespace OnTrack.Tests.Start
                 phone.Tap(Id.nexttextview, AppResources.next);
                 phone.Tap(Id.nexttextview, AppResources.done);
                 Assert.True(Phone.Until(() => Top() is HomeView));
-                var network = (Android.Net.ConnectivityManager)AndroidHost.Application.GetSystemService(Android.Content.Context.ConnectivityService);
+                var network = Android.Net.ConnectivityManager.Phone;
                 try
                 {
                     // Airplane mode: the app hears of it through its connectivity receiver, and Home's Identify is off.
