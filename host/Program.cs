@@ -54,8 +54,8 @@ namespace OnTrack.Host
 			.Append(AndroidHost.CurrentActivity?.Window.DecorView).Where(v => v != null).Take(1).ToArray();
 
 		// The shown view with that id, else the shown view showing that text (a field before a label; a row of a list, a field's
-		// hint); NAME#n is the n-th of the shown views so named, NAME>n the n-th view with a click listener in the list row that
-		// holds NAME (a row's own button).
+		// hint); NAME#n is the n-th of the shown views so named, NAME>n the n-th view with a click listener in the list row (or
+		// form row) that holds NAME (a row's own button).
 		static View Find(string name, bool required = true)
 		{
 			var part = Regex.Match(name, @"^(.+)([#>])(\d+)$");
@@ -73,6 +73,8 @@ namespace OnTrack.Host
 		{
 			var row = view;
 			while (row != null && !(row.Parent is AdapterView)) row = row.Parent as View;
+			// not in a list: a form's row, the nearest view around NAME that takes a tap
+			for (var up = view; row == null && up != null; up = up.Parent as View) if (up.HasOnClickListeners) row = up;
 			return row?.Descendants().Where(v => v.IsShown && v.HasOnClickListeners).ElementAtOrDefault(nth)
 				?? (required ? throw new ArgumentException("no such button in the list row of " + Shows(view)) : null);
 		}
