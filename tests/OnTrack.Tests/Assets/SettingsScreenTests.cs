@@ -14,9 +14,19 @@ namespace OnTrack.Tests.Assets
             Phone.Tap(Id.title, AppResources.settings);
             // the help row (its address, as the configuration names no help page) shows once the addresses are fetched
             Sees("http://127.0.0.1/docs/mobile-help.pdf");
-            Phone.Tap(Id.label_textview, AppResources.eu_privacy_policy);
-
-            Assert.True(Phone.Until(() => Output.Contains("[browser] https://www.privacy-policy.example/privacy.aspx")), Output);
+            // the policy's address is set once the help lookup answers; a tap before it finds none and says so, and a person taps again
+            var browser = "[browser] https://www.privacy-policy.example/privacy.aspx";
+            var tapped = -1;
+            Assert.True(Phone.Until(() =>
+            {
+                if (Output.Contains(browser)) return true;
+                if (tapped < 0 || Output.IndexOf("[toast] " + AppResources.browser_not_available, tapped) >= 0)
+                {
+                    tapped = Output.Length;
+                    Phone.Tap(Id.label_textview, AppResources.eu_privacy_policy);
+                }
+                return false;
+            }), Output);
         }
     }
 }
