@@ -12,7 +12,7 @@ namespace OnTrack.Tests.Assets
         public void EuPrivacyPolicyOpensInTheBrowser()
         {
             Phone.Tap(Id.title, AppResources.settings);
-            // the help row (its address, as the configuration names no help page) shows once the addresses are fetched
+            // the help row shows its address (the configuration names no help page), stored at sign-in
             Sees("http://127.0.0.1/docs/mobile-help.pdf");
             // the policy's address is set once the help lookup answers; a tap before it finds none and says so, and a person taps again
             var browser = "[browser] https://www.privacy-policy.example/privacy.aspx";
