@@ -788,6 +788,20 @@ namespace Android.App
 			foreach (var v in views) v.ViewTreeObserver.DispatchOnGlobalLayout();
 		}
 
+		static bool layoutQueued;
+
+		/// <summary>A layout pass queued after the work under way, one however many changes ask for it before it runs, as the
+		/// phone's requestLayout waits for the next frame.</summary>
+		public static void RequestLayoutPass()
+		{
+			lock (gate)
+			{
+				if (layoutQueued) return;
+				layoutQueued = true;
+			}
+			RunOnUiThread(() => { lock (gate) layoutQueued = false; DispatchGlobalLayout(); });
+		}
+
 		static void Drain()
 		{
 			while (true)

@@ -305,7 +305,7 @@ namespace Android.Support.V4.App
 					foreach (var l in listeners.ToList()) l.OnBackStackChanged();
 				}
 				if (activity != null) AndroidHost.BuildOptionsMenu(activity);
-				AndroidHost.RunOnUiThread(AndroidHost.DispatchGlobalLayout);
+				AndroidHost.RequestLayoutPass();
 			});
 			return id;
 		}

@@ -106,7 +106,7 @@ namespace Android.Views
 			child.Parent = this;
 			OnViewAdded(child);
 			// A view added to a laid-out one is laid out by the next pass, as the phone's requestLayout asks.
-			if (IsLaidOut) AndroidHost.RunOnUiThread(AndroidHost.DispatchGlobalLayout);
+			if (IsLaidOut) AndroidHost.RequestLayoutPass();
 		}
 		public virtual void OnViewAdded(View child) { }
 		public virtual void RemoveView(View view) { if (view != null && children.Remove(view)) view.Parent = null; }
