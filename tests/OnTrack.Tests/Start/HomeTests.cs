@@ -28,9 +28,7 @@ namespace OnTrack.Tests.Start
             using (var phone = new Phone())
             {
                 SignInToHome(phone);
-                phone.Tap(Id.nexttextview, AppResources.next);
-                phone.Tap(Id.nexttextview, AppResources.done);
-                Assert.True(Phone.Until(() => Top() is HomeView));
+                PastReleaseNotes(phone);
 
                 foreach (var (tile, screen) in new[] { (AppResources.add_item, typeof(AddItemView)), (AppResources.field_request, typeof(FieldRequestView)),
                     (AppResources.check_inventory, typeof(LocationSelectionView)), (AppResources.view_item, typeof(ViewItemView)), (AppResources.settings, typeof(SettingsView)) })
@@ -61,10 +59,7 @@ namespace OnTrack.Tests.Start
                 SignInToHome(phone);
                 Assert.True(Phone.Until(() => Top() is WalkthroughView));
 
-                phone.Tap(Id.nexttextview, AppResources.next);
-                phone.Tap(Id.nexttextview, AppResources.done);
-
-                Assert.True(Phone.Until(() => Top() is HomeView));
+                PastReleaseNotes(phone);
                 Assert.True(AndroidHost.GetSharedPreferences("OTPreferences").GetBoolean("WalkthroughShown_ReleaseNotesWalkthrough", false));
             }
         }
@@ -90,9 +85,7 @@ namespace OnTrack.Tests.Start
             using (var phone = new Phone())
             {
                 SignInToHome(phone);
-                phone.Tap(Id.nexttextview, AppResources.next);
-                phone.Tap(Id.nexttextview, AppResources.done);
-                Assert.True(Phone.Until(() => Top() is HomeView));
+                PastReleaseNotes(phone);
                 var network = Android.Net.ConnectivityManager.Phone;
                 try
                 {
@@ -118,6 +111,14 @@ namespace OnTrack.Tests.Start
             phone.StoreSetup("2001", "en-US", "3002");
             phone.Start();
             phone.SignIn();
+        }
+
+        /// <summary>The release notes paged through and closed: Home shows.</summary>
+        static void PastReleaseNotes(Phone phone)
+        {
+            phone.Tap(Id.nexttextview, AppResources.next);
+            phone.Tap(Id.nexttextview, AppResources.done);
+            Assert.True(Phone.Until(() => Top() is HomeView));
         }
 
         /// <summary>The screen on top of the main container.</summary>
