@@ -99,7 +99,7 @@ namespace Plugin.ActiveTracking
             if (fileInfo.Length > 1048567) //1MB-9 ~ 1048567
             {
                 var readLines = File.ReadAllLines(filepath);
-                File.WriteAllText(filepath, fileHeader);
+                File.WriteAllText(filepath, fileHeader + Environment.NewLine);
                 File.AppendAllLines(filepath, readLines.Skip(Math.Max(0, readLines.Length / 2)));
             }
         }
