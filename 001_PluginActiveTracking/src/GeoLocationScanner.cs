@@ -224,7 +224,15 @@ namespace Plugin.ActiveTracking
             locationUpdateCount = 0;
             lastReceivedLocationUpdate = null;
 
-            await RequestLocationFromFusedLocationApi();
+            try
+            {
+                await RequestLocationFromFusedLocationApi();
+            }
+            catch (System.Exception e)
+            {
+                lastError = "RequestLocationUpdate " + e.Message;
+                Logger.Trace("GeoLocation request failed " + e.Message);
+            }
         }
 
         #region LocationListener Implementation
