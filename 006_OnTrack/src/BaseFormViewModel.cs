@@ -19,7 +19,6 @@ namespace OnTrack
 				return formItemSource;
 			}
 			set {
-				formItemSource = value;
 				SetProperty(ref formItemSource, value);
 			}
 		}
