@@ -63,7 +63,6 @@ namespace OnTrack
 		public ObservableCollection<ObservableCollection<T>> ListItemSource {
 			get { return itemSource; }
 			set {
-				itemSource = value;
 				SetProperty (ref itemSource, value, "ListItemSource");
 			}
 		}
@@ -610,8 +609,11 @@ namespace OnTrack
 		{
 			IsBusy = true;
 
-			ObservableCollection<T> data;
-			data = await GetOnlineSource ();
+			ObservableCollection<T> data = null;
+			try {
+				data = await GetOnlineSource ();
+			} catch (Exception) {
+			}
 			// A null fetch result marks no results. Add-mode inserts the rows into the local
 			// database instead of keeping them in memory, and the refresh then reads them from
 			// there.
