@@ -392,6 +392,7 @@ namespace OnTrack.Code.ViewModels.General
                 catch (Exception)
                 {
                     // Any exception while building or sending is reported as no network.
+                    IsBusy = false;
                     ShowNetworkNotAvailable();
                 }
             }
