@@ -26,7 +26,7 @@ namespace OnTrack.DataLayer
         /// Category row loaded by SQLiteNetExtensions through assetCategoryCode, not a stored
         /// column.
         /// </summary>
-        [OneToOne("AssetCategoryCode", "AssetCategory")]
+        [OneToOne("assetCategoryCode", "AssetCategory")]
         public DBAssetCategory DBAssetCategoryInverse { get; set; }
 
         public DBCommodities()
