@@ -230,9 +230,8 @@ namespace OnTrack.DataLayer
         [JsonIgnore]
         public string AssetQuantityString
         {
-            // The getter writes the formatted text back into measuredQty, so reading it changes
-            // the stored value that TransferCopyObject copies and JSON sends, e.g. "2.5" becomes
-            // "2,5" on a comma region.
+            // The getter formats measuredQty for display only and leaves the stored value as it
+            // is, e.g. "2.5" is shown as "2,5" on a comma region.
             get
             {
                 // HideQuantity is checked first and blanks the label whatever the item type.
@@ -245,14 +244,12 @@ namespace OnTrack.DataLayer
                 // null measuredQty gives "quantity : " with nothing after it.
                 if (TransferItemType == "Locations" && !string.IsNullOrEmpty(measuredQty))
                 {
-                    this.measuredQty = GetFormatttedQuantityBasedOnDeviceRegion(measuredQty);
-                    return AppResources.total_assets  + " : " + this.measuredQty;
+                    return AppResources.total_assets  + " : " + GetFormatttedQuantityBasedOnDeviceRegion(measuredQty);
                 }
 
                 if (this.AssetCategoryId == "2" || this.AssetCategoryId == "3")
                 {
-                    this.measuredQty = GetFormatttedQuantityBasedOnDeviceRegion(measuredQty);
-                    return AppResources.quantity + " : " + this.measuredQty;
+                    return AppResources.quantity + " : " + GetFormatttedQuantityBasedOnDeviceRegion(measuredQty);
                 }
 
                 return string.Empty;
