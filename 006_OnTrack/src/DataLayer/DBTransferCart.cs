@@ -178,7 +178,8 @@ namespace OnTrack.DataLayer
             {
                 IDBManagerService dBManagerService = Mvx.Resolve<IDBManagerService>();
                 // This runs a fresh employee lookup on every read.
-                string strToEmpName = dBManagerService.GeResponsibleEmpByID(transferToEmp).FullName;
+                var dbEmp = dBManagerService.GeResponsibleEmpByID(transferToEmp);
+                string strToEmpName = dbEmp != null ? dbEmp.FullName : null;
                 if(!string.IsNullOrEmpty(strToEmpName))
                 {
                     return AppResources.to_employee + " : " + strToEmpName;
