@@ -377,10 +377,10 @@ namespace OnTrack.DataLayer
                     else
                     {
                         this.IsMultipleErrors = false;
-                        if(assetTransferErrorReponses!=null)
+                        if(assetTransferErrorReponses!=null && assetTransferErrorReponses.Count > 0)
                         {
                             // Reaching here with a non-null list means its count is 0 or 1. Index
-                            // 0 is read on an empty list as well.
+                            // 0 is read only when the list holds an entry.
                             message = OTUtilities.GetResourceStringByKey(assetTransferErrorReponses[0].errorCode);
                             if(string.IsNullOrEmpty(message))
                             {
