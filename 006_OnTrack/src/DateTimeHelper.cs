@@ -28,7 +28,7 @@ namespace OnTrack
 		public static string UtcTimeStampString()
 		{
 			string TimeStamp = string.Empty;
-			TimeStamp = DateTime.UtcNow.ToString(BleTagStatusDateFormat);            
+			TimeStamp = DateTime.UtcNow.ToString(BleTagStatusDateFormat, System.Globalization.CultureInfo.InvariantCulture);            
             return TimeStamp;
 		
 		}
