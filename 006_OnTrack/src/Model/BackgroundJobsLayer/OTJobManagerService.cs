@@ -38,6 +38,7 @@ namespace OnTrack.Model.BackgroundJobsLayer
 
         public async System.Threading.Tasks.Task<int> ExecuteJob(Type jobType, object AdditionalObject = null)
         {
+            bool started = false;
             try
             {
                 // Skips a request for the type already running. Only the single most recent job is
@@ -45,6 +46,7 @@ namespace OnTrack.Model.BackgroundJobsLayer
                 if (mJob != null && mJob.GetName() == jobType.Name)
                     return 1;
 
+                started = true;
                 mJob = (OTJob)Activator.CreateInstance(jobType);
 
                 // The location id is only applied to PagedAssetsAtLocationJob. For any other type
@@ -62,7 +64,8 @@ namespace OnTrack.Model.BackgroundJobsLayer
             {
                 // Cleared even on failure, so a job that threw does not block the next request for
                 // the same type.
-                mJob = null;
+                if (started)
+                    mJob = null;
             }
 
             return 1;
@@ -70,6 +73,7 @@ namespace OnTrack.Model.BackgroundJobsLayer
 
         public async System.Threading.Tasks.Task<int> ExecuteDeltaJob(OTJob job)
         {
+            bool started = false;
             try
             {
                 // Interrupted jobs are dropped without running.
@@ -80,6 +84,7 @@ namespace OnTrack.Model.BackgroundJobsLayer
                 // job type count as the same job.
                 if (DeltaJob != null && DeltaJob.GetName() == job.GetName())
                     return 1;
+                started = true;
                 DeltaJob = job;
                 await DeltaJob.DoJob();
             }
@@ -90,7 +95,8 @@ namespace OnTrack.Model.BackgroundJobsLayer
             {
                 // Reset in finally so a failing job never leaves DeltaJob set and blocks later
                 // runs of that name.
-                DeltaJob = null;
+                if (started)
+                    DeltaJob = null;
             }
 
             return 1;
