@@ -166,9 +166,9 @@ namespace OnTrack.Model.BackgroundJobsLayer
 											{
 												if (item.rowStatus.Trim().Equals("D"))
 												{
-                                                    // The check uses the parent asset's AssetItemId, not
-                                                    // the item's.
-                                                    if (CanDeleteAsset(asset, currentEmployeeId, currentLocationId))
+                                                    // The check uses the item's AssetItemId, not
+                                                    // the parent asset's.
+                                                    if (CanDeleteAsset(modAsset, currentEmployeeId, currentLocationId))
                                                     {
                                                         itemsToDelete.Add(modAsset);
                                                     }
