@@ -202,6 +202,11 @@ namespace OnTrack.Model.BackgroundJobsLayer
                 {
                     var responseObj = JsonConvert.DeserializeObject<dynamic>(e.Response);
                     JObject _respObj = responseObj["response"]["result"];
+                    if (_respObj == null)
+                    {
+                        this.SendPendingComplete(TransferCart.TransferCartId, "PENDING");
+                        return;
+                    }
                     if (_respObj["transferStatus"].ToString() == "SUCCESS")
                     {
                         mDBManagerService.DeleteTransferCart(TransferCart.TransferCartId);
