@@ -197,7 +197,7 @@ namespace OnTrack
                 Dictionary<string, string> configParamtersDictionary = new Dictionary<string, string>();
                 foreach (var propertyValuerPair in parameters)
                 {
-                    if (!String.IsNullOrEmpty(propertyValuerPair))
+                    if (!String.IsNullOrWhiteSpace(propertyValuerPair))
                     {
                         // Only the first '=' splits key from value; a value that holds '=' is cut
                         // off, and a line without '=' throws on pairs[1].
@@ -226,10 +226,6 @@ namespace OnTrack
             }
 
             #region Set IOT Properties
-            // The token URL is built from the default file's proxy host before that host is
-            // replaced below.
-            TOKEN_URL = StringExtension.AppendPath(PROXY_HOST, "/token?", '/', true);
-
             string proxyHost = LOCAL_PROTOCOL + ipAddress;
             if (!string.IsNullOrWhiteSpace(portNumber))
             {
@@ -238,6 +234,8 @@ namespace OnTrack
             proxyHost = StringExtension.AppendPath(proxyHost, LOCAL_API_PREFIX, '/', true);
 
             PROXY_HOST = proxyHost;
+            // The token URL is built from the local proxy host set above.
+            TOKEN_URL = StringExtension.AppendPath(PROXY_HOST, "/token?", '/', true);
             GATEWAY = string.Empty;
             PROXY_SETTINGS = string.Empty;
             VERSION = string.Empty;
