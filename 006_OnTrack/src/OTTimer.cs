@@ -18,6 +18,7 @@ namespace OnTrack
 					if (IsCancellationRequested) break;
 					// Not awaited, so callbacks can overlap when one takes longer than the period.
 					Task.Run(() => tuple.Item1(tuple.Item2));
+					if (period == 0) break;
 					await Task.Delay(period);
 				}
 			}, Tuple.Create(callback, state), CancellationToken.None, TaskContinuationOptions.OnlyOnRanToCompletion | TaskContinuationOptions.ExecuteSynchronously, TaskScheduler.Default);
