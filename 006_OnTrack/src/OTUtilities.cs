@@ -1006,7 +1006,7 @@ namespace OnTrack
         {
             var dorlavik = OTConfiguration.TOKEN_URL;
             if (string.IsNullOrEmpty(dorlavik))
-                dorlavik = StringExtension.AppendPath(OTConfiguration.PROXY_HOST, "/token?", '/', true);
+                return StringExtension.AppendPath(StringExtension.AppendPath(StringExtension.AppendPath(OTConfiguration.PROXY_HOST, OTConfiguration.PROXY_PORT, ':', true), OTConfiguration.GATEWAY, '/', true), "/token?", '/', true);
 
             // The port and gateway are appended even when TOKEN_URL is configured. A full token
             // URL is therefore still extended with those parts.
@@ -1154,10 +1154,10 @@ namespace OnTrack
         /// <param name="email">Email.</param>
         public static bool IsEmailValid (string email)
         {
-            // This throws on a null email. The pattern allows only 2–3 character top-level parts,
-            // so a domain like "x.info" is rejected.
+            // This throws on a null email. The pattern requires each dotted domain part to have
+            // at least two characters.
             var regex = Regex.Match(email,
-                @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,3})+)$");
+                @"^([\w\.\-]+)@([\w\-]+)((\.(\w){2,})+)$");
             if (regex.Success)
             {
                 return true;
