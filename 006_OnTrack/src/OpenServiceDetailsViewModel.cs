@@ -703,7 +703,7 @@ namespace OnTrack
 
                     IsBusy = true;
                     // Uploading Attached Image(s) - Fire API Request 
-                    foreach (KeyValuePair<string, string> imageData in _AssetService.ImageData)
+                    foreach (KeyValuePair<string, string> imageData in new List<KeyValuePair<string, string>>(_AssetService.ImageData))
                     {
                         // Each successful upload appends an AttachmentImgInfo to
                         // AttachmentRequests, which OpenServiceRequest then sends with the
@@ -825,6 +825,7 @@ namespace OnTrack
                         // The local copy is removed once the server has the file; a failed upload
                         // leaves it in the Images folder.
                         Mvx.Resolve<IMvxFileStore>().DeleteFile(imageData.Value);
+                        _AssetService.ImageData.Remove(imageData.Key);
                         status = true;
                     }
                     catch (Exception)
@@ -1116,8 +1117,12 @@ namespace OnTrack
             {
 
                 // ImageData is keyed by the row Title, so the stored path is deleted from disk
-                // before the row and the entry are removed.
-                _fileStore.DeleteFile(_AssetService.ImageData[attachmentServiceItem.Title]);
+                // before the row and the entry are removed. A photo already uploaded has left
+                // ImageData and its file is gone; only its row is removed.
+                if (_AssetService.ImageData.ContainsKey(attachmentServiceItem.Title))
+                {
+                    _fileStore.DeleteFile(_AssetService.ImageData[attachmentServiceItem.Title]);
+                }
                 FormItemSource[1].Remove(attachmentServiceItem);
                 _AssetService.ImageData.Remove(attachmentServiceItem.Title);
                 RaisePropertyChanged(() => FormItemSource);
