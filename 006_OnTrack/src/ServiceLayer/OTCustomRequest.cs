@@ -9,6 +9,7 @@ using MvvmCross.Plugins.File;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
+using System.Linq;
 using Plugin.CirrusAuthenticator;
 using OnTrack.Utility;
 
@@ -29,9 +30,14 @@ namespace OnTrack.ServiceLayer
         public AddAssetRequest(OnTrack.DataLayer.AssetHolder addAsset)
         {
             var jsonRequest = JsonConvert.SerializeObject(addAsset);
-            // Replaces each occurrence of the text null in the serialized JSON with an empty
+            // Replaces each JSON null value in the serialized JSON with an empty
             // string literal, so null fields are sent as empty strings.
-            jsonRequest = jsonRequest.Replace("null", "\"\"");
+            var jsonToken = JsonConvert.DeserializeObject<JObject>(jsonRequest, new JsonSerializerSettings { DateParseHandling = DateParseHandling.None });
+            foreach (var nullValue in jsonToken.DescendantsAndSelf().OfType<JValue>().Where(v => v.Type == JTokenType.Null).ToList())
+            {
+                nullValue.Value = string.Empty;
+            }
+            jsonRequest = jsonToken.ToString(Formatting.None);
             JsonRequestBody = jsonRequest;
             // A non-blank CustomClientVersion replaces the default clientVersion header.
             CustomClientVersion = addAsset.CustomClientVersion;
