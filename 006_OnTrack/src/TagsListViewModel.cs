@@ -237,25 +237,28 @@ namespace OnTrack
                     // _tagsList keeps every tag seen since this view model was created, so a tag
                     // is queued for lookup at most once; _tempTagsList is cleared on each scan
                     // start and only feeds the online status check when the scan stops.
-                    if (!_tagsList.Contains(obj.Tag))
+                    lock (_tagsQueue)
                     {
-                        _tagsList.Add(obj.Tag);
-                        _tagsQueue.Enqueue(obj.Tag);
-                    }
-
-                    if (!_tempTagsList.Contains(obj.Tag))
-                    {
-                        _tempTagsList.Add(obj.Tag);
-                    }
-
-                    if (_tagsTask == null)
-                    {
-                        _tagsTask = TagsInfoProcess();
-                    }
-                    else {
-                        if (_tagsTask.IsCompleted || _tagsTask.IsCanceled || _tagsTask.IsFaulted)
+                        if (!_tagsList.Contains(obj.Tag))
+                        {
+                            _tagsList.Add(obj.Tag);
+                            _tagsQueue.Enqueue(obj.Tag);
+                        }
+    
+                        if (!_tempTagsList.Contains(obj.Tag))
+                        {
+                            _tempTagsList.Add(obj.Tag);
+                        }
+    
+                        if (_tagsTask == null)
                         {
                             _tagsTask = TagsInfoProcess();
+                        }
+                        else {
+                            if (_tagsTask.IsCompleted || _tagsTask.IsCanceled || _tagsTask.IsFaulted)
+                            {
+                                _tagsTask = TagsInfoProcess();
+                            }
                         }
                     }
                 }
@@ -419,11 +422,20 @@ namespace OnTrack
             await Task.Run(() => //This action runs on non main thread.
             {
                 // The queue is drained on a background thread while OnTagScanned may enqueue on
-                // another, and Queue<T> is not thread-safe; a tag enqueued just after the loop
-                // sees an empty queue may wait until the next scan starts a new worker.
-                while (_tagsQueue.Count > 0)
+                // another, so both lock the queue; the worker clears _tagsTask when it finds the
+                // queue empty, so the next tag starts a new worker.
+                while (true)
                 {
-                    string _tag = _tagsQueue.Dequeue();
+                    string _tag;
+                    lock (_tagsQueue)
+                    {
+                        if (_tagsQueue.Count == 0)
+                        {
+                            _tagsTask = null;
+                            break;
+                        }
+                        _tag = _tagsQueue.Dequeue();
+                    }
 
 					bool IsLocationFound = false;
 
@@ -465,13 +477,13 @@ namespace OnTrack
                     {
                         location.IsSelected = true;
                     }                            
-                    SectionsItem.Add(location);
+                    InvokeOnMainThread(() => SectionsItem.Add(location));
                     return true;
                 }
             }
             else
             {
-                SectionsItem.Add(location);
+                InvokeOnMainThread(() => SectionsItem.Add(location));
                 return true;
             }
 
@@ -529,7 +541,7 @@ namespace OnTrack
 
             if (isAdded )
             {                       
-                SectionsItem.Add(asset);
+                InvokeOnMainThread(() => SectionsItem.Add(asset));
             }
         }
 
@@ -566,7 +578,7 @@ namespace OnTrack
                     }
                 }
 
-                SectionsItem.Add(asset);
+                InvokeOnMainThread(() => SectionsItem.Add(asset));
             }
         } 
 
