@@ -1352,7 +1352,7 @@ namespace OnTrack.DataAccessLayer
             {
                 FinalWhereClause += string.Join(" AND ", WhereClauseList.ToArray());
             }
-            return SearchRecords<T>(JoinDetailsList, FinalWhereClause, SearchWords, SearchColumns, OrderByColumns, false, ReturnTotalCount, Limit);
+            return SearchRecords<T>(JoinDetailsList, FinalWhereClause, SearchWords, SearchColumns, OrderByColumns, OrderByDescrnding, ReturnTotalCount, Limit);
         }
 
         public Tuple<int, List<T>> SearchRecords<T>(List<JoinDetails> JoinDetailsList = null, string FormattedWhereClauseString = null, List<string> SearchWords = null, List<string> SearchColumns = null, List<string> OrderByColumns = null, bool OrderByDescrnding = false, bool ReturnTotalCount = false, int Limit = 250) where T : class
@@ -1431,7 +1431,7 @@ namespace OnTrack.DataAccessLayer
                 FinalWhereClause += string.Join(" AND ", WhereClauseList.ToArray());
             }
 
-            return GetRecords<T>(JoinDetailsList, FinalWhereClause, OrderByColumns, FinalParameterList.ToArray(), false, ReturnTotalCount, Limit);
+            return GetRecords<T>(JoinDetailsList, FinalWhereClause, OrderByColumns, FinalParameterList.ToArray(), OrderByDescrnding, ReturnTotalCount, Limit);
         }
 
         public Tuple<int, List<T>> GetRecords<T>(List<JoinDetails> JoinDetailsList = null, string FormattedWhereClauseString = null, List<string> OrderByColumns = null, object[] Parameters = null, bool OrderByDescrnding = false, bool ReturnTotalCount = false, int Limit = 250) where T : class
