@@ -1194,12 +1194,11 @@ namespace OnTrack.ViewModel
                 categoryCode = "COMDT";
                 var measQuantityStr = _asset.MeasuredQuantity;
                 long measQuantityInt = 0;
-                // Commodity quantity must parse as a long between 1 and 1,000,000; a value of 0 is
-                // rejected, as is any text that does not parse, such as "1.5" or "". A negative
-                // value like "-3" parses and passes both checks.
+                // Commodity quantity must parse as a long between 1 and 1,000,000; a value below 1
+                // is rejected, as is any text that does not parse, such as "1.5" or "".
                 if (long.TryParse(measQuantityStr, out measQuantityInt))
                 {
-                    if (measQuantityInt == 0)
+                    if (measQuantityInt < 1)
                     {
                         IsBusy = false;
                         ToastMessage = AppResources.cannot_create_commodity_lessthan_0_or_1;
