@@ -1161,6 +1161,7 @@ namespace OnTrack.ViewModel
             }
             catch (Exception e)
             {
+                ToastMessage = AppResources.network_server_error;
             }
             // Reached after the try block whether or not it threw, so the busy count taken in
             // AddToTransferCart is always released.
