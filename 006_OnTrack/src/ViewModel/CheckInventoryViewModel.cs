@@ -667,7 +667,7 @@ namespace OnTrack.ViewModel
 				int RequestCountBeforeWait = this.UnidentifiedTagRequests.Count;
 				await Task.Delay(TimeSpan.FromSeconds(1));
 
-				if (this.UnidentifiedTagRequests.Count == RequestCountBeforeWait)
+				if (this.UnidentifiedTagRequests.Count == RequestCountBeforeWait && OTUtilities.IsConnected)
 				{
 					// The list is swapped for a new one before the request is sent, so codes
 					// scanned while the request is in flight start a new batch instead of being
