@@ -29,6 +29,7 @@ namespace OnTrack.ViewModel
         private List<DBTransferItem> deletedTransferList;
 		private List<DBAssetItem> deletedAssetItem;
         private DBTransferDetails deletedTransferDetails;
+        private DBTransferItem deletedItem;
         
         private DBLocations UserDefaultLocation
         {
@@ -205,6 +206,7 @@ namespace OnTrack.ViewModel
                             // implement remove
                     deletedTransferList = null;
                     deletedFrom = 3;
+                    deletedItem = currentSelectedItem;
                     // Cart details and asset rows are captured before deletion so the snackbar
                     // undo can insert them again.
                     deletedTransferDetails = DBTransferDetails.GetTransferDetails(CurrentTransferCartId);
@@ -340,11 +342,11 @@ namespace OnTrack.ViewModel
 				}
                 IsFloatingButtonEnable = true;
             }
-            else if (deletedFrom == 3 && currentSelectedItem != null)
+            else if (deletedFrom == 3 && deletedItem != null)
             {
                 // The same object is inserted again, so the restored item keeps its original field
                 // values.
-                dbManagerService.Insert(currentSelectedItem);
+                dbManagerService.Insert(deletedItem);
                 if (deletedTransferDetails != null)
                 {
                     dbManagerService.Insert(deletedTransferDetails);
@@ -356,7 +358,7 @@ namespace OnTrack.ViewModel
 				}
                 IsFloatingButtonEnable = true;
                 deletedFrom = 0;
-                currentSelectedItem = null;
+                deletedItem = null;
             }
             RefreshAllTabs();
 			UpdateEmptyListMessageAndImage();
