@@ -128,7 +128,7 @@ namespace OnTrack.ViewModel
             {
                 // Choosing a date enables OK and swaps the edit button for the clear button. An
                 // empty value changes none of these flags. The clear command resets the buttons
-                // itself but leaves OK enabled.
+                // and disables OK itself.
                 if (!string.IsNullOrEmpty(value))
                 {
                     IsEnabledOkButton = true;
@@ -173,9 +173,9 @@ namespace OnTrack.ViewModel
         /// </summary>
         private void OnClearButtonClick()
         {
-            // Clearing empties the date but does not disable OK again. OnOKClick can therefore
-            // publish an empty date.
+            // Clearing empties the date and disables OK again until a new date is chosen.
             SelectedDate = String.Empty;
+            IsEnabledOkButton = false;
             HideClearButton = true;
             HideEditButton = false;
         }
