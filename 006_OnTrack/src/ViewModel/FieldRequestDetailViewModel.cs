@@ -540,6 +540,11 @@ namespace OnTrack.ViewModel
         private void ExecuteSendRequestToEmployeeCommand(TableViewItem item)
         {
             currentSelectedItem = item;
+            if (_tokenRequestForEmployeeSelected != null)
+            {
+                mvxMessenger.Unsubscribe<ResponsiblePersonSelectedMessage>(_tokenRequestForEmployeeSelected);
+                _tokenRequestForEmployeeSelected = null;
+            }
             _tokenSendRequestToEmployeeSelected = mvxMessenger.Subscribe<ResponsiblePersonSelectedMessage>(OnSendRequestToEmployeeSelectedMessage);
             ShowViewModel<ResponsiblePersonSelectionViewModel>(new { EmployeeSelectionType = OTConstants.EmployeeSelectionType.EST_FieldRequestSendToEmployee });
         }
@@ -615,6 +620,11 @@ namespace OnTrack.ViewModel
         private void ExecuteRequestForEmployeeCommand(TableViewItem item)
         {
             currentSelectedItem = item;
+            if (_tokenSendRequestToEmployeeSelected != null)
+            {
+                mvxMessenger.Unsubscribe<ResponsiblePersonSelectedMessage>(_tokenSendRequestToEmployeeSelected);
+                _tokenSendRequestToEmployeeSelected = null;
+            }
             _tokenRequestForEmployeeSelected = mvxMessenger.Subscribe<ResponsiblePersonSelectedMessage>(OnRequestForEmployeeSelectedMessage);
             ShowViewModel<ResponsiblePersonSelectionViewModel>(new { EmployeeSelectionType = OTConstants.EmployeeSelectionType.EST_FieldRequestRequestForEmployee });
         }
