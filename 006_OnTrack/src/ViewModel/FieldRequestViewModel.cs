@@ -397,12 +397,13 @@ namespace OnTrack.ViewModel
                 ToastMessage = AppResources.copy_field_request_max_limit_message;
                 return;
             }
+            var baseTicks = DateTime.Now.Ticks;
             foreach (var item in items)
             {
                 // The rows fetched from the history request are re-pointed at the open request and
-                // inserted as new rows. Their new item IDs come from the current tick count.
+                // inserted as new rows. Their new item IDs count up from the current tick count.
                 item.FieldRequestId = openRequestItem.ID;
-                item.FieldRequestItemId = DateTime.Now.Ticks.ToString();
+                item.FieldRequestItemId = (baseTicks++).ToString();
                 dbManagerService.Insert(item);
             }
             ShowViewModel<FieldRequestItemsViewModel>();
