@@ -661,6 +661,12 @@ namespace OnTrack.ViewModel
 
                 var newLocation = obj.selectedLocation;
 
+                if (newLocation == null)
+                {
+                    IsBusy = false;
+                    return;
+                }
+
                 if (newLocation != null)
                     CurrentLocation = newLocation.FormattedDisplayNameSingleLine;
 
