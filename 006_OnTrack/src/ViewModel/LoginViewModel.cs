@@ -666,98 +666,104 @@ namespace OnTrack.ViewModel
 					try {
 						EmployeeInfoRequest infoRequest = new EmployeeInfoRequest (Username);
 						infoRequest.SuccessRequest += async (object sender, SuccessResponseEventArg e) => {
-							// hide progress bar
-							IsBusy = false;
-							JObject responseObj = JsonConvert.DeserializeObject<dynamic> (e.Response);
-							if (responseObj.Property ("error") == null) 
-							{
-								// The path response.result.employee is indexed without checks, and
-								// any missing level throws into the catch below, which logs out.
-								JObject empInfo = (JObject)responseObj ["response"] ["result"] ["employee"];
-								string mobileUpdateType = responseObj ["response"] ["result"] ["mobileUpdateType"].ToString ();
-								string roleName = null;
-								JArray getRoleResponses = (JArray)empInfo ["getRoleResponses"];
-								// Only the first role entry that has a roleName is recorded on the
-								// user.
-								if (getRoleResponses != null && getRoleResponses.Count > 0 && getRoleResponses.HasValues)
+							try {
+								// hide progress bar
+								IsBusy = false;
+								JObject responseObj = JsonConvert.DeserializeObject<dynamic> (e.Response);
+								if (responseObj.Property ("error") == null) 
 								{
-									foreach (JObject jobj in getRoleResponses.Children()) 
+									// The path response.result.employee is indexed without checks, and
+									// any missing level throws into the catch below, which logs out.
+									JObject empInfo = (JObject)responseObj ["response"] ["result"] ["employee"];
+									string mobileUpdateType = responseObj ["response"] ["result"] ["mobileUpdateType"].ToString ();
+									string roleName = null;
+									JArray getRoleResponses = (JArray)empInfo ["getRoleResponses"];
+									// Only the first role entry that has a roleName is recorded on the
+									// user.
+									if (getRoleResponses != null && getRoleResponses.Count > 0 && getRoleResponses.HasValues)
 									{
-										if (jobj.GetValue ("roleName") != null) 
+										foreach (JObject jobj in getRoleResponses.Children()) 
 										{
-											roleName = jobj.GetValue ("roleName").ToString ();
-											break;
+											if (jobj.GetValue ("roleName") != null) 
+											{
+												roleName = jobj.GetValue ("roleName").ToString ();
+												break;
+											}
 										}
 									}
-								}
 
-								string emp = empInfo.ToString ();
-								DBUsers userObj = JsonConvert.DeserializeObject<DBUsers> (emp);
-								userObj.UpdateType = mobileUpdateType;
-								userObj.RoleName = roleName;
+									string emp = empInfo.ToString ();
+									DBUsers userObj = JsonConvert.DeserializeObject<DBUsers> (emp);
+									userObj.UpdateType = mobileUpdateType;
+									userObj.RoleName = roleName;
                         
-  						        // The migration states are checked only under this theme. Other
-  						        // themes always go straight to the normal flow.
-  						        if (OTUtilities.IsEltezaTheme()) 
-								{
-									DBMigration dbMigration = mDBManagerService.GetDBMigration();
-									if (dbMigration != null ) 
+	  						        // The migration states are checked only under this theme. Other
+	  						        // themes always go straight to the normal flow.
+	  						        if (OTUtilities.IsEltezaTheme()) 
 									{
-										if (dbMigration.MigrationStatus != null && dbMigration.MigrationStatus.Equals("READY_FOR_EXECUTION"))
+										DBMigration dbMigration = mDBManagerService.GetDBMigration();
+										if (dbMigration != null ) 
 										{
-											// Prefill username and password already provided
-											Mvx.Resolve<IUserPreferences>().SetBool("Prefil_Creds_After_Rfe", true);
-											Mvx.Resolve<IUserPreferences>().SetBool("DoNotShowMigrationScheduleNotification", true);
-											Mvx.Resolve<IUserPreferences>().SetBool("ShowMigrationScheduleNoti", true);
-
-											// Add this code to set migration_dates_changed false because it remains true if user not logged in after kickout
-											// and next time login detects dates changed and show kickout
-											if (Mvx.Resolve<IUserPreferences>().GetBool("MigrationDatesChanged"))
+											if (dbMigration.MigrationStatus != null && dbMigration.MigrationStatus.Equals("READY_FOR_EXECUTION"))
 											{
-												Mvx.Resolve<IUserPreferences>().SetBool("MigrationDatesChanged", false);
+												// Prefill username and password already provided
+												Mvx.Resolve<IUserPreferences>().SetBool("Prefil_Creds_After_Rfe", true);
+												Mvx.Resolve<IUserPreferences>().SetBool("DoNotShowMigrationScheduleNotification", true);
+												Mvx.Resolve<IUserPreferences>().SetBool("ShowMigrationScheduleNoti", true);
+
+												// Add this code to set migration_dates_changed false because it remains true if user not logged in after kickout
+												// and next time login detects dates changed and show kickout
+												if (Mvx.Resolve<IUserPreferences>().GetBool("MigrationDatesChanged"))
+												{
+													Mvx.Resolve<IUserPreferences>().SetBool("MigrationDatesChanged", false);
+												}
+
+												Mvx.Resolve<IUserPreferences>().SetBool("ShowMigBannerBeforeReleaseBanner", true);
+												await ProceedWithNormalAppFlowAsync(userObj, empInfo);
 											}
-
-											Mvx.Resolve<IUserPreferences>().SetBool("ShowMigBannerBeforeReleaseBanner", true);
-											await ProceedWithNormalAppFlowAsync(userObj, empInfo);
-										}
-										else if (dbMigration.MigrationStatus != null && dbMigration.MigrationStatus.Equals("IN_PROGRESS"))
-										{
-											// Prefill username and password already provided
-											Mvx.Resolve<IUserPreferences>().SetBool("Prefil_Creds_After_Rfe", true);
-
-                                            IsLoginInProgress = false;
-
-                                            // In the IN_PROGRESS and SUCCESS states the user name
-                                            // is kept and the token is dropped, so the user never
-                                            // reaches the main screen.
-                                            OTUtilities.UserName = userObj.UserName;
-                                            CirrusAuthenticator.Logout();
-
-											ShowViewModel<SystemUpgradeViewModel>(new 
+											else if (dbMigration.MigrationStatus != null && dbMigration.MigrationStatus.Equals("IN_PROGRESS"))
 											{
-											        labelOne = AppResources.dear_user + "\n\n" + AppResources.system_upgrade_in_progress_label_one,
-											        buttonText = AppResources.system_upgrade_in_progress_click_here,
-											        labelTwo = AppResources.your_elteza_ontrack_team,
-											        _NavigationTitle = AppResources.system_upgrade_in_progress
-											});
-										}
-										else if (dbMigration.MigrationStatus != null && dbMigration.MigrationStatus.Equals("SUCCESS"))
-										{
-											// Prefill username and password already provided
-											Mvx.Resolve<IUserPreferences>().SetBool("Prefil_Creds_After_Rfe", true);
+												// Prefill username and password already provided
+												Mvx.Resolve<IUserPreferences>().SetBool("Prefil_Creds_After_Rfe", true);
 
-                                            IsLoginInProgress = false;
+	                                            IsLoginInProgress = false;
 
-                                            OTUtilities.UserName = userObj.UserName;
-                                            CirrusAuthenticator.Logout();
+	                                            // In the IN_PROGRESS and SUCCESS states the user name
+	                                            // is kept and the token is dropped, so the user never
+	                                            // reaches the main screen.
+	                                            OTUtilities.UserName = userObj.UserName;
+	                                            CirrusAuthenticator.Logout();
 
-											ShowViewModel<MigrationSuccessViewModel> ();
-										}
-										else if (dbMigration.MigrationStatus != null && dbMigration.MigrationStatus.Equals("FAILED"))
-										{
-											// Prefill username and password already provided
-											Mvx.Resolve<IUserPreferences>().SetBool("Prefil_Creds_After_Rfe", true);
-											await ProceedWithNormalAppFlowAsync(userObj, empInfo);
+												ShowViewModel<SystemUpgradeViewModel>(new 
+												{
+												        labelOne = AppResources.dear_user + "\n\n" + AppResources.system_upgrade_in_progress_label_one,
+												        buttonText = AppResources.system_upgrade_in_progress_click_here,
+												        labelTwo = AppResources.your_elteza_ontrack_team,
+												        _NavigationTitle = AppResources.system_upgrade_in_progress
+												});
+											}
+											else if (dbMigration.MigrationStatus != null && dbMigration.MigrationStatus.Equals("SUCCESS"))
+											{
+												// Prefill username and password already provided
+												Mvx.Resolve<IUserPreferences>().SetBool("Prefil_Creds_After_Rfe", true);
+
+	                                            IsLoginInProgress = false;
+
+	                                            OTUtilities.UserName = userObj.UserName;
+	                                            CirrusAuthenticator.Logout();
+
+												ShowViewModel<MigrationSuccessViewModel> ();
+											}
+											else if (dbMigration.MigrationStatus != null && dbMigration.MigrationStatus.Equals("FAILED"))
+											{
+												// Prefill username and password already provided
+												Mvx.Resolve<IUserPreferences>().SetBool("Prefil_Creds_After_Rfe", true);
+												await ProceedWithNormalAppFlowAsync(userObj, empInfo);
+											}
+											else 
+											{
+												await ProceedWithNormalAppFlowAsync(userObj, empInfo);
+											}
 										}
 										else 
 										{
@@ -768,16 +774,18 @@ namespace OnTrack.ViewModel
 									{
 										await ProceedWithNormalAppFlowAsync(userObj, empInfo);
 									}
-								}
+								} 
 								else 
 								{
-									await ProceedWithNormalAppFlowAsync(userObj, empInfo);
+									// set error message
+									IsLoginInProgress = false;
+									ToastMessage = AppResources.incorrect_username_password;
 								}
-							} 
-							else 
-							{
-								// set error message
-								ToastMessage = AppResources.incorrect_username_password;
+							} catch (Exception) {
+								CirrusAuthenticator.Logout ();
+								IsBusy = false;
+								IsLoginInProgress = false;
+								ShowNetworkNotAvailable ();
 							}
 						};
 
@@ -834,6 +842,7 @@ namespace OnTrack.ViewModel
 						// that was just obtained, so no half-signed-in session remains.
 						CirrusAuthenticator.Logout ();
 						IsBusy = false;
+						IsLoginInProgress = false;
 						ShowNetworkNotAvailable ();
 					}
 				} else {
@@ -867,9 +876,10 @@ namespace OnTrack.ViewModel
 			// Old role actions are deleted before the new ones are inserted, so repeated logins do
 			// not add duplicates.
 			DeleteEmployeesRoleActions(userObj.EmployeeID);
-			// Permissions are read only from the first role entry, and an empty getRoleResponses
-			// array throws here.
-			List<ResourceList> lstResourceList = JsonConvert.DeserializeObject<List<ResourceList>>(empInfo["getRoleResponses"][0]["resourceLists"].ToString());
+			// Permissions are read only from the first role entry, and an empty or missing
+			// getRoleResponses array leaves no role actions.
+			JArray roleResponses = empInfo["getRoleResponses"] as JArray;
+			List<ResourceList> lstResourceList = (roleResponses != null && roleResponses.Count > 0) ? JsonConvert.DeserializeObject<List<ResourceList>>(roleResponses[0]["resourceLists"].ToString()) : new List<ResourceList>();
 			foreach (ResourceList resourceList in lstResourceList)
 			{
 				foreach (Action ac in resourceList.actions)
