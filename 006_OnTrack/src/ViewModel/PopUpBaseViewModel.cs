@@ -111,8 +111,7 @@ namespace OnTrack.ViewModel
 		{			
 			if (!string.IsNullOrEmpty(TextFieldText))
 			{
-				// Validation uses the trimmed text, but the published location is built from the
-				// untrimmed text.
+				// Validation and the published location both use the trimmed text.
 				if (!OTUtilities.IsValidCode(OTCodeType.STORAGE_LOCATION, TextFieldText.Trim()))
 				{
 					ToastMessage = AppResources.enter_valid_storage_location;
@@ -121,7 +120,7 @@ namespace OnTrack.ViewModel
 
 				// The messenger is resolved here because this base class takes no messenger in its
 				// constructor.
-				Mvx.Resolve<IMvxMessenger>().Publish(new StorageLocationSelectedMessage(this, new DBStorageLocations(TextFieldText)));
+				Mvx.Resolve<IMvxMessenger>().Publish(new StorageLocationSelectedMessage(this, new DBStorageLocations(TextFieldText.Trim())));
 			    // The pop is requested through StorageLocationSelectionViewModel, the screen that
 			    // opened this pop-up.
 			    ShowViewModel<StorageLocationSelectionViewModel>(new { nav = "pop" });
