@@ -347,6 +347,7 @@ namespace OnTrack.ViewModel
 				// The start message is published before the Bluetooth and location checks, so
 				// listeners get it even when the scan then does not run.
 				Mvx.Resolve<IMvxMessenger>().Publish(new BLEScanStartMessage(this));
+				bleManager = bleManager ?? BLEManager.Instance;
 				if (bleManager.IsBluetoothEnabled())
 				{
 					if (Mvx.Resolve<IMediaPermissions>().CanAccessLocation())
