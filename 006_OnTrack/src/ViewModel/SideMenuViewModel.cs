@@ -35,6 +35,7 @@ namespace OnTrack.ViewModel
         /// maintenance screen.
         /// </summary>
         static MvxSubscriptionToken _tokenShowMaintenanceDetails;
+        static SideMenuViewModel _maintenanceDetailsOwner;
         IOTJobManagerService _jobManager;
         MvxSubscriptionToken _tokenNotificationClick, _tokenConfirmDelivery, _tokenFeaturesDownloadCompleted, _tokenPermissionChanged, _tokenOnMigrationStatusRFE, _tokenOnMigrationBannerNotiFication;
 
@@ -107,6 +108,7 @@ namespace OnTrack.ViewModel
             // time.
             CheckAndUnsubscribeFromMaintenanceShowMessage();
             _tokenShowMaintenanceDetails = iMvxMessenger.Subscribe<MaintenanceDetailsShowMessage>(OnShowMaintenanceDetails, MvxReference.Weak);
+            _maintenanceDetailsOwner = this;
 
             // Weak subscriptions stay alive only while their token is held. These fields keep them
             // for the life of this view model, and OnDisposed releases them.
@@ -190,11 +192,19 @@ namespace OnTrack.ViewModel
             base.OnDisposed();
             if (iMvxMessenger != null)
             {
-                if (_tokenShowMaintenanceDetails != null)
+                if (_tokenShowMaintenanceDetails != null && _maintenanceDetailsOwner == this)
                 {
                     iMvxMessenger.Unsubscribe<MaintenanceDetailsShowMessage>(_tokenShowMaintenanceDetails);
                     _tokenShowMaintenanceDetails.Dispose();
+                    _tokenShowMaintenanceDetails = null;
+                    _maintenanceDetailsOwner = null;
                 }
+                if (_tokenNotificationClick != null)
+                {
+                    iMvxMessenger.Unsubscribe<NotificationClickedMessage>(_tokenNotificationClick);
+                    _tokenNotificationClick.Dispose();
+                }
+                CheckAndUnsubscribeFromLanguageChangedMessage();
                 if (_tokenLocationChange != null)
                 {
                     iMvxMessenger.Unsubscribe<LocationChangedMessage>(_tokenLocationChange);
@@ -375,10 +385,8 @@ namespace OnTrack.ViewModel
             homeScreenMenuItems = new List<MenuViewItem>();
             if (isMaintenanceEnabled && iDeviceManager.GetDeviceOSPlatform() == DeviceOSPlatform.ANDROID)
             {
-                // These positional indices depend on which optional sections were added above.
-                // With maintenance on, index 1 is the maintenance section; index 4 is then
-                // whatever landed fifth, which depends on the migration and tag-scanning sections.
-                // Adding, removing or reordering a section shifts what the home screen shows.
+                // With maintenance on, index 1 is the maintenance section. The manage-items
+                // section is added by reference, so other optional sections do not shift it.
                 foreach (var chk in sectionItems[1])
                 {
                     // This changes the icon on the same MenuViewItem objects that sit in the side
@@ -387,14 +395,12 @@ namespace OnTrack.ViewModel
                     chk.DefaultImage = "Maintenance";
                 }
                 homeScreenMenuItems.AddRange(sectionItems[1]);
-                homeScreenMenuItems.AddRange(sectionItems[4]);
+                homeScreenMenuItems.AddRange(manageItemSection);
             }
             else
             {
-                // Without maintenance, index 3 is the manage-items section only when both
-                // migration sections are absent. With migration it is the upgrade banner section
-                // instead.
-                homeScreenMenuItems.AddRange(sectionItems[3]);
+                // Without maintenance, the home screen shows the manage-items section.
+                homeScreenMenuItems.AddRange(manageItemSection);
             }
         }
 
