@@ -999,9 +999,9 @@ namespace OnTrack.ViewModel
                                                         else if (assetsCount <= 0)
                                                         {
                                                             ToastMessage = AppResources.no_stock_at_any_location;
-                                                            // No stock anywhere stops processing of the
-                                                            // remaining results too, not just this item.
-                                                            break;
+                                                            // No stock anywhere skips this item and moves
+                                                            // on to the remaining results.
+                                                            continue;
                                                         }
 
 
