@@ -297,11 +297,12 @@ namespace OnTrack.ViewModel
 				if (item.assetCategoryId != "1")
 				{
 					var selectedItems = 0;
+					long idTicks = DateTime.Now.Ticks;
 					foreach (DBAssetItem assetItem in item.AssetItems)
 					{
                         if (assetItem.AssetStateCode == "ONSITE" || assetItem.AssetStateCode == "WARE")
                         {
-                            assetItem.ID = DateTime.Now.Ticks;
+                            assetItem.ID = idTicks++;
                             assetItem.AssetId = item.assetId;
                             assetItem.TransferCartId = TransferCartId;
                             if (OTUtilities.CheckStringQuantityGreaterThanZero(assetItem.MeasuredQty))
@@ -333,11 +334,11 @@ namespace OnTrack.ViewModel
 				}
                 else if (SelectedItem.measuredQty != null)
                 {
-                    // Parses with long.Parse, not double.Parse, so a fractional or non-numeric
-                    // measuredQty such as "2.5" throws here instead of being passed on. A value of
+                    // Parses with the invariant culture, matching how measuredQty is stored, so a
+                    // fractional measuredQty such as "2.5" is passed on. A value of
                     // "0" reaches insertTransferAssetInDB, which unselects the item without
                     // inserting it.
-                    insertTransferAssetInDB(long.Parse(SelectedItem.measuredQty));
+                    insertTransferAssetInDB(double.Parse(SelectedItem.measuredQty, CultureInfo.InvariantCulture));
                 } else
                 {
                     insertTransferAssetInDB(1);
