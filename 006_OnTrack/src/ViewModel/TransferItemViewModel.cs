@@ -825,11 +825,11 @@ namespace OnTrack.ViewModel
                                     {
                                         if (_asset.measuredQty == "0")
                                         {
-                                            // A commodity or consumable with zero quantity ends
-                                            // the whole result loop. Results after it in the batch
-                                            // are neither added nor checked.
+                                            // A commodity or consumable with zero quantity is
+                                            // skipped. Results after it in the batch are still
+                                            // handled.
                                             ToastMessage = AppResources.cannot_transfer_commodity_lessthan_0_or_1;
-                                            break;
+                                            continue;
                                         }
                                         else
                                         {
