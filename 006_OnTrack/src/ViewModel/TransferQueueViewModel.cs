@@ -69,7 +69,7 @@ namespace OnTrack.ViewModel
                 // the cart screen or show the toast.
                 _fromHomeScreen = false;
 
-                _isCheckingInProgress = true;
+                _isCheckingInProgress = temp == 0 || _hasFailedCarts;
                 // An empty queue from home goes straight to the open cart, since a list with
                 // nothing in it has nothing to show.
                 if (temp == 0)
