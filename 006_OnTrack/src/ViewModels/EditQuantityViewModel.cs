@@ -620,7 +620,7 @@ namespace OnTrack.ViewModels
                         {
                             dbLocation.Text = "1";
                             dBLocations.Text = "1";
-                            oDBAssetItem = mDBManagerService.GetAssetItemFor(AssetId, asset.LocationId, TransferCartId);
+                            oDBAssetItem = mDBManagerService.GetAssetItemFor(AssetId, asset.LocationId, TransferCartId) ?? t.Item1;
                             oDBAssetItem.SelectedQuantity = "1";
                         }
                         else if (OTUtilities.CheckStringQuantityGreaterThanZero(asset.MeasuredQty))
