@@ -44,6 +44,16 @@ namespace OnTrack.Droid
             return view;
         }
 
+        public override void OnDestroyView()
+        {
+            var viewModel = this.ViewModel as BLETransferListViewModel;
+            if (viewModel != null)
+            {
+                viewModel.PropertyChanged -= PropertyChanged;
+            }
+            base.OnDestroyView();
+        }
+
         public override void OnCreateOptionsMenu(IMenu menu, MenuInflater inflater)
         {
             base.OnCreateOptionsMenu(menu, inflater);
