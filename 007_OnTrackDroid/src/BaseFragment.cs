@@ -61,6 +61,12 @@ namespace OnTrack.Droid
             return view;
         }
 
+        public override void OnDestroyView()
+        {
+            ((BaseViewModel)ViewModel).PropertyChanged -= OnPropertyChanged;
+            base.OnDestroyView();
+        }
+
         public override void OnResume()
         {
             base.OnResume();
