@@ -520,7 +520,10 @@ namespace OnTrack.Droid
 			{
 				((OnTrack.ViewModel.BaseViewModel)this.ViewModel).SelectScanModeCommand.Execute();
 			}
-			((OnTrack.ViewModel.BaseViewModel)this.ViewModel).SelectScanModeCommand.Execute();
+			else
+			{
+				((OnTrack.ViewModel.BaseViewModel)this.ViewModel).SelectScanModeCommand.Execute();
+			}
 		}
 
 		public override void OnDetach()
