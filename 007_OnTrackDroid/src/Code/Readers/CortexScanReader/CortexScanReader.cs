@@ -124,7 +124,10 @@ namespace OnTrack.Droid.Code.Readers.CortexScanReader
             {
                 return;
             }
-            cortexBarcodeReaderActivity.CloseCamera();
+            if (cortexBarcodeReaderActivity != null)
+            {
+                cortexBarcodeReaderActivity.CloseCamera();
+            }
             this.isReading = false;
         }
 
