@@ -252,6 +252,7 @@ namespace OnTrack.Droid.Code.Views.General.Walkthrough
         private void PlayVideo(String videoName)
         {
             String uriPath = this.packageName + videoName;
+            videoView.SetOnPreparedListener(new OnPreparedListener());
             videoView.SetVideoURI(Android.Net.Uri.Parse(uriPath));
             videoView.RequestFocus();
         }
