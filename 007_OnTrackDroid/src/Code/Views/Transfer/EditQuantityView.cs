@@ -36,13 +36,20 @@ namespace OnTrack.Droid.Code.Views.Transfer
             return base.OnCreateView(inflater, container, savedInstanceState);
         }
 
+        public override void OnDestroyView()
+        {
+            ((BaseViewModel)ViewModel).PropertyChanged -= OnPropertyChanged;
+            base.OnDestroyView();
+        }
+
         private  void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName.Equals("HideKeyboard"))
             {
                 InputMethodManager inputManager = (InputMethodManager)Activity.GetSystemService(Context.InputMethodService);
-                // Needs a focused view. CurrentFocus is read without a null check.
-                inputManager.HideSoftInputFromWindow(Activity.CurrentFocus.WindowToken, 0);
+                // Needs a focused view; nothing is hidden when no view has focus.
+                if (Activity.CurrentFocus != null)
+                    inputManager.HideSoftInputFromWindow(Activity.CurrentFocus.WindowToken, 0);
 
             }
             else if (e.PropertyName.Equals("SoftInputModeAdjustPan"))
