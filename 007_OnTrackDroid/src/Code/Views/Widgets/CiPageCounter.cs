@@ -93,7 +93,7 @@ namespace OnTrack.Droid.Code.Views.Widgets
             {
                 if (image != null)
                 {
-                    image.SetBackgroundResource(Android.Graphics.Color.ParseColor(value));
+                    image.SetBackgroundColor(Android.Graphics.Color.ParseColor(value));
                 }
             }
         }
@@ -108,7 +108,7 @@ namespace OnTrack.Droid.Code.Views.Widgets
             {
                 if (image != null)
                 {
-                    image.SetBackgroundResource(Android.Graphics.Color.ParseColor(value));
+                    image.SetBackgroundColor(Android.Graphics.Color.ParseColor(value));
                 }
             }
         }
