@@ -181,7 +181,7 @@ namespace OnTrack.Droid
 			{
 				// q repeats the coordinates so the map app drops a marker there; z=14 is the zoom
 				// level.
-				Android.Net.Uri geoUri = Android.Net.Uri.Parse(string.Format("geo:{0},{1}?z={2}&q={0},{1}", Latitude, Longitude, 14));
+				Android.Net.Uri geoUri = Android.Net.Uri.Parse(string.Format(System.Globalization.CultureInfo.InvariantCulture, "geo:{0},{1}?z={2}&q={0},{1}", Latitude, Longitude, 14));
 				Intent mapIntent = new Intent(Intent.ActionView, geoUri);
 				// NewTask lets this start from a context that is not an Activity, which would
 				// otherwise throw.
@@ -416,20 +416,31 @@ namespace OnTrack.Droid
 
 			mCurrentViewModel = ViewModel as AddItemSecondViewModel;
 
-			mCurrentViewModel.PropertyChanged += (object sender, System.ComponentModel.PropertyChangedEventArgs e) =>
-			    {
-					// The view model asks for a barcode/RFID switch by raising this property name.
-					if (e.PropertyName.Equals("TOGGLE_BARCODE_RFID"))
-					{
-						ChangeScanMode();
-					}
-			    }; //mCurrentViewModel.PropertyChanged
+			mCurrentViewModel.PropertyChanged += OnViewModelPropertyChanged; //mCurrentViewModel.PropertyChanged
 
 			ReEvaluateKeyboardUpOnStartupProperty();
 			BaseFormAdapter mFormAdapter = new BaseFormAdapter(view.Context, (IMvxAndroidBindingContext)BindingContext,
 				((AddItemSecondViewModel)ViewModel).HeaderItem as IList);
 			CreateFormUI(mContainerLayout, mFormAdapter, mCurrentViewModel.HeaderItem);
 		} //end InitUI
+
+		private void OnViewModelPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
+		{
+			// The view model asks for a barcode/RFID switch by raising this property name.
+			if (e.PropertyName.Equals("TOGGLE_BARCODE_RFID"))
+			{
+				ChangeScanMode();
+			}
+		}
+
+		public override void OnDestroyView()
+		{
+			if (mCurrentViewModel != null)
+			{
+				mCurrentViewModel.PropertyChanged -= OnViewModelPropertyChanged;
+			}
+			base.OnDestroyView();
+		}
 
 		public override void OnCreateOptionsMenu(IMenu menu, MenuInflater inflater)
 		{
