@@ -53,15 +53,21 @@ namespace OnTrack.Droid
                         }
 
                         IsInitializingFormUI = true;
-                        InitFormUI(this.View);
-                        // At most one extra rebuild runs here, however many requests arrived
-                        // during the first.
-                        if (ReInitializeFormUI == true)
+                        try
                         {
-                            ReInitializeFormUI = false;
                             InitFormUI(this.View);
+                            // At most one extra rebuild runs here, however many requests arrived
+                            // during the first.
+                            if (ReInitializeFormUI == true)
+                            {
+                                ReInitializeFormUI = false;
+                                InitFormUI(this.View);
+                            }
                         }
-                        IsInitializingFormUI = false;
+                        finally
+                        {
+                            IsInitializingFormUI = false;
+                        }
                     }
                 }
                 else if (e.PropertyName.Equals("NavigationTitle")){
