@@ -90,19 +90,24 @@ namespace OnTrack.Droid
                             // Set before InitFormUI so property changes raised while it runs are
                             // queued, not run re-entrantly.
                             IsInitializingFormUI = true;
-                            //Initialize UI
-                            InitFormUI(View);
-                            //If tried to call at the time of IntializingUI, do that now.
-                            if (ReInitializeFormUI)
+                            try
                             {
-                                ReInitializeFormUI = false;
                                 //Initialize UI
                                 InitFormUI(View);
+                                //If tried to call at the time of IntializingUI, do that now.
+                                if (ReInitializeFormUI)
+                                {
+                                    ReInitializeFormUI = false;
+                                    //Initialize UI
+                                    InitFormUI(View);
+                                }
                             }
-                            // Cleared only on the normal path; if InitFormUI throws, the catch
-                            // below swallows it and this flag stays true, so later requests only
-                            // set the pending flag.
-                            IsInitializingFormUI = false;
+                            finally
+                            {
+                                // Cleared even if InitFormUI throws, so later requests can rebuild
+                                // the form again.
+                                IsInitializingFormUI = false;
+                            }
                         }
                     }
                 }
