@@ -123,6 +123,7 @@ namespace OnTrack.Droid.Readers.DradeRio
                 }
             }
             
+            m_Tags.Clear();
             m_MultiScanning = true;
             
             mScanner?.StartDecode();
@@ -169,6 +170,7 @@ namespace OnTrack.Droid.Readers.DradeRio
 
             mRfidFlowIndex = index;
 
+            m_Tags.Clear();
             m_MultiScanning = true;
             
             mScanner?.StartDecode();
@@ -197,7 +199,7 @@ namespace OnTrack.Droid.Readers.DradeRio
             
             // ScanCompleteMessage is published on every call, even when the scanner is null or was
             // not decoding. It passes the m_Tags list itself, and that list is cleared on the next
-            // single read.
+            // read.
             Mvx.Resolve<IMvxMessenger>().Publish(new ScanCompleteMessage(this, m_Tags));
         }
 
@@ -240,18 +242,17 @@ namespace OnTrack.Droid.Readers.DradeRio
                 return;
             }
             
-            // Single-read mode: decoding stops before the read is stored or announced. Because
-            // StopReading publishes ScanCompleteMessage with m_Tags before the list is cleared,
-            // that message carries the tags left from the previous session, and TagScannedMessage
-            // follows it with this barcode.
+            // Single-read mode: the read is stored before decoding stops, so the
+            // ScanCompleteMessage that StopReading publishes with m_Tags carries this barcode,
+            // and TagScannedMessage follows it with the same barcode.
             if (!m_MultiScanning)
             {
-                StopReading();
-                
                 // Clearing before adding means that after a single read, m_Tags holds exactly one
                 // barcode.
                 m_Tags.Clear();
                 m_Tags.Add(barcode);
+
+                StopReading();
                 
                 m_SoundPlayer.Beep(SoundType.Success);
 
