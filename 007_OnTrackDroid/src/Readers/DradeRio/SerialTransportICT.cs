@@ -106,9 +106,18 @@ namespace OnTrack.Droid.Readers.DradeRio
                     {
                         readBytes = m_Input.Read(message, currentOffset, remainLength);
 
+                        if (readBytes <= 0)
+                        {
+                            return null;
+                        }
+
                         currentOffset += readBytes;
                         remainLength -= readBytes;
                         totalBytesRead += readBytes;
+                    }
+                    else
+                    {
+                        return null;
                     }
                 }
             }
@@ -116,6 +125,7 @@ namespace OnTrack.Droid.Readers.DradeRio
             {
                 string debugMesage = string.Format("ERROR. ReceiveBytes(%d, [%s], %d, %d) - Fialed to receive bytes", 
                     length, HexUtil.Dump(message, offset, length), offset, timeoutMs);
+                return null;
             }
 
             if (readBytes < 0)
@@ -137,6 +147,7 @@ namespace OnTrack.Droid.Readers.DradeRio
             catch (Exception e)
             {
                 string debugMessage = string.Format("ERROR. SendBytes(%d, %d, %d) - Failed to send data", length, offset, timeoutMs);
+                throw new TM.ReaderException(e.Message);
             }
         }
 
