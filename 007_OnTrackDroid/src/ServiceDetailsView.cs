@@ -62,15 +62,21 @@ namespace OnTrack.Droid
                             return;
                         }
                         IsInitializingFormUI = true;
-                        InitFormUI(View);
-                        // No matter how many notifications came in during the first pass, at most
-                        // one extra pass runs.
-                        if (ReInitializeFormUI)
+                        try
                         {
-                            ReInitializeFormUI = false;
                             InitFormUI(View);
+                            // No matter how many notifications came in during the first pass, at most
+                            // one extra pass runs.
+                            if (ReInitializeFormUI)
+                            {
+                                ReInitializeFormUI = false;
+                                InitFormUI(View);
+                            }
                         }
-                        IsInitializingFormUI = false;
+                        finally
+                        {
+                            IsInitializingFormUI = false;
+                        }
                     }
                 }
                 else if (e.PropertyName.Equals("NavigationTitle"))
