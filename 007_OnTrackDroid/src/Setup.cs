@@ -89,8 +89,8 @@ namespace OnTrack.Droid
             {
                 AppDomain.CurrentDomain.UnhandledException += HandleUnhandledExceptionEventHandler;
                 AndroidEnvironment.UnhandledExceptionRaiser += HandleUnhandledAndroidExceptions;
-                // This replaces the process-wide Java default handler. The new handler does not
-                // pass the throwable on to the one it replaces.
+                // This replaces the process-wide Java default handler. The new handler passes the
+                // throwable on to the one it replaces.
                 Java.Lang.Thread.DefaultUncaughtExceptionHandler = new OTUncaughtExceptionHandler(this);
             }
 
@@ -237,18 +237,27 @@ namespace OnTrack.Droid
         public class OTUncaughtExceptionHandler : Java.Lang.Object, Java.Lang.Thread.IUncaughtExceptionHandler
         {
             private Setup _setup;
+            private Java.Lang.Thread.IUncaughtExceptionHandler _previousHandler;
 
             public OTUncaughtExceptionHandler(Setup setup)
             {
                 _setup = setup;
+                _previousHandler = Java.Lang.Thread.DefaultUncaughtExceptionHandler;
             }
 
             public void UncaughtException(Java.Lang.Thread thread, Java.Lang.Throwable throwable)
             {
-                _setup.DeInitializeScanners();
-                if (MainContainerView.topActivity != null)
+                try
                 {
-                    MainContainerView.topActivity.Finish();
+                    _setup.DeInitializeScanners();
+                    if (MainContainerView.topActivity != null)
+                    {
+                        MainContainerView.topActivity.Finish();
+                    }
+                }
+                finally
+                {
+                    _previousHandler?.UncaughtException(thread, throwable);
                 }
             }
         }
