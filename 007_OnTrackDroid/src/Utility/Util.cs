@@ -99,10 +99,12 @@ namespace OnTrack.Droid.Utility
                 int width_tmp = originalSizeWidth, height_tmp = originalSizeHeight;
                 int reqWidth = width_tmp, reqheight = height_tmp;
 
-                if (originalSizeWidth > MAX_IMAGE_DIMENSION_WIDTH)
-                    reqWidth = MAX_IMAGE_DIMENSION_WIDTH;
-                if (originalSizeHeight > MAX_IMAGE_DIMENSION_HEIGHT)
-                    reqheight = MAX_IMAGE_DIMENSION_WIDTH;
+                if (originalSizeWidth > MAX_IMAGE_DIMENSION_WIDTH || originalSizeHeight > MAX_IMAGE_DIMENSION_HEIGHT)
+                {
+                    double scale = System.Math.Min((double)MAX_IMAGE_DIMENSION_WIDTH / originalSizeWidth, (double)MAX_IMAGE_DIMENSION_HEIGHT / originalSizeHeight);
+                    reqWidth = (int)(originalSizeWidth * scale);
+                    reqheight = (int)(originalSizeHeight * scale);
+                }
 
                 if (originalSizeWidth > MAX_IMAGE_DIMENSION_WIDTH || originalSizeHeight > MAX_IMAGE_DIMENSION_HEIGHT)
                 {
@@ -113,9 +115,9 @@ namespace OnTrack.Droid.Utility
                     int heightRatio = 1;
                     // Power of two nearest to the shrink factor, e.g. 4000 pixels to 512 is about
                     // 7.8, rounded in log scale to 8.
-                    if (originalSizeHeight > reqWidth || originalSizeWidth > reqWidth)
+                    if (originalSizeHeight > System.Math.Max(reqWidth, reqheight) || originalSizeWidth > System.Math.Max(reqWidth, reqheight))
                         heightRatio = (int)System.Math.Pow(2,
-                            (int)System.Math.Round(System.Math.Log((double)reqWidth / (double)System.Math.Max(originalSizeHeight,
+                            (int)System.Math.Round(System.Math.Log((double)System.Math.Max(reqWidth, reqheight) / (double)System.Math.Max(originalSizeHeight,
                                 originalSizeWidth)) / System.Math.Log((double)0.5)));
 
                     // Calculate inSampleSize
