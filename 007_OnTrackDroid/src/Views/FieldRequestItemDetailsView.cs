@@ -42,15 +42,21 @@ namespace OnTrack.Droid.Views
                             return;
                         }
                         IsInitializingFormUI = true;
-                        InitFormUI(View);
-                        if (ReInitializeFormUI)
+                        try
                         {
-                            ReInitializeFormUI = false;
-                            // Only one extra pass runs, so several changes during the first pass
-                            // collapse into a single rebuild.
                             InitFormUI(View);
+                            if (ReInitializeFormUI)
+                            {
+                                ReInitializeFormUI = false;
+                                // Only one extra pass runs, so several changes during the first pass
+                                // collapse into a single rebuild.
+                                InitFormUI(View);
+                            }
                         }
-                        IsInitializingFormUI = false;
+                        finally
+                        {
+                            IsInitializingFormUI = false;
+                        }
                     }
                 }else if (e.PropertyName.Equals("NavigationTitle"))
                 {
