@@ -34,6 +34,12 @@ namespace OnTrack.Droid.Views
 
             return _BindingView;
         }
+        public override void OnDestroyView()
+        {
+            var vm = this.ViewModel as FieldRequestViewModel;
+            if (vm != null) vm.PropertyChanged -= OnPropertyChanged;
+            base.OnDestroyView();
+        }
         void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             // OpenAttachments is used as a signal; the handler reads the file name and bytes from
