@@ -100,9 +100,9 @@ namespace OnTrack.Droid.Views
 
 			var flags = Android.Content.ActivityFlags.SingleTop | ActivityFlags.ClearTop;
 			var intent = new Intent(this, GetType()).AddFlags(flags);
-			// NoCreate returns null when no matching pending intent already exists, so
-			// EnableForegroundDispatch can receive a null intent.
-			var refreshedIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.NoCreate);
+			// UpdateCurrent creates the pending intent when none exists yet, or reuses and
+			// updates the existing one, so EnableForegroundDispatch always receives an intent.
+			var refreshedIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.UpdateCurrent);
 
 			if (_nfcAdapter != null)
 			{
