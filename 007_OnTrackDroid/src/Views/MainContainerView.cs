@@ -602,9 +602,8 @@ namespace OnTrack.Droid.Views
                 listAdapter.SelectedChildPosition = ChildPosition;
                 listAdapter.NotifyDataSetChanged();
 
-                // The adjusted positions are stored. When OnPropertyChanged calls this again
-                // without isChildClicked, the shift is applied a second time on top of the stored
-                // value.
+                // The adjusted positions are stored. OnPropertyChanged passes them back with
+                // isChildClicked set, so the shift is not applied a second time.
                 MGroupPosition = GroupPosition;
                 MChildPosition = ChildPosition;
             }
@@ -626,7 +625,7 @@ namespace OnTrack.Droid.Views
                         {
                             return;
                         }
-                        HeighlightMenuItem(MGroupPosition, MChildPosition);
+                        HeighlightMenuItem(MGroupPosition, MChildPosition, true);
                         ListView.ExpandAllGroups();
                     }
                 }
@@ -1906,10 +1905,10 @@ namespace OnTrack.Droid.Views
         {
             if (hint is ClearNavBackStackHint)
             {
-                while (this.FragmentManager.BackStackEntryCount != 0)
+                while (this.SupportFragmentManager.BackStackEntryCount != 0)
                 {
                     DisposeTopFragment();
-                    this.FragmentManager.PopBackStackImmediate();
+                    this.SupportFragmentManager.PopBackStackImmediate();
                 }
             }
         }
@@ -2037,7 +2036,7 @@ namespace OnTrack.Droid.Views
                 // Find the fragment to pop to
                 foreach (Android.Support.V4.App.Fragment fragment in this.SupportFragmentManager.Fragments)
                 {
-                    if (((BaseFragment)fragment).ViewModel.GetType().ToString() == toViewModelType)
+                    if ((fragment as BaseFragment)?.ViewModel?.GetType().ToString() == toViewModelType)
                     {
                         resultFragment = fragment;
                         break;
