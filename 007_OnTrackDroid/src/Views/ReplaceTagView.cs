@@ -42,6 +42,15 @@ namespace OnTrack.Droid.Views
             return view;
         }
 
+        public override void OnDestroyView()
+        {
+            if (this.ViewModel != null)
+            {
+                (this.ViewModel as BaseViewModel).PropertyChanged -= OnPropertyChanged;
+            }
+            base.OnDestroyView();
+        }
+
         private void OnPropertyChanged(object sender, System.ComponentModel.PropertyChangedEventArgs e)
         {
             if (e.PropertyName.Equals("CollectionItems"))
