@@ -132,9 +132,9 @@ namespace OnTrack.Droid.Views
 			{
 				UpdateTabHeader(0);
 			}
-			// Any property change on tab 0 marks it as the selected tab and rebuilds the menu, and
-			// it does this whatever the property name is.
-			tabSelected = 0;
+			// Any property change on tab 0 records the tab the pager shows and rebuilds the menu,
+			// and it does this whatever the property name is.
+			tabSelected = _viewPager.CurrentItem;
 			Activity?.InvalidateOptionsMenu();
 		}
 		private void OnTab1PropertyChanged(object sender, PropertyChangedEventArgs e)
