@@ -490,20 +490,15 @@ namespace OnTrack.DataLayer
 
                 if ((TransferItemType == "Locations" || TransferItemType == "LOCATIONS") && !string.IsNullOrEmpty(this.measuredQty))
                 {
-                    // Writes the formatted value back into measuredQty, so a persisted row may
-                    // then hold the region separator. Repeated calls stay idempotent only while
-                    // that separator contains no ".".
-                    this.measuredQty = GetFormatttedQuantityBasedOnDeviceRegion(this.measuredQty);  
-
-                    return AppResources.total_assets + " : " + this.measuredQty;
+                    return AppResources.total_assets + " : " + GetFormatttedQuantityBasedOnDeviceRegion(this.measuredQty);
                 }
                 else if (this.assetCategoryId == "2" || this.assetCategoryId == "3")
                 {
                     // Overwrites measuredQty with the cart's selected total, not the stock
                     // quantity.
-                    this.measuredQty = GetFormatttedQuantityBasedOnDeviceRegion(this.SelectedMeasuredQty);  
+                    this.measuredQty = this.SelectedMeasuredQty;
 
-                    return AppResources.quantity + " : " + this.measuredQty + " " + (string.IsNullOrEmpty(MeasuredUnit) ? string.Empty : MeasuredUnit);
+                    return AppResources.quantity + " : " + GetFormatttedQuantityBasedOnDeviceRegion(this.measuredQty) + " " + (string.IsNullOrEmpty(MeasuredUnit) ? string.Empty : MeasuredUnit);
                 }
                 else
                 {
