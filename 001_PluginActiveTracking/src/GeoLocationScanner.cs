@@ -342,7 +342,15 @@ namespace Plugin.ActiveTracking
         public async void OnConnected(Bundle connectionHint)
         {
             var lastKnownLocation = Android.Gms.Location.LocationServices.FusedLocationApi.GetLastLocation(googleApiClient);
-            await RequestLocationFromFusedLocationApi();
+            try
+            {
+                await RequestLocationFromFusedLocationApi();
+            }
+            catch (System.Exception e)
+            {
+                lastError = "RequestLocationUpdate " + e.Message;
+                Logger.Trace("GeoLocation request failed " + e.Message);
+            }
         }
 
         public void OnConnectionSuspended(int cause)
