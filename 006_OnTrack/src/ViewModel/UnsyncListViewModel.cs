@@ -306,7 +306,7 @@ namespace OnTrack.ViewModel
                             {
                                 // The employee ID is looked up in the local database, and the row
                                 // shows FullName.
-                                tempTitle = dbService.GeResponsibleEmpByID(transferData.transferToEmployee).FullName;
+                                tempTitle = dbService.GeResponsibleEmpByID(transferData.transferToEmployee)?.FullName ?? defaultTitle;
                                 tempHeaderItemTransfer.Add(new TableViewItem
                                 {
                                     Title = AppResources.employee,
@@ -348,7 +348,7 @@ namespace OnTrack.ViewModel
                             tempTitle = defaultTitle;
                             if (!string.IsNullOrEmpty(confirmData.responsibleEmployeeId))
                             {
-                                tempTitle = dbService.GeResponsibleEmpByID(confirmData.responsibleEmployeeId).FullName;
+                                tempTitle = dbService.GeResponsibleEmpByID(confirmData.responsibleEmployeeId)?.FullName ?? defaultTitle;
                                 tempHeaderItemConfirm.Add(new TableViewItem
                                 {
                                     Title = AppResources.employee,
