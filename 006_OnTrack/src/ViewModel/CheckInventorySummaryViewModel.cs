@@ -182,7 +182,7 @@ namespace OnTrack.ViewModel
                 columnName = "location.id",
                 columnDisplayName = "Location",
                 startDate = _inventoryCheck.StartDate,
-                endDate = DateTime.Now.ToString("MM-dd-yyyy"),
+                endDate = DateTime.Now.ToString("MM-dd-yyyy", System.Globalization.CultureInfo.InvariantCulture),
                 fieldIds = new List<string>()
                 {
                     _location.LocationID
