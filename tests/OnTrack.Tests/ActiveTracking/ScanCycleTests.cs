@@ -1,5 +1,7 @@
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using Plugin.ActiveTracking;
 using Plugin.CirrusAuthenticator;
@@ -66,6 +68,32 @@ namespace OnTrack.Tests.ActiveTracking
             {
                 BackgroundScanner.RegisterRequiredServices();
                 await app.StopAsync();
+            }
+        }
+
+        /// <summary>A scan summary log past its size limit keeps its newer half under a header line of its own.</summary>
+        [Fact]
+        public async Task FullScanSummaryLogKeepsItsHeaderOnALineOfItsOwn()
+        {
+            await PhoneStandIn.WaitForDatabase();
+            // The logger keeps the folder of the phone it first wrote for.
+            var folder = (string)typeof(FileLogger).GetField("path", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(FileLogger.Instance);
+            var file = Path.Combine(folder, "ScanSummary.csv");
+            Directory.CreateDirectory(Path.GetDirectoryName(file));
+            File.WriteAllLines(file, new[] { "ScanStartTime" }.Concat(Enumerable.Range(0, 1100).Select(i => "old " + i + new string(',', 1000))));
+            PhoneStandIn.RadioReports(PhoneStandIn.Elteza());
+            PhoneStandIn.PhoneIsAt(48.1, 11.5);
+            try
+            {
+                await PhoneStandIn.RunScanCycle(Unreachable, Unreachable, PhoneStandIn.OnTrack);
+
+                var lines = File.ReadAllLines(file);
+                Assert.StartsWith("ScanStartTime,", lines[0]);
+                Assert.DoesNotContain("old", lines[0]);
+            }
+            finally
+            {
+                File.Delete(file);
             }
         }
 
