@@ -112,5 +112,24 @@ namespace OnTrack.Tests.Sync
             Assert.DoesNotContain(db.GetAllRecords<DBAssets>(), a => a.AssetId == "7003");
             Assert.Contains(db.GetAllRecords<DBAssets>(), a => a.AssetId == "7001");
         }
+
+        /// <summary>The employee's assets with two rows a page.</summary>
+        class TwoPerPageEmployeeAssetsJob : PagedAssetsForResponsibleEmployeeJob
+        {
+            public override int PageLength() => 2;
+        }
+
+        [Fact]
+        public async Task EmployeeAssetsArePagedToTheLastPage()
+        {
+            var db = Mvx.Resolve<IDBManagerService>();
+            OTUtilities.EmployeeId = "2001";
+            db.Insert(new DBUsers { UserName = "tech1", EmployeeID = "2001" });
+
+            await new OTJobManagerService().ExecuteDeltaJob(new TwoPerPageEmployeeAssetsJob());
+
+            Assert.True(await Until(() => db.GetPagedAPIInfo("tech1", "assetsForResponsibleEmployee", "2001")?.ClientInitiatedTime == -1));
+            Assert.Equal(new[] { "7001", "7003", "7004", "7005", "7006", "7101" }, db.GetAllRecords<DBAssets>().Select(a => a.AssetId).OrderBy(a => a));
+        }
     }
 }
