@@ -44,6 +44,20 @@ namespace OnTrack.Tests.Sync
         }
 
         [Fact]
+        public async Task AddedAssetKeepsNotesHoldingTheLettersNull()
+        {
+            var db = Mvx.Resolve<IDBManagerService>();
+            var asset = NewAsset("AT-NEW-5");
+            asset.AssetNotes = "Warranty annulled";
+            db.Insert(Row(0, asset));
+
+            await Mvx.Resolve<IOTJobManagerService>().ExecuteJob(typeof(OTUnsyncedDataJob));
+
+            Assert.Empty(db.GetUnsyncData(true));
+            Assert.Equal("Warranty annulled", Store.Find("assets", "scanCode", "AT-NEW-5").Value<string>("assetNotes"));
+        }
+
+        [Fact]
         public async Task PhotoIsUploadedFirstAndTheAssetCarriesIt()
         {
             var db = Mvx.Resolve<IDBManagerService>();
