@@ -23,6 +23,7 @@ namespace OnTrack.ViewModel
         private MvxSubscriptionToken _tokenScanFinished, _transferCartChanged;
 
         private DBTransfer currentSelectedItem = null;
+        private DBTransfer deletedItem = null;
         private DBLocations userCurrentLocation;
 
         private IDBManagerService dbManagerService;
@@ -388,10 +389,11 @@ namespace OnTrack.ViewModel
                 }
                 else if (obj.selctedActionIndex == 3)
                 {
-                    //clear it so that when toast is undone, the Transfer list will be recovered by the undo from deletedFrom == 3 and currentSelectedItem != null
+                    //clear it so that when toast is undone, the Transfer list will be recovered by the undo from deletedFrom == 3 and deletedItem != null
                     deletedTransferList = null;
 
                     deletedFrom = 3;
+                    deletedItem = currentSelectedItem;
                     deletedTransferDetails = DBTransferDetails.GetTransferDetails();
                     dbManagerService.Delete(currentSelectedItem);
                     DBTransferDetails.DeleteTransferDetails();
@@ -402,8 +404,7 @@ namespace OnTrack.ViewModel
                     }
                     RefreshAllTabs();
                     ActionType = OTConstants.SnackBarActionType.Action_Transfer;
-                    // currentSelectedItem is kept after deletion because the undo path re-inserts
-                    // it.
+                    // The removed row is kept in deletedItem because the undo path re-inserts it.
                     ToastMessageWithAction = currentSelectedItem.ScancodeAndAlternateCodeString + AppResources.removed;
                 }
                 else if (obj.selctedActionIndex == 1)
@@ -449,9 +450,9 @@ namespace OnTrack.ViewModel
                 }
                 IsFloatingButtonEnable = true;
             }
-            else if (deletedFrom == 3 && currentSelectedItem != null)
+            else if (deletedFrom == 3 && deletedItem != null)
             {
-                dbManagerService.Insert(currentSelectedItem);
+                dbManagerService.Insert(deletedItem);
                 if (deletedTransferDetails != null)
                 {
                     dbManagerService.Insert(deletedTransferDetails);
@@ -459,7 +460,7 @@ namespace OnTrack.ViewModel
                 }
                 IsFloatingButtonEnable = true;
                 deletedFrom = 0;
-                currentSelectedItem = null;
+                deletedItem = null;
             }
 
             RefreshAllTabs();
