@@ -31,6 +31,7 @@ namespace OnTrack.ViewModel
         MvxSubscriptionToken _tokenScanFinished;
         MvxSubscriptionToken _transferCartChanged;
         DBTransferItem currentSelectedItem;
+        DBTransferItem deletedItem;
         DBLocations userCurrentLocation = null;
         IDBManagerService dbManagerService;
         IMvxMessenger mvxMessanger;
@@ -541,6 +542,7 @@ namespace OnTrack.ViewModel
                 // are read before the delete that follows, so they can be restored.
                 deletedTransferList = null;
                 deletedFrom = 3;
+                deletedItem = currentSelectedItem;
                 deletedTransferDetails = DBTransferDetails.GetTransferDetails(CurrentTransferCartId);
                 dbManagerService.Delete(currentSelectedItem);
                 deletedAssetItem = dbManagerService.GetAllAssetItemsForAssetId(currentSelectedItem.assetId, CurrentTransferCartId);
@@ -1204,9 +1206,9 @@ namespace OnTrack.ViewModel
                 }
                 IsFloatingButtonEnable = true;
             }
-            else if (deletedFrom == 3 && currentSelectedItem != null)
+            else if (deletedFrom == 3 && deletedItem != null)
             {
-                dbManagerService.Insert(currentSelectedItem);
+                dbManagerService.Insert(deletedItem);
                 if (deletedTransferDetails != null)
                 {
                     dbManagerService.Insert(deletedTransferDetails);
@@ -1219,7 +1221,7 @@ namespace OnTrack.ViewModel
                 }
                 IsFloatingButtonEnable = true;
                 deletedFrom = 0;
-                currentSelectedItem = null;
+                deletedItem = null;
             }
             RefreshAllTabs();
             UpdateEmptyListMessageAndImage();
