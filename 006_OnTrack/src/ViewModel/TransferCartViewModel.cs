@@ -669,8 +669,8 @@ namespace OnTrack.ViewModel
         /// <summary>
         /// A failed cart never searches. It only enables the forward button. Otherwise there are
         /// three paths: offline local lookup, online resync of items added offline, and online
-        /// search of the typed text. All exceptions are swallowed, and the forward-button state is
-        /// always recomputed afterwards.
+        /// search of the typed text. Any exception shows the server error toast, and the
+        /// forward-button state is always recomputed afterwards.
         /// </summary>
         public async override Task<ObservableCollection<DBTransferItem>> GetOnlineSource()
         {
@@ -1076,6 +1076,7 @@ namespace OnTrack.ViewModel
             }
             catch (Exception)
             {
+                ToastMessage = AppResources.network_server_error;
             }
             // The forward button is enabled when the cart has rows or the search returned results.
             if(dbManagerService.GetRecordsCount<DBTransferItem>(null, "TransferCartId == '" + EscapeSqlValue(CurrentTransferCartId) + "'", null) > 0)
