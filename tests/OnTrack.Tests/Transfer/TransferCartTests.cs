@@ -59,6 +59,25 @@ namespace OnTrack.Tests.Transfer
             Assert.Equal(failedId, (string)Store.All("transfers").Last()["transactionId"]);
         }
 
+        /// <summary>The drill removed from its row menu, the ladder's row menu opened, then the snackbar's undo.</summary>
+        [Fact]
+        public async Task UndoBringsBackTheRemovedItemAfterAnotherRowMenuWasOpened()
+        {
+            SignedInAtWarehouse();
+            var cart = await CartWith("AT-0001");
+            cart.SearchString = "AT-0003";
+            cart.OnlineSearchCommand.Execute(null);
+            Assert.True(await Until(() => Db.GetTransferItemsForCart(cart.CurrentTransferCartId).Count == 2));
+            var items = Db.GetTransferItemsForCart(cart.CurrentTransferCartId);
+
+            cart.OnRightButtonClick(items.Single(i => i.code == "AT-0001"));
+            Open<EllipsisMenuPopUpViewModel>().SelectItemCommand.Execute(new EllipsisMenuAction { ActionIndex = 3 });
+            cart.OnRightButtonClick(items.Single(i => i.code == "AT-0003"));
+            cart.SnackBarClickedAction();
+
+            Assert.Equal(new[] { "AT-0001", "AT-0003" }, Db.GetTransferItemsForCart(cart.CurrentTransferCartId).Select(i => i.code).OrderBy(c => c));
+        }
+
         [Fact]
         public async Task FailedCartsOlderThanThirtyDaysAreDeleted()
         {
