@@ -148,12 +148,11 @@ namespace OnTrack
 		{
 			if (!string.IsNullOrEmpty(_storageLocationItem.Text))
 			{
-				// The trimmed text is validated, but the published location is built from the text
-				// exactly as entered.
+				// Validation and the published location both use the trimmed text.
 				if (OTUtilities.IsValidCode(OTCodeType.STORAGE_LOCATION, _storageLocationItem.Text.Trim()))
 				{
 					//send message by publish
-					Mvx.Resolve<IMvxMessenger>().Publish(new NewStorageLocationMessage(this, new DBStorageLocations(_storageLocationItem.Text)));
+					Mvx.Resolve<IMvxMessenger>().Publish(new NewStorageLocationMessage(this, new DBStorageLocations(_storageLocationItem.Text.Trim())));
 					// The message is published before this view pops, so subscribers get the new
 					// location first.
 					ShowViewModel<AddStorageLocationViewModel>(new { force = "pop" });
