@@ -1086,11 +1086,12 @@ namespace OnTrack.ViewModel
                                             if (ShowKeyboad && dBTransferItem != null && !CheckIfAssetAlreadyInDBForCurrentCart(dBTransferItem))
                                             {
                                                 int count = 0;
+                                                long idTicks = DateTime.Now.Ticks;
                                                 foreach (var item in dBTransferItem.AssetItems)
                                                 {
                                                     if (item.AssetStateCode == "ONSITE" || item.AssetStateCode == "WARE")
                                                     {
-                                                        item.ID = DateTime.Now.Ticks;
+                                                        item.ID = idTicks++;
                                                         item.AssetId = dBTransferItem.assetId;
                                                         item.TransferCartId = OpenTransferCartId;
                                                         if (OTUtilities.CheckStringQuantityGreaterThanZero(item.MeasuredQty))
