@@ -967,15 +967,16 @@ namespace OnTrack.ViewModel
                                                     {
 
                                                         var assetsCount = 0;
+                                                        long idTicks = DateTime.Now.Ticks;
                                                         foreach (DBAssetItem item in j.AssetItems)
                                                         {
                                                             // Only onsite or warehouse
                                                             if (item.AssetStateCode == "ONSITE" ||
                                                                 item.AssetStateCode == "WARE")
                                                             {
-                                                                // Ticks are assigned per row inside a tight loop, so
-                                                                // rows created within one tick share an ID.
-                                                                item.ID = DateTime.Now.Ticks;
+                                                                // IDs count up from the tick count, so each row
+                                                                // gets its own ID.
+                                                                item.ID = idTicks++;
                                                                 item.AssetId = j.assetId;
                                                                 item.TransferCartId = CurrentTransferCartId;
                                                                 // Append only items with MeasuredQty > 0
