@@ -59,9 +59,10 @@ namespace OnTrack.Model.BackgroundJobsLayer
 						// permissions do not remain; only the first role's resource lists are
 						// stored.
 						mDBManagerService.DeleteRoleActionsByEmployeeId(mUser.EmployeeID);
-						var rsourceLists =
+						JArray roleResponses = employee["getRoleResponses"] as JArray;
+						var rsourceLists = (roleResponses != null && roleResponses.Count > 0) ?
 							JsonConvert.DeserializeObject<System.Collections.Generic.List<ResourceList>>(
-								employee["getRoleResponses"][0]["resourceLists"].ToString());
+								roleResponses[0]["resourceLists"].ToString()) : new System.Collections.Generic.List<ResourceList>();
 						foreach (ResourceList rSource in rsourceLists)
 						{
 							foreach (Action action in rSource.actions)
