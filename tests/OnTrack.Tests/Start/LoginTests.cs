@@ -37,6 +37,23 @@ namespace OnTrack.Tests.Start
             }
         }
 
+        /// <summary>A user whose employee record lists no role signs in all the same.</summary>
+        [Fact]
+        public void SignInWithoutRolesOpensTheInitialSetup()
+        {
+            ServerApp.StoreOf(server).Change("users", u => (string)u["loginId"] == "tech1", u => u["employee"]["getRoleResponses"] = new Newtonsoft.Json.Linq.JArray());
+            using (var phone = new Phone())
+            {
+                phone.UseServer(baseUrl);
+                phone.Start();
+
+                phone.SignIn();
+
+                Assert.True(Phone.Until(() => AndroidHost.CurrentActivity is MainContainerView main
+                    && main.SupportFragmentManager.Fragments.Any(f => f.IsAdded && f is InitialSetupView)));
+            }
+        }
+
         [Fact]
         public void LoginRefusesAnEmptyPasswordAndWrongOnesAndLocksAfterFive()
         {
