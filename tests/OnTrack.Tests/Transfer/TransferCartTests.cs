@@ -78,6 +78,19 @@ namespace OnTrack.Tests.Transfer
             Assert.Equal(new[] { "AT-0001", "AT-0003" }, Db.GetTransferItemsForCart(cart.CurrentTransferCartId).Select(i => i.code).OrderBy(c => c));
         }
 
+        /// <summary>A code two items share, the first a commodity with no stock anywhere: the other still goes into the cart.</summary>
+        [Fact]
+        public async Task ItemAfterACommodityWithoutStockIsAdded()
+        {
+            SignedInAtWarehouse();
+            Store.Add("assets", Newtonsoft.Json.Linq.JObject.Parse("{assetId:'7201', scanCode:'COM-GLUE', alternateCode:'BATCH-9', assetCategoryId:'2', measuredUnit:'tube', rowStatus:'A', assetItems:[{assetItemId:'8201', locationId:'3001', measuredQty:'0', assetStateCode:'WARE', rowStatus:'A'}]}"));
+            Store.Add("assets", Newtonsoft.Json.Linq.JObject.Parse("{assetId:'7202', scanCode:'AT-0009', alternateCode:'BATCH-9', assetCategoryId:'1', assetStateCode:'ONSITE', locationId:'3001', measuredQty:'1', rowStatus:'A'}"));
+
+            var cart = await CartWith("BATCH-9");
+
+            Assert.Equal("7202", Db.GetTransferItemsForCart(cart.CurrentTransferCartId).Single().assetId);
+        }
+
         [Fact]
         public async Task FailedCartsOlderThanThirtyDaysAreDeleted()
         {
