@@ -217,13 +217,8 @@ namespace OnTrack.Droid
             }
         }
 
-        /// <summary>
-        /// On an AT reader the command runs twice, and on any other device it runs once.
-        /// </summary>
         public void ChangeScanMode()
         {
-            if(OTUtilities.IsATReader())
-                ((BaseViewModel)ViewModel).SelectScanModeCommand.Execute();
             ((BaseViewModel)ViewModel).SelectScanModeCommand.Execute();
         }
     }
