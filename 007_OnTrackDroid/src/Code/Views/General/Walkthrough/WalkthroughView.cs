@@ -87,6 +87,12 @@ namespace OnTrack.Droid.Code.Views.General.Walkthrough
             UpdateActionBar();
         }
 
+        public override void OnDestroyView()
+        {
+            ((MvxNotifyPropertyChanged)ViewModel).PropertyChanged -= OnPropertyChanged;
+            base.OnDestroyView();
+        }
+
         private void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (e.PropertyName.Equals("CurrentWalkthroughItem"))
