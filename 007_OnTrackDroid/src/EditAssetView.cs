@@ -31,6 +31,12 @@ namespace OnTrack.Droid
             return view;
         }
 
+        public override void OnDestroyView()
+        {
+            ((BaseViewModel)this.ViewModel).PropertyChanged -= OnPropertyChanged;
+            base.OnDestroyView();
+        }
+
         void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             if (vm != null && vm.IsDisposed == true)
