@@ -104,6 +104,12 @@ namespace OnTrack.Droid
 			return view;
 		}
 
+		public override void OnDestroyView()
+		{
+			CurrentViewModel.PropertyChanged -= Handle_PropertyChanged;
+			base.OnDestroyView();
+		}
+
 		public override void OnResume()
 		{
 			if (this.ViewModel != null)
