@@ -55,13 +55,16 @@ namespace OnTrack.Droid
 						}
 
 						IsInitializingFormUI = true;
-						InitFormUI(View);
-
-						if (ReInitializeFormUI) {
-							ReInitializeFormUI = false;
+						try {
 							InitFormUI(View);
+
+							if (ReInitializeFormUI) {
+								ReInitializeFormUI = false;
+								InitFormUI(View);
+							}
+						} finally {
+							IsInitializingFormUI = false;
 						}
-						IsInitializingFormUI = false;
 					} 
 				}
 				else if (e.PropertyName.Equals("NavigationTitle"))
