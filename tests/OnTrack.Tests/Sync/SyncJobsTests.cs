@@ -91,6 +91,27 @@ namespace OnTrack.Tests.Sync
         }
 
         [Fact]
+        public async Task FailedTabKeepsItsDeleteWhenAPendingChangeIsSent()
+        {
+            await using var phone = await HomeAsync();
+            phone.Store.Add("notifications", new JObject { ["loginId"] = "tech1", ["action"] = "TRANSFER", ["code"] = "AT-0002", ["status"] = "Fail", ["errorCode"] = "CIR1001" });
+            phone.Phone.Tap(Id.title, AppResources.unsynced_data);
+            Assert.True(Phone.Until(() => Showing<UnsyncView>()?.View.FindViewById<TabLayout>(Id.tabLayout).GetTabAt(1).View != null));
+            var tabs = Showing<UnsyncView>().View.FindViewById<TabLayout>(Id.tabLayout);
+            string Count(int tab) => tabs.GetTabAt(tab).View.FindViewById<TextView>(Id.tabCounterTextView).Text;
+            Assert.True(TimerTicksUntil(() => Count(1) == "1"));
+            AndroidHost.RunOnUiThread(() => AndroidHost.Tap(tabs.GetTabAt(1).View));
+
+            // While the failed tab shows, an asset added offline is sent and the pending list reloads.
+            var asset = new AssetHolder { action = "CREATEXAM", ScanCode = "AT-NEW-8", Model = "CS-2", CurrentLocationID = "3001", AttachmentRequests = new List<AttachmentImgInfo>() };
+            Db.Insert(new DBUnsyncedData { Type = 0, TimeStamp = DateTime.Now.Ticks, APIName = "/assets/", JSONData = JsonConvert.SerializeObject(asset) });
+            Assert.True(TimerTicksUntil(() => Db.GetUnsyncData(true).Count == 0));
+
+            AndroidHost.RunOnUiThread(() => AndroidHost.SelectOptionsItem(Main, "Delete"));
+            Assert.True(Phone.Until(() => Count(1) == "0"));
+        }
+
+        [Fact]
         public async Task ForceSyncFromSettingsAsksSyncsAndSaysSo()
         {
             await using var phone = await HomeAsync();
