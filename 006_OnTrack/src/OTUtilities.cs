@@ -1004,14 +1004,14 @@ namespace OnTrack
         /// <returns>The URL.</returns>
         public static string GetLoginURL()
         {
-            var dorlavik = OTConfiguration.TOKEN_URL;
-            if (string.IsNullOrEmpty(dorlavik))
+            var loginUrl = OTConfiguration.TOKEN_URL;
+            if (string.IsNullOrEmpty(loginUrl))
                 return StringExtension.AppendPath(StringExtension.AppendPath(StringExtension.AppendPath(OTConfiguration.PROXY_HOST, OTConfiguration.PROXY_PORT, ':', true), OTConfiguration.GATEWAY, '/', true), "/token?", '/', true);
 
             // The port and gateway are appended even when TOKEN_URL is configured. A full token
             // URL is therefore still extended with those parts.
-            dorlavik = StringExtension.AppendPath(StringExtension.AppendPath(dorlavik, OTConfiguration.PROXY_PORT, ':', true), OTConfiguration.GATEWAY, '/', true);
-            return dorlavik;
+            loginUrl = StringExtension.AppendPath(StringExtension.AppendPath(loginUrl, OTConfiguration.PROXY_PORT, ':', true), OTConfiguration.GATEWAY, '/', true);
+            return loginUrl;
         }
         #endregion
 
