@@ -1,3 +1,0 @@
-namespace OnTrack.ViewModel
-{
-}
