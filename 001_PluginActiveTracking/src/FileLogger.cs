@@ -96,7 +96,7 @@ namespace Plugin.ActiveTracking
         private void TrimLogFile(string filepath, string fileHeader)
         {
             var fileInfo = new FileInfo(filepath);
-            if (fileInfo.Length > 1048567) //1MB-9 ~ 1048567
+            if (fileInfo.Length > Constants.MaxLogSizeInBytes) //1MB-9 ~ 1048567
             {
                 var readLines = File.ReadAllLines(filepath);
                 File.WriteAllText(filepath, fileHeader + Environment.NewLine);

@@ -62,13 +62,13 @@ namespace Plugin.ActiveTracking
         /// Derived from seconds and excluded from JSON; 540 seconds gives 540000 ms.
         /// </summary>
         [JsonIgnore]
-        public int ScanCycleTimeMilliseconds => ScanCycleTimeSeconds * 1000;
+        public int ScanCycleTimeMilliseconds => ScanCycleTimeSeconds * Constants.MillisecondsPerSecond;
 
         /// <summary>
         /// 600 seconds gives 600000 ms; excluded from JSON like the other derived values.
         /// </summary>
         [JsonIgnore]
-        public int WatchDogPeriodMilliseconds => WatchdogPeriodSeconds * 1000;
+        public int WatchDogPeriodMilliseconds => WatchdogPeriodSeconds * Constants.MillisecondsPerSecond;
 
 
         public BLEScanConfiguration BLEScanConfiguration { get; set; }

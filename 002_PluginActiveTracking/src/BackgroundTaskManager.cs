@@ -366,7 +366,7 @@ namespace Plugin.ActiveTracking
                         var bleScanTask = BLEScanner.Current.RestartBLEScanAsync(currentScanCycleSummary.ScanCycleId, ConfigurationManager.GetCurrentConfiguration().BLEScanConfiguration, this);
                         // BLE waiting is capped at the configured scan duration plus 30 s. This
                         // way a scan task that never completes cannot hold the cycle open forever.
-                        var delayTask = Task.Delay(ConfigurationManager.GetCurrentConfiguration().BLEScanConfiguration.ScanDurationMilliseconds + (30 * 1000));
+                        var delayTask = Task.Delay(ConfigurationManager.GetCurrentConfiguration().BLEScanConfiguration.ScanDurationMilliseconds + (30 * Constants.MillisecondsPerSecond));
 
                         // Both waits must finish. The BLE wait ends on scan completion or the cap.
                         // The location wait ends on its timeout, or when

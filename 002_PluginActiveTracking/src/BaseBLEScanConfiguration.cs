@@ -73,6 +73,6 @@ namespace Plugin.ActiveTracking
         /// Any negative duration maps to -1 instead of being scaled; 100 seconds gives 100000 ms.
         /// </summary>
         [JsonIgnore]
-        public int ScanDurationMilliseconds =>  ScanDurationSeconds < 0 ? -1 : ScanDurationSeconds * 1000;
+        public int ScanDurationMilliseconds =>  ScanDurationSeconds < 0 ? -1 : ScanDurationSeconds * Constants.MillisecondsPerSecond;
     }
 }

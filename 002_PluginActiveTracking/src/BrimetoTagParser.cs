@@ -171,7 +171,7 @@ namespace Plugin.ActiveTracking
                 case 0:
                     // Integer division happens before the conversion to double, so a count of 49
                     // gives 980/1000 = 0, and 50 gives 1 second.
-                    return (BitArrayToInt(DurationBitArray) * 20) / 1000;
+                    return (BitArrayToInt(DurationBitArray) * 20) / Constants.MillisecondsPerSecond;
                 case 1:
                     // The result is in seconds for every unit; for example 0b10_000101 is 5
                     // minutes, which returns 300.

@@ -54,6 +54,6 @@ namespace Plugin.ActiveTracking
         /// int when multiplied.
         /// </summary>
         [JsonIgnore]
-        public int TimeoutMilliseconds => TimeoutSeconds * 1000;
+        public int TimeoutMilliseconds => TimeoutSeconds * Constants.MillisecondsPerSecond;
     }
 }

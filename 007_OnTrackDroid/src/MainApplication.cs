@@ -301,7 +301,7 @@ namespace OnTrack.Droid
 
             // Fixed id 10000 replaces the previous notification instead of stacking;
             // RemoveNotification cancels the same id.
-            notificationManager.Notify(10000, builder.Build());
+            notificationManager.Notify(Constants.SERVICE_RUNNING_NOTIFICATION_ID, builder.Build());
 
             return notification;
         }
@@ -312,7 +312,7 @@ namespace OnTrack.Droid
             {
                 var notificationManager = (NotificationManager)Application.Context.GetSystemService(Context.NotificationService);
                 // Cancels the same id 10000 used when posting.
-                notificationManager.Cancel(10000);
+                notificationManager.Cancel(Constants.SERVICE_RUNNING_NOTIFICATION_ID);
             }
         }
 

@@ -31,7 +31,7 @@ namespace OnTrack.Droid.Readers.DradeRio
         public SerialTransportICT()
         {
             m_PortName = GetSerialTransportUri();
-            m_BaudRate = 115200;
+            m_BaudRate = ATConstants.ICT_SERIAL_TRANSPORT_BAUDRATE;
             m_SerialPort = new DRADERIO.Comm.SerialPort(m_PortName, m_BaudRate);
 
             if (m_SerialPort.Connect())
@@ -49,7 +49,7 @@ namespace OnTrack.Droid.Readers.DradeRio
         void TM.ISerialTransport.Open()
         {
             m_PortName = GetSerialTransportUri();
-            m_BaudRate = 115200;
+            m_BaudRate = ATConstants.ICT_SERIAL_TRANSPORT_BAUDRATE;
             m_SerialPort = new DRADERIO.Comm.SerialPort(m_PortName, m_BaudRate);
 
             if (m_SerialPort.Connect())
