@@ -367,7 +367,7 @@ namespace OnTrack
             {
                 // The callback saves the bytes before IsBusy is cleared and before the image
                 // viewer opens, since the viewer reads ImageFileURL set during the save.
-                SaveAssetAttachments((byte[])e.ResponseBytes,attachmentIndex);
+                SaveAssetAttachments(e.ResponseBytes,attachmentIndex);
                 IsBusy = false;
                 if (!string.IsNullOrEmpty(ImageFileURL) && isImage)
                 {

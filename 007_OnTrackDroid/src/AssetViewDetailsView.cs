@@ -145,7 +145,7 @@ namespace OnTrack.Droid
             {
                 System.Console.WriteLine("No app available: {0}", ex);
 				if (vm != null) {
-					((BaseViewModel)vm).ToastMessage = AppResources.no_app_available_to_open_attachment;
+					vm.ToastMessage = AppResources.no_app_available_to_open_attachment;
 				}
             }
         }

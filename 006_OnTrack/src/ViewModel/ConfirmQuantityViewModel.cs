@@ -105,7 +105,7 @@ namespace OnTrack.ViewModel
         {
 			// Counts only the quantity items (categories 2 and 3) in the current cart, the same
 			// set the list shows.
-			var temp = (int)dbManagerService.GetRecordsCount<DBTransferItem>(null, FormattedWhereClauseForConfirmQuantity(),null);
+			var temp = dbManagerService.GetRecordsCount<DBTransferItem>(null, FormattedWhereClauseForConfirmQuantity(),null);
             if (OTUtilities.IsConnected && temp > 0)
             {
                 RefreshAllTabs();
@@ -221,7 +221,7 @@ namespace OnTrack.ViewModel
 					// To remove the AssetTransferItem for perticular asset Id
 					DBAssetItem.DeleteEntryForAssetId(currentSelectedItem.assetId, CurrentTransferCartId);
 
-					int temp = (int)dbManagerService.GetRecordsCount<DBTransferItem>(null, FormattedWhereClauseForConfirmQuantity(),null);
+					int temp = dbManagerService.GetRecordsCount<DBTransferItem>(null, FormattedWhereClauseForConfirmQuantity(),null);
                     // The cart has no quantity items left, so submitting is disabled.
                     if (temp == 0)
 					{
@@ -261,7 +261,7 @@ namespace OnTrack.ViewModel
         }
 
 		private void HandleNavigationIfFailedCartEmpty(){
-			var temp = (int)Mvx.Resolve<IDBManagerService>().GetRecordsCount<DBTransferCart>(null, "TransferCartState != '" + OTConstants.TransferCartState.Open + "'",null);
+			var temp = Mvx.Resolve<IDBManagerService>().GetRecordsCount<DBTransferCart>(null, "TransferCartState != '" + OTConstants.TransferCartState.Open + "'",null);
 			// After a failed cart is deleted, go to the queue if any submitted carts remain,
 			// otherwise go home.
 			if (isFailedCart) {

@@ -45,7 +45,7 @@ namespace OnTrack.ViewModel
             _fromHomeScreen = fromHomeScreen;
 			// Read once at navigation time, so a cart that fails later does not change the toast
 			// choice for this visit.
-			int temp = (int) dbManagerService.GetRecordsCount<DBTransferCart>(null, "TransferCartState == '" + OTConstants.TransferCartState.Failed.ToString() + "'", null);
+			int temp = dbManagerService.GetRecordsCount<DBTransferCart>(null, "TransferCartState == '" + OTConstants.TransferCartState.Failed.ToString() + "'", null);
             _hasFailedCarts = temp > 0;
         }
 
@@ -147,7 +147,7 @@ namespace OnTrack.ViewModel
         
         public override void OnFloatingButtonClick()
         {
-			var temp = (int) dbManagerService.GetRecordsCount<DBTransferCart>(null, "TransferCartState != '" + OTConstants.TransferCartState.Open + "'",null);
+			var temp = dbManagerService.GetRecordsCount<DBTransferCart>(null, "TransferCartState != '" + OTConstants.TransferCartState.Open + "'",null);
 			// At 100 or more submitted carts no new cart is opened; for example, 99 queued still
 			// allows one more.
 			if (temp < 100)

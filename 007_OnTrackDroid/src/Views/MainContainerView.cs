@@ -409,7 +409,7 @@ namespace OnTrack.Droid.Views
         {
             if (OTUtilities.IsBLEModuleEnabled && OTUtilities.IsBgScanningGranted)
             {
-                string message = (string)(AppResources.active_tracking_location_access_message1) + "\n" + (string)(AppResources.active_tracking_location_access_message2) + "\n" + (string)(AppResources.active_tracking_location_access_message3);
+                string message = AppResources.active_tracking_location_access_message1 + "\n" + AppResources.active_tracking_location_access_message2 + "\n" + AppResources.active_tracking_location_access_message3;
 
                 AlertDialog.Builder builder = new AlertDialog.Builder(this);
                 builder.SetTitle(AppResources.active_tracking_location_access);

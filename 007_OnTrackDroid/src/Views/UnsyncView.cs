@@ -151,7 +151,7 @@ namespace OnTrack.Droid.Views
 		{
 			if (e.PropertyName.Equals("NavigationTitle"))
 			{
-				SetCustomActionBarTitleFont(((BaseViewModel)mUnsyncViewModel).NavigationTitle);
+				SetCustomActionBarTitleFont(mUnsyncViewModel.NavigationTitle);
 			}
 		}
 

@@ -66,12 +66,12 @@ namespace OnTrack.Droid.Widgets
                 {
                     // Only web URLs are linked; e-mail addresses and phone numbers stay plain
                     // text.
-                    AutoLinkMask = (MatchOptions)(MatchOptions.WebUrls);
+                    AutoLinkMask = MatchOptions.WebUrls;
                     LinksClickable = true;
                 }
                 else
                 {
-					AutoLinkMask = (MatchOptions)MatchOptions.None;
+					AutoLinkMask = MatchOptions.None;
 					LinksClickable = false;
                 }
             }

@@ -40,7 +40,7 @@ namespace OnTrack.Droid.Code.Views.Transfer
         private void OnPropertyChanged(object sender, PropertyChangedEventArgs e)
         {
 
-            if (vm != null && ((BaseViewModel)vm).IsDisposed)
+            if (vm != null && vm.IsDisposed)
             {
                 return;
             }
