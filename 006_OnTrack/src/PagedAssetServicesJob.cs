@@ -40,8 +40,7 @@ namespace OnTrack
 
                     if (responseString != null)
                     {
-                        var jsonResponse = responseString as string;
-                        var AssetServicesList = JsonConvert.DeserializeObject<List<AssetService>>(jsonResponse);
+                        var AssetServicesList = JsonConvert.DeserializeObject<List<AssetService>>(responseString);
 
                         if (AssetServicesList != null && 0 < AssetServicesList.Count)
                         {

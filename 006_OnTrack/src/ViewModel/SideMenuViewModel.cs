@@ -1084,7 +1084,6 @@ namespace OnTrack.ViewModel
                     message = OTUtilities.GetSystemCultureResourceStringByKey("confirm_delivery_pending_several");
                 }
 
-                IUserPreferences iUserPreferences = this.iUserPreferences as IUserPreferences;
                 int confirmDeliveryTimeStamp = (int)iUserPreferences.GetLong("@ConfirmDeliveryTimeStamp");
                 // 6 * 60 * 60 = 21,600 seconds. A confirm-delivery notice is shown only when at
                 // least that long has passed since the stored timestamp. The stored long is cast
