@@ -224,15 +224,7 @@ namespace Plugin.ActiveTracking
             locationUpdateCount = 0;
             lastReceivedLocationUpdate = null;
 
-            try
-            {
-                await RequestLocationFromFusedLocationApi();
-            }
-            catch (System.Exception e)
-            {
-                lastError = "RequestLocationUpdate " + e.Message;
-                Logger.Trace("GeoLocation request failed " + e.Message);
-            }
+            await RequestLocationFromFusedLocationApi();
         }
 
         #region LocationListener Implementation
@@ -265,35 +257,43 @@ namespace Plugin.ActiveTracking
         /// </summary>
         async System.Threading.Tasks.Task RequestLocationFromFusedLocationApi()
         {
-            if (IoCContainer.RegisteredDevceUtility.IsLocationPermissionGranted())
+            try
             {
-                if (googleApiClient.IsConnected)
+                if (IoCContainer.RegisteredDevceUtility.IsLocationPermissionGranted())
                 {
-                    // A single high-accuracy update; the listener stays registered until CleanUp
-                    // removes it.
-                    var request = new Android.Gms.Location.LocationRequest()
-                                   .SetInterval(30000)
-                                   .SetFastestInterval(15000)
-                                   .SetNumUpdates(1)
-                                   .SetPriority(LocationRequest.PriorityHighAccuracy);
-
-                    locationAvailable = false;
-                    // Step 1 => Acquire Location Settings and check if requested Location request will be serviced.  
-                    var value = await CheckLocationAvailability(request);
-                    if (value)
+                    if (googleApiClient.IsConnected)
                     {
-                        locationAvailable = true;
-                        locationRequestedAt = DateTime.Now;
-                        // Step 2 => Register Location Callback
-                        var result = await Android.Gms.Location.LocationServices.FusedLocationApi.RequestLocationUpdates(googleApiClient, request, this);
-                    }
-                    else
-                    {
-                        geoLocationScanHandler?.LocationDebugInfo("Location Services Not Available for the given request.");
-                    }
+                        // A single high-accuracy update; the listener stays registered until CleanUp
+                        // removes it.
+                        var request = new Android.Gms.Location.LocationRequest()
+                                       .SetInterval(30000)
+                                       .SetFastestInterval(15000)
+                                       .SetNumUpdates(1)
+                                       .SetPriority(LocationRequest.PriorityHighAccuracy);
 
-                    request = null;
+                        locationAvailable = false;
+                        // Step 1 => Acquire Location Settings and check if requested Location request will be serviced.  
+                        var value = await CheckLocationAvailability(request);
+                        if (value)
+                        {
+                            locationAvailable = true;
+                            locationRequestedAt = DateTime.Now;
+                            // Step 2 => Register Location Callback
+                            var result = await Android.Gms.Location.LocationServices.FusedLocationApi.RequestLocationUpdates(googleApiClient, request, this);
+                        }
+                        else
+                        {
+                            geoLocationScanHandler?.LocationDebugInfo("Location Services Not Available for the given request.");
+                        }
+
+                        request = null;
+                    }
                 }
+            }
+            catch (System.Exception e)
+            {
+                lastError = "RequestLocationUpdate " + e.Message;
+                Logger.Trace("GeoLocation request failed " + e.Message);
             }
         }
 
@@ -342,15 +342,7 @@ namespace Plugin.ActiveTracking
         public async void OnConnected(Bundle connectionHint)
         {
             var lastKnownLocation = Android.Gms.Location.LocationServices.FusedLocationApi.GetLastLocation(googleApiClient);
-            try
-            {
-                await RequestLocationFromFusedLocationApi();
-            }
-            catch (System.Exception e)
-            {
-                lastError = "RequestLocationUpdate " + e.Message;
-                Logger.Trace("GeoLocation request failed " + e.Message);
-            }
+            await RequestLocationFromFusedLocationApi();
         }
 
         public void OnConnectionSuspended(int cause)
