@@ -178,8 +178,7 @@ namespace OnTrack.DataLayer
             {
                 IDBManagerService dBManagerService = Mvx.Resolve<IDBManagerService>();
                 // This runs a fresh employee lookup on every read.
-                var dbEmp = dBManagerService.GeResponsibleEmpByID(transferToEmp);
-                string strToEmpName = dbEmp != null ? dbEmp.FullName : null;
+                string strToEmpName = dBManagerService.GeResponsibleEmpByID(transferToEmp)?.FullName;
                 if(!string.IsNullOrEmpty(strToEmpName))
                 {
                     return AppResources.to_employee + " : " + strToEmpName;
