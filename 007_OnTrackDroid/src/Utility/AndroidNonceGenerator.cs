@@ -51,7 +51,7 @@ namespace OnTrack.Droid.Utility
             
             if (GetUserCredeentialsFromKeychain() != null)
             {
-                PadKey = GeneratePad(GetUserCredeentialsFromKeychain().Length);
+                PadKey = GeneratePad(Encoding.UTF8.GetByteCount(GetUserCredeentialsFromKeychain()));
                 return ConvertToBase64String(PadKey);
             }
             else
@@ -91,18 +91,12 @@ namespace OnTrack.Droid.Utility
 
         private byte[] GeneratePad(int size)
         {
-            var builder = new StringBuilder();
-            string pad;
+            var pad = new byte[size];
             using (var rng = new RNGCryptoServiceProvider())
             {
-                while (size-- > 0)
-                {
-                    builder.Append(chars[GetInt(rng, chars.Length)]);
-                }
+                rng.GetBytes(pad);
             }
-
-            pad = builder.ToString();
-            return Encoding.UTF8.GetBytes(pad);
+            return pad;
         }
 
         private static string ConvertToBase64String(byte[] input)

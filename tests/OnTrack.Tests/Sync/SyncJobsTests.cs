@@ -194,6 +194,9 @@ namespace OnTrack.Tests.Sync
             Assert.Equal(kept.Value<string>("nonce"), Encoding.UTF8.GetString(Convert.FromBase64String(shared.GetString(shared.GetColumnIndex("nonce")))));
             var pad = Convert.FromBase64String(shared.GetString(shared.GetColumnIndex("otp")));
             Assert.Equal("tech1:OnTrack#1", Encoding.UTF8.GetString(Convert.FromBase64String(kept.Value<string>("encryptedCredentials")).Select((b, n) => (byte)(b ^ pad[n % pad.Length])).ToArray()));
+            // A one-time pad: a uniform random byte for each byte of the credentials, not letters and digits.
+            Assert.Equal(Convert.FromBase64String(kept.Value<string>("encryptedCredentials")).Length, pad.Length);
+            Assert.Contains(pad, b => !char.IsAsciiLetterOrDigit((char)b));
         }
     }
 }
