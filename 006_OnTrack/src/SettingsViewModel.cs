@@ -57,7 +57,7 @@ namespace OnTrack
 		{
 			base.Start();
 			FetchUserSettgins();
-			IsFloatingButtonEnable = true;
+			ValidateFormData();
 			Initialize();
 		}
 
@@ -606,6 +606,7 @@ namespace OnTrack
 			// this one.
 			CheckAndUnsubscribeFromLocationSelectionMessage();
 			DefaultLocation = msg.selectedLocation;
+			ValidateFormData();
 		}
 
 		public void SubscribeToLanguageSelectionMessage()

@@ -62,5 +62,21 @@ namespace OnTrack.Tests.Assets
 
             Assert.Equal("3002", db.GetAllRecords<DBSettings>().Single().LocationID);
         }
+
+        [Fact]
+        public void SettingsWithoutTheStoredLocationSavesOnlyOnceOneIsPicked()
+        {
+            var db = Mvx.Resolve<IDBManagerService>();
+            db.Insert(new DBUsers { EmployeeID = "2001", UserName = "tech1" });
+            // The stored location is not in the phone's locations table.
+            db.Insert(new DBSettings { EmployeeID = "2001", UserName = "tech1", LocationID = "3999", Locale = "en-US" });
+            var settings = Load<SettingsViewModel>();
+            Assert.False(settings.IsFloatingButtonEnable);
+
+            settings.ShowLocationsCommand.Execute(null);
+            Mvx.Resolve<IMvxMessenger>().Publish(new LocationSelectedMessage(this,
+                new DBLocations { LocationID = "3002", LocName = "Jobsite Riverside" }, OTConstants.OTLocationSelectionType.OTLST_UserDefaultLocation));
+            Assert.True(settings.IsFloatingButtonEnable);
+        }
     }
 }
