@@ -85,9 +85,9 @@ namespace OnTrack.Droid
             TextView txtView = (TextView)optionsView.FindViewById(Resource.Id.txtView);
 
             OTConstants.OTScanFlowType _flowtype = ((BLETagActivationViewModel)this.ViewModel)._flowType;
-            // Replace and Activate both offer the activation walkthrough and Deactivate offers the
-            // deactivation one. Any other flow gets the replace text.
-            if (_flowtype == OTConstants.OTScanFlowType.OTScan_Replace || _flowtype == OTConstants.OTScanFlowType.OTScan_Activate)
+            // Replace offers the replace walkthrough and Deactivate the deactivation one. Any other
+            // flow gets the activation text.
+            if (_flowtype != OTConstants.OTScanFlowType.OTScan_Replace && _flowtype != OTConstants.OTScanFlowType.OTScan_Deactivate)
             {
                 txtView.Text = AppResources.activation_walkthrough;
             }

@@ -1,5 +1,9 @@
 using System.Linq;
 using System.Threading.Tasks;
+using Android.App;
+using Android.Widget;
+using MvvmCross.Core.ViewModels;
+using MvvmCross.Core.Views;
 using MvvmCross.Platform;
 using MvvmCross.Plugins.Messenger;
 using Newtonsoft.Json;
@@ -9,6 +13,7 @@ using OnTrack.DataLayer;
 using OnTrack.ServiceLayer;
 using OnTrack.Tests.ActiveTracking;
 using OnTrack.Tests.Assets;
+using OnTrack.Tests.Start;
 using OnTrack.Utility;
 using OnTrack.Utility.Messages;
 using OnTrack.ViewModel;
@@ -115,6 +120,24 @@ namespace OnTrack.Tests.Ble
             finally
             {
                 AppIs(string.Empty);
+            }
+        }
+
+        [Fact]
+        public void ActivationOptionsInTheReplaceFlowOfferTheReplaceWalkthrough()
+        {
+            using (var phone = new Phone())
+            {
+                phone.StoreAccount();
+                phone.StoreSetup("E1", "en", "L1");
+                phone.Start();
+                Mvx.Resolve<IDBManagerService>().Insert(new DBUsers { EmployeeID = "E1", UserName = "tech1" });
+                // The activation screen as the replace-tag screen opens it in the Replace flow, then its options sheet.
+                Mvx.Resolve<IMvxViewPresenter>().Show(new MvxViewModelRequest<BLETagActivationViewModel>(new { flowType = OTConstants.OTScanFlowType.OTScan_Replace }));
+                AndroidHost.SelectOptionsItem(AndroidHost.CurrentActivity, "options");
+
+                var sheet = AndroidHost.Dialogs.Last().Window.DecorView.FindViewById<TextView>(OnTrack.Droid.Resource.Id.txtView);
+                Assert.Equal(AppResources.replace_walkthrough, sheet.Text);
             }
         }
 
