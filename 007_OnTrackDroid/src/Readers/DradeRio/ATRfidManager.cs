@@ -432,11 +432,11 @@ namespace OnTrack.Droid.Readers.DradeRio
 
                 if ((ATDeviceType.AT911_ELTEZA_US == deviceType) || (ATDeviceType.AT911N_ELTEZA_US == deviceType))
                 {
-                    m_Reader.ParamSet(ATConstants.CMD_REGION_ID, Reader.Region.Eu3);
+                    m_Reader.ParamSet(ATConstants.CMD_REGION_ID, Reader.Region.Na);
                 }
                 else if ((ATDeviceType.AT911N_ELTEZA_EU == deviceType) || (ATDeviceType.AT911_ELTEZA_EU == deviceType))
                 {
-                    m_Reader.ParamSet(ATConstants.CMD_REGION_ID, Reader.Region.Na);
+                    m_Reader.ParamSet(ATConstants.CMD_REGION_ID, Reader.Region.Eu3);
                 }
                 else if (ATDeviceType.AT911 == deviceType)
                 {
