@@ -491,7 +491,7 @@ namespace OnTrack.Droid.Readers.DradeRio
             }
             catch (Java.Lang.Exception e)
             {
-                Toast.MakeText(m_Context, "Failed to set read plan - " + e.Message, ToastLength.Short).Show();
+                new Handler(Looper.MainLooper).Post(() => Toast.MakeText(m_Context, "Failed to set read plan - " + e.Message, ToastLength.Short).Show());
                 return false;
             }
 
