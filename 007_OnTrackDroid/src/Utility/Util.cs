@@ -205,8 +205,8 @@ namespace OnTrack.Droid.Utility
             Typeface myTypeface = null;
             if (attr != null)
             {
-                var s = 1;
-                if (1 == s)
+                var s = attr.GetAttributeIntValue("http://schemas.android.com/apk/res/android", "textStyle", FONT_STYLE_NORMAL);
+                if (FONT_STYLE_BOLD == s)
                 {
                     font_asset = FONT_BOLD;
                 }

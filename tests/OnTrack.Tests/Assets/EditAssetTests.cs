@@ -4,7 +4,9 @@ using MvvmCross.Platform;
 using Newtonsoft.Json;
 using OnTrack.DataAccessLayer;
 using OnTrack.Droid;
+using OnTrack.Droid.Utility;
 using OnTrack.Droid.Views;
+using OnTrack.Droid.Widgets;
 using OnTrack.ServiceLayer;
 using OnTrack.ViewModel;
 using Xunit;
@@ -64,6 +66,21 @@ namespace OnTrack.Tests.Assets
             {
                 OTConfiguration.APPID = string.Empty;
             }
+        }
+
+        [Fact]
+        public void ImagesRowButtonIsInTheRegularFont()
+        {
+            Tap("View item");
+            Type("CiSearchSelectEditText_baseListFragmentSearchBar", "laser");
+            Enter("CiSearchSelectEditText_baseListFragmentSearchBar");
+            Tap("Laser level");
+            Assert.True(Until(() => Top is AssetViewDetailsView && Seen("AT-0004") != null));
+            Menu("1"); // edit
+            Assert.True(Until(() => Top is EditAssetView && Seen(AppResources.images) is CiButton));
+
+            // Its layout names no textStyle: not bold.
+            Assert.Equal(Util.FONT_NORMAL, ((CiButton)Seen(AppResources.images)).Typeface.Family);
         }
     }
 }
