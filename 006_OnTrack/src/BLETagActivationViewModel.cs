@@ -169,7 +169,7 @@ namespace OnTrack
             }
             ShowVideo = false;
             ShowViewModel<BLETagActivationViewModel>(new { pop = "pop" });
-            ShowViewModel<BLETagActivateWalkthroughViewModel>(new { flowType = _flowType, actions = ActionsValue });
+            ShowViewModel<BLETagActivateWalkthroughViewModel>(new { flowType = _flowType, actions = ActionsValue, assetDetails = AssetDetails, idSelectionFor = _idSelectionFor, skipWorkflow = _skipWorkflow });
         }
         /// <summary>
         /// Every flow other than Activate, including Replace and Default, is reported as

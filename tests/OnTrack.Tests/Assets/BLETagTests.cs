@@ -62,5 +62,31 @@ namespace OnTrack.Tests.Assets
                 screen.UnsubscribeForBLETagDetectedMessage();
             }
         }
+
+        [Fact]
+        public void WalkthroughFromActivationReturnsWithTheSameAssetAndFlow()
+        {
+            const string Asset = "{\"ScanCode\":\"BT-0001\"}";
+            // As the replace-tag screen opens it.
+            var screen = Load<BLETagActivationViewModel>(new { flowType = OTConstants.OTScanFlowType.OTScan_Replace, actions = "{}", assetDetails = Asset, idSelectionFor = IdSelectionFor.ALTERNATE_CODE, skipWorkflow = true });
+            BLETagActivationViewModel again = null;
+            try
+            {
+                screen.ActivationWalkthroughCommand.Execute(null);
+                var walkthrough = Next<BLETagActivateWalkthroughViewModel>();
+                for (var page = 0; page < 5; page++)
+                    walkthrough.NextButtonCommand.Execute(null);
+                again = Next<BLETagActivationViewModel>();
+
+                Assert.Equal(Asset, again.AssetDetails);
+                Assert.True(again._skipWorkflow);
+                Assert.Equal(nameof(IdSelectionFor.ALTERNATE_CODE), Shown.Last(typeof(BLETagActivationViewModel)).ParameterValues["idSelectionFor"]);
+            }
+            finally
+            {
+                screen.UnsubscribeForBLETagDetectedMessage();
+                again?.UnsubscribeForBLETagDetectedMessage();
+            }
+        }
     }
 }
