@@ -291,7 +291,8 @@ namespace Plugin.ActiveTracking
 
             // A cycle still running when the next one is due is treated as stuck. Its data is
             // processed without being awaited, and it is closed with a FORCETERMINATED note
-            // holding the elapsed seconds, before a new cycle starts.
+            // holding the elapsed seconds, before a new cycle starts. Its task, when it resumes,
+            // leaves the new cycle's scans and summary alone.
             if (IsScanCycleRunning)
             {
                 if (!isTooELarlier)
@@ -383,6 +384,13 @@ namespace Plugin.ActiveTracking
                             Logger.Error("Scan cycle canceled");
                         }
 
+                        // Force-terminated while waiting: the summary, scans and upload are left to
+                        // the next cycle.
+                        if (currentScanCycleSummary?.ScanCycleId != timestampSeconds)
+                        {
+                            return;
+                        }
+
                         // The BLE scan is stopped before processing so that no more tag updates
                         // change the summary while payloads are built.
                         BLEScanner.Current.StopAndDiscardBLEScan(currentScanCycleSummary.ScanCycleId);
@@ -400,9 +408,13 @@ namespace Plugin.ActiveTracking
             {
                 Logger.Error("Scan Cycle : " + ex.Message);
             }
-            // This runs on every path, including early returns and exceptions. When the summary is
-            // null, because of the OFF toggle or a -1 timestamp, it does nothing.
-            ScanCycleCompleted();
+            // Reached after exceptions too, not after the returns above. Only this cycle's own
+            // summary is completed: there is none with the OFF toggle, and after a force-termination
+            // the summary is the next cycle's.
+            if (currentScanCycleSummary?.ScanCycleId == timestampSeconds)
+            {
+                ScanCycleCompleted();
+            }
         }
 
         /// <summary>

@@ -182,6 +182,40 @@ namespace OnTrack.Tests.ActiveTracking
         }
 
         [Fact]
+        public async Task CycleForceTerminatedByTheNextLeavesTheNextItsScanAndSummary()
+        {
+            await PhoneStandIn.WaitForDatabase();
+            // Each scan hears the tag a second after it starts.
+            PhoneStandIn.RadioReports(PhoneStandIn.Elteza(afterMs: 1000));
+            PhoneStandIn.PhoneIsAt(48.1, 11.5);
+            var completed = new List<ScanCycleSummary>();
+            ScanCycleSummary.ScanCycleCompletionEventHandler handler = summary => { lock (completed) completed.Add(summary); };
+            // The first cycle's scan lasts a minute, so it is still running when the next cycle is due.
+            var stuck = PhoneStandIn.QuickCycle();
+            stuck.BLEScanConfiguration.ScanDurationSeconds = 60;
+            CrossBackgroundScanner.Current.SetBackgroundScanConfiguration(stuck, handler);
+            Plugin.Settings.CrossSettings.Current.AddOrUpdateValue("ScanCycleTimestampKey", 1L);
+            Plugin.ActiveTracking.Utility.LocalBasToggleStatus = BasToggleStatus.ON;
+            CrossBackgroundScanner.Current.StartBackgroundScanning(Unreachable, Unreachable, PhoneStandIn.OnTrack);
+            await Task.Delay(1500);
+
+            // The next cycle, a second later, is due.
+            Plugin.Settings.CrossSettings.Current.AddOrUpdateValue("ScanCycleTimestampKey", 1L);
+            CrossBackgroundScanner.Current.SetBackgroundScanConfiguration(PhoneStandIn.QuickCycle(), handler);
+            CrossBackgroundScanner.Current.Poke();
+            for (int i = 0; i < 100 && completed.Count < 2; i++)
+                await Task.Delay(100);
+            await Task.Delay(200);
+
+            Assert.Equal(2, completed.Count);
+            Assert.Contains("FORCETERMINATED", completed[0].AdditionalInfo);
+            Assert.NotEqual(completed[0].ScanCycleId, completed[1].ScanCycleId);
+            Assert.DoesNotContain("FORCETERMINATED", completed[1].AdditionalInfo);
+            // The next cycle scanned to its end.
+            Assert.Single(completed[1].ScannedTagsList);
+        }
+
+        [Fact]
         public async Task StickyNotificationShowsWhileScanningRuns()
         {
             await PhoneStandIn.WaitForDatabase();
