@@ -49,12 +49,7 @@ namespace OnTrack.Tests.Assets
             OTConfiguration.APPID = "<APP_ID_1>";
             try
             {
-                Tap("View item");
-                Type("CiSearchSelectEditText_baseListFragmentSearchBar", "laser");
-                Enter("CiSearchSelectEditText_baseListFragmentSearchBar");
-                Tap("Laser level");
-                Assert.True(Until(() => Top is AssetViewDetailsView && Seen("AT-0004") != null));
-                Menu("1"); // edit
+                EditLaserLevel();
                 // The form is built again once the asset's picture is in.
                 Assert.True(Until(() => (Top as EditAssetView)?.ViewModel is EditAssetViewModel edit && !string.IsNullOrEmpty(edit.ImageFileURL)));
 
@@ -71,16 +66,22 @@ namespace OnTrack.Tests.Assets
         [Fact]
         public void ImagesRowButtonIsInTheRegularFont()
         {
+            EditLaserLevel();
+            Assert.True(Until(() => Top is EditAssetView && Seen(AppResources.images) is CiButton));
+
+            // Its layout names no textStyle: not bold.
+            Assert.Equal(Util.FONT_NORMAL, ((CiButton)Seen(AppResources.images)).Typeface.Family);
+        }
+
+        /// <summary>View item's Laser level (AT-0004), then its edit screen.</summary>
+        void EditLaserLevel()
+        {
             Tap("View item");
             Type("CiSearchSelectEditText_baseListFragmentSearchBar", "laser");
             Enter("CiSearchSelectEditText_baseListFragmentSearchBar");
             Tap("Laser level");
             Assert.True(Until(() => Top is AssetViewDetailsView && Seen("AT-0004") != null));
             Menu("1"); // edit
-            Assert.True(Until(() => Top is EditAssetView && Seen(AppResources.images) is CiButton));
-
-            // Its layout names no textStyle: not bold.
-            Assert.Equal(Util.FONT_NORMAL, ((CiButton)Seen(AppResources.images)).Typeface.Family);
         }
     }
 }
